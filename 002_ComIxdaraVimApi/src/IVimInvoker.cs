@@ -4,14 +4,14 @@ using Android.Runtime;
 
 namespace Com.Ixdara.Vim.Api
 {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.verifone.vim.api']/interface[@name='Vim']"
-	[global::Android.Runtime.Register ("com/verifone/vim/api/Vim", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.ixdara.vim.api']/interface[@name='Vim']"
+	[global::Android.Runtime.Register ("com/ixdara/vim/api/Vim", DoNotGenerateAcw=true)]
 	internal class IVimInvoker : global::Java.Lang.Object, global::Com.Ixdara.Vim.Api.IVim {
 		/// <summary>
 		/// Looked up once per process and used only by Validate; the per-instance class_ref below
 		/// is what method IDs are resolved against.
 		/// </summary>
-		static IntPtr java_class_ref = JNIEnv.FindClass ("com/verifone/vim/api/Vim");
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/ixdara/vim/api/Vim");
 
 		IntPtr class_ref;
 
@@ -41,7 +41,7 @@ namespace Com.Ixdara.Vim.Api
 			if (!JNIEnv.IsInstanceOf (handle, java_class_ref)) {
 				throw new InvalidCastException (string.Format (
 						"Unable to convert instance of type '{0}' to type '{1}'.",
-						JNIEnv.GetClassNameFromInstance (handle), "com.verifone.vim.api.Vim"));
+						JNIEnv.GetClassNameFromInstance (handle), "com.ixdara.vim.api.Vim"));
 			}
 			return handle;
 		}
@@ -77,20 +77,20 @@ namespace Com.Ixdara.Vim.Api
 		/// use and kept in a static field so that the garbage collector cannot collect it while
 		/// native code still holds it.
 		/// </summary>
-		static Delegate? cb_addVimListener_Lcom_verifone_vim_api_listeners_VimListener_;
+		static Delegate? cb_addVimListener_Lcom_ixdara_vim_api_listeners_VimListener_;
 #pragma warning disable 0169
-		static Delegate GetAddVimListener_Lcom_verifone_vim_api_listeners_VimListener_Handler ()
+		static Delegate GetAddVimListener_Lcom_ixdara_vim_api_listeners_VimListener_Handler ()
 		{
-			if (cb_addVimListener_Lcom_verifone_vim_api_listeners_VimListener_ == null)
-				cb_addVimListener_Lcom_verifone_vim_api_listeners_VimListener_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_AddVimListener_Lcom_verifone_vim_api_listeners_VimListener_);
-			return cb_addVimListener_Lcom_verifone_vim_api_listeners_VimListener_;
+			if (cb_addVimListener_Lcom_ixdara_vim_api_listeners_VimListener_ == null)
+				cb_addVimListener_Lcom_ixdara_vim_api_listeners_VimListener_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_AddVimListener_Lcom_ixdara_vim_api_listeners_VimListener_);
+			return cb_addVimListener_Lcom_ixdara_vim_api_listeners_VimListener_;
 		}
 
 		/// <summary>
 		/// Entry point for calls that arrive from Java. Both handles are borrowed (DoNotTransfer),
 		/// so this wrapper must not delete them, and the call is forwarded to the managed IVim.
 		/// </summary>
-		static void n_AddVimListener_Lcom_verifone_vim_api_listeners_VimListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static void n_AddVimListener_Lcom_ixdara_vim_api_listeners_VimListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.Ixdara.Vim.Api.IVim __this = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.IVim> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Com.Ixdara.Vim.Api.Listeners.IVimListener p0 = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Listeners.IVimListener> (native_p0, JniHandleOwnership.DoNotTransfer)!;
@@ -103,18 +103,18 @@ namespace Com.Ixdara.Vim.Api
 		/// across threads may run the lookup twice, which is harmless because the result is the
 		/// same.
 		/// </summary>
-		IntPtr id_addVimListener_Lcom_verifone_vim_api_listeners_VimListener_;
+		IntPtr id_addVimListener_Lcom_ixdara_vim_api_listeners_VimListener_;
 		public unsafe void AddVimListener (global::Com.Ixdara.Vim.Api.Listeners.IVimListener? p0)
 		{
-			if (id_addVimListener_Lcom_verifone_vim_api_listeners_VimListener_ == IntPtr.Zero)
-				id_addVimListener_Lcom_verifone_vim_api_listeners_VimListener_ = JNIEnv.GetMethodID (class_ref, "addVimListener", "(Lcom/verifone/vim/api/listeners/VimListener;)V");
+			if (id_addVimListener_Lcom_ixdara_vim_api_listeners_VimListener_ == IntPtr.Zero)
+				id_addVimListener_Lcom_ixdara_vim_api_listeners_VimListener_ = JNIEnv.GetMethodID (class_ref, "addVimListener", "(Lcom/ixdara/vim/api/listeners/VimListener;)V");
 			// A one-slot argument array on the stack, matching the single parameter in the JNI
 			// signature. Its order and type must stay in step with the signature string above.
 			JValue* __args = stackalloc JValue [1];
 			// A null listener becomes a Java null; whether that is accepted is left to the Java
 			// method.
 			__args [0] = new JValue (p0);
-			JNIEnv.CallVoidMethod (Handle, id_addVimListener_Lcom_verifone_vim_api_listeners_VimListener_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_addVimListener_Lcom_ixdara_vim_api_listeners_VimListener_, __args);
 		}
 
 		static Delegate? cb_initialise;
@@ -172,16 +172,16 @@ namespace Com.Ixdara.Vim.Api
 			JNIEnv.CallVoidMethod  (Handle, id_removeTerminalConnectListener);
 		}
 
-		static Delegate? cb_removeVimListener_Lcom_verifone_vim_api_listeners_VimListener_;
+		static Delegate? cb_removeVimListener_Lcom_ixdara_vim_api_listeners_VimListener_;
 #pragma warning disable 0169
-		static Delegate GetRemoveVimListener_Lcom_verifone_vim_api_listeners_VimListener_Handler ()
+		static Delegate GetRemoveVimListener_Lcom_ixdara_vim_api_listeners_VimListener_Handler ()
 		{
-			if (cb_removeVimListener_Lcom_verifone_vim_api_listeners_VimListener_ == null)
-				cb_removeVimListener_Lcom_verifone_vim_api_listeners_VimListener_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_RemoveVimListener_Lcom_verifone_vim_api_listeners_VimListener_);
-			return cb_removeVimListener_Lcom_verifone_vim_api_listeners_VimListener_;
+			if (cb_removeVimListener_Lcom_ixdara_vim_api_listeners_VimListener_ == null)
+				cb_removeVimListener_Lcom_ixdara_vim_api_listeners_VimListener_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_RemoveVimListener_Lcom_ixdara_vim_api_listeners_VimListener_);
+			return cb_removeVimListener_Lcom_ixdara_vim_api_listeners_VimListener_;
 		}
 
-		static void n_RemoveVimListener_Lcom_verifone_vim_api_listeners_VimListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static void n_RemoveVimListener_Lcom_ixdara_vim_api_listeners_VimListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.Ixdara.Vim.Api.IVim __this = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.IVim> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Com.Ixdara.Vim.Api.Listeners.IVimListener p0 = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Listeners.IVimListener> (native_p0, JniHandleOwnership.DoNotTransfer)!;
@@ -193,26 +193,26 @@ namespace Com.Ixdara.Vim.Api
 		/// Removal passes the listener's Java peer, so it must be the same instance that was given
 		/// to AddVimListener for the Java side to match it.
 		/// </summary>
-		IntPtr id_removeVimListener_Lcom_verifone_vim_api_listeners_VimListener_;
+		IntPtr id_removeVimListener_Lcom_ixdara_vim_api_listeners_VimListener_;
 		public unsafe void RemoveVimListener (global::Com.Ixdara.Vim.Api.Listeners.IVimListener? p0)
 		{
-			if (id_removeVimListener_Lcom_verifone_vim_api_listeners_VimListener_ == IntPtr.Zero)
-				id_removeVimListener_Lcom_verifone_vim_api_listeners_VimListener_ = JNIEnv.GetMethodID (class_ref, "removeVimListener", "(Lcom/verifone/vim/api/listeners/VimListener;)V");
+			if (id_removeVimListener_Lcom_ixdara_vim_api_listeners_VimListener_ == IntPtr.Zero)
+				id_removeVimListener_Lcom_ixdara_vim_api_listeners_VimListener_ = JNIEnv.GetMethodID (class_ref, "removeVimListener", "(Lcom/ixdara/vim/api/listeners/VimListener;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			JNIEnv.CallVoidMethod (Handle, id_removeVimListener_Lcom_verifone_vim_api_listeners_VimListener_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_removeVimListener_Lcom_ixdara_vim_api_listeners_VimListener_, __args);
 		}
 
-		static Delegate? cb_setTerminalConnectListener_Lcom_verifone_vim_api_listeners_TerminalConnectListener_;
+		static Delegate? cb_setTerminalConnectListener_Lcom_ixdara_vim_api_listeners_TerminalConnectListener_;
 #pragma warning disable 0169
-		static Delegate GetSetTerminalConnectListener_Lcom_verifone_vim_api_listeners_TerminalConnectListener_Handler ()
+		static Delegate GetSetTerminalConnectListener_Lcom_ixdara_vim_api_listeners_TerminalConnectListener_Handler ()
 		{
-			if (cb_setTerminalConnectListener_Lcom_verifone_vim_api_listeners_TerminalConnectListener_ == null)
-				cb_setTerminalConnectListener_Lcom_verifone_vim_api_listeners_TerminalConnectListener_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetTerminalConnectListener_Lcom_verifone_vim_api_listeners_TerminalConnectListener_);
-			return cb_setTerminalConnectListener_Lcom_verifone_vim_api_listeners_TerminalConnectListener_;
+			if (cb_setTerminalConnectListener_Lcom_ixdara_vim_api_listeners_TerminalConnectListener_ == null)
+				cb_setTerminalConnectListener_Lcom_ixdara_vim_api_listeners_TerminalConnectListener_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetTerminalConnectListener_Lcom_ixdara_vim_api_listeners_TerminalConnectListener_);
+			return cb_setTerminalConnectListener_Lcom_ixdara_vim_api_listeners_TerminalConnectListener_;
 		}
 
-		static void n_SetTerminalConnectListener_Lcom_verifone_vim_api_listeners_TerminalConnectListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static void n_SetTerminalConnectListener_Lcom_ixdara_vim_api_listeners_TerminalConnectListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.Ixdara.Vim.Api.IVim __this = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.IVim> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Com.Ixdara.Vim.Api.Listeners.ITerminalConnectListener p0 = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Listeners.ITerminalConnectListener> (native_p0, JniHandleOwnership.DoNotTransfer)!;
@@ -224,14 +224,14 @@ namespace Com.Ixdara.Vim.Api
 		/// Named "set" and taking a single listener, unlike the add/remove pair used for Vim
 		/// listeners.
 		/// </summary>
-		IntPtr id_setTerminalConnectListener_Lcom_verifone_vim_api_listeners_TerminalConnectListener_;
+		IntPtr id_setTerminalConnectListener_Lcom_ixdara_vim_api_listeners_TerminalConnectListener_;
 		public unsafe void SetTerminalConnectListener (global::Com.Ixdara.Vim.Api.Listeners.ITerminalConnectListener? p0)
 		{
-			if (id_setTerminalConnectListener_Lcom_verifone_vim_api_listeners_TerminalConnectListener_ == IntPtr.Zero)
-				id_setTerminalConnectListener_Lcom_verifone_vim_api_listeners_TerminalConnectListener_ = JNIEnv.GetMethodID (class_ref, "setTerminalConnectListener", "(Lcom/verifone/vim/api/listeners/TerminalConnectListener;)V");
+			if (id_setTerminalConnectListener_Lcom_ixdara_vim_api_listeners_TerminalConnectListener_ == IntPtr.Zero)
+				id_setTerminalConnectListener_Lcom_ixdara_vim_api_listeners_TerminalConnectListener_ = JNIEnv.GetMethodID (class_ref, "setTerminalConnectListener", "(Lcom/ixdara/vim/api/listeners/TerminalConnectListener;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			JNIEnv.CallVoidMethod (Handle, id_setTerminalConnectListener_Lcom_verifone_vim_api_listeners_TerminalConnectListener_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_setTerminalConnectListener_Lcom_ixdara_vim_api_listeners_TerminalConnectListener_, __args);
 		}
 
 		static Delegate? cb_unInitialise;

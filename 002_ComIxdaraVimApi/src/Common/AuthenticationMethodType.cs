@@ -7,14 +7,14 @@ using Java.Lang;
 namespace Com.Ixdara.Vim.Api.Common
 {
     /// <summary>
-    /// Binds com/verifone/vim/api/common/AuthenticationMethodType as a Java enum. No Java callable
+    /// Binds com/ixdara/vim/api/common/AuthenticationMethodType as a Java enum. No Java callable
     /// wrapper is generated, because the type is only consumed from Java.
     /// </summary>
-    [Register("com/verifone/vim/api/common/AuthenticationMethodType", DoNotGenerateAcw = true)]
+    [Register("com/ixdara/vim/api/common/AuthenticationMethodType", DoNotGenerateAcw = true)]
     public sealed class AuthenticationMethodType : global::Java.Lang.Enum
     {
-        const string JniClassName = "com/verifone/vim/api/common/AuthenticationMethodType";
-        const string JniSignature = "Lcom/verifone/vim/api/common/AuthenticationMethodType;";
+        const string JniClassName = "com/ixdara/vim/api/common/AuthenticationMethodType";
+        const string JniSignature = "Lcom/ixdara/vim/api/common/AuthenticationMethodType;";
 
         /// <summary>
         /// Field IDs start as zero and are filled in on first access. Each ID stays valid while its
@@ -129,7 +129,7 @@ namespace Com.Ixdara.Vim.Api.Common
         {
         }
 
-        [Register("valueOf", "(Ljava/lang/String;)Lcom/verifone/vim/api/common/AuthenticationMethodType;", "")]
+        [Register("valueOf", "(Ljava/lang/String;)Lcom/ixdara/vim/api/common/AuthenticationMethodType;", "")]
         public static AuthenticationMethodType ValueOf(string p0)
         {
             // The valueOf signature is built from JniSignature, so the return type always matches
@@ -150,7 +150,7 @@ namespace Com.Ixdara.Vim.Api.Common
             }
         }
 
-        [Register("values", "()[Lcom/verifone/vim/api/common/AuthenticationMethodType;", "")]
+        [Register("values", "()[Lcom/ixdara/vim/api/common/AuthenticationMethodType;", "")]
         public static AuthenticationMethodType[] Values()
         {
             // Caches the ID of the static values() method. Each call still creates a fresh array

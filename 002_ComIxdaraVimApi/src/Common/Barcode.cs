@@ -10,12 +10,12 @@ using Java.Lang;
 namespace Com.Ixdara.Vim.Api.Common
 {
     /// <summary>
-    /// Binds the Java class com/verifone/vim/api/common/Barcode. Instances are normally obtained
+    /// Binds the Java class com/ixdara/vim/api/common/Barcode. Instances are normally obtained
     /// from Barcode.Builder.Build.
     /// </summary>
-    [Register("com/verifone/vim/api/common/Barcode", DoNotGenerateAcw = true)]
+    [Register("com/ixdara/vim/api/common/Barcode", DoNotGenerateAcw = true)]
     public class Barcode : global::Java.Lang.Object {
-        const string GetTypeSignature = "()Lcom/verifone/vim/api/common/BarcodeType;";
+        const string GetTypeSignature = "()Lcom/ixdara/vim/api/common/BarcodeType;";
         const string GetValueSignature = "()Ljava/lang/String;";
 
         internal static IntPtr java_class_handle;
@@ -28,7 +28,7 @@ namespace Com.Ixdara.Vim.Api.Common
         /// Looks up the Java class once and caches its handle in java_class_handle.
         /// </summary>
         internal static IntPtr class_ref {
-            get { return JNIEnv.FindClass("com/verifone/vim/api/common/Barcode", ref java_class_handle); }
+            get { return JNIEnv.FindClass("com/ixdara/vim/api/common/Barcode", ref java_class_handle); }
         }
 
         protected override IntPtr ThresholdClass {
@@ -72,7 +72,7 @@ namespace Com.Ixdara.Vim.Api.Common
         ///The bar code type used to encode the value string.
         /// </summary>
         public virtual BarcodeType Type {
-            [Register("getType", "()Lcom/verifone/vim/api/common/BarcodeType;", "GetGetTypeHandler")]
+            [Register("getType", "()Lcom/ixdara/vim/api/common/BarcodeType;", "GetGetTypeHandler")]
             get{ 
                 if (id_getType == IntPtr.Zero)
                     id_getType = JNIEnv.GetMethodID(class_ref, "getType", GetTypeSignature);
@@ -125,17 +125,17 @@ namespace Com.Ixdara.Vim.Api.Common
         /// Binds the nested Java class Barcode$Builder. Each setter returns a builder wrapper so
         /// calls can be chained.
         /// </summary>
-        [Register("com/verifone/vim/api/common/Barcode$Builder", DoNotGenerateAcw = true)]
+        [Register("com/ixdara/vim/api/common/Barcode$Builder", DoNotGenerateAcw = true)]
         public sealed class Builder : global::Java.Lang.Object
         {
             internal static IntPtr java_class_handle;
             static IntPtr id_ctor;
-            static IntPtr id_barcodeType_Lcom_verifone_vim_api_common_BarcodeType_;
+            static IntPtr id_barcodeType_Lcom_ixdara_vim_api_common_BarcodeType_;
             static IntPtr id_barcodeValue_Ljava_lang_String_;
             static IntPtr id_build;
 
             internal static IntPtr class_ref {
-                get { return JNIEnv.FindClass("com/verifone/vim/api/common/Barcode$Builder", ref java_class_handle); }
+                get { return JNIEnv.FindClass("com/ixdara/vim/api/common/Barcode$Builder", ref java_class_handle); }
             }
 
             protected override IntPtr ThresholdClass {
@@ -181,16 +181,16 @@ namespace Com.Ixdara.Vim.Api.Common
              * @param barcodeType
              * @return Barcode builder
              */
-            [Register("barcodeType", "(Lcom/verifone/vim/api/common/BarcodeType;)Lcom/verifone/vim/api/common/Barcode$Builder;", "")]
+            [Register("barcodeType", "(Lcom/ixdara/vim/api/common/BarcodeType;)Lcom/ixdara/vim/api/common/Barcode$Builder;", "")]
             public Barcode.Builder BarcodeType(BarcodeType p0)
             {
-                if (id_barcodeType_Lcom_verifone_vim_api_common_BarcodeType_ == IntPtr.Zero)
-                    id_barcodeType_Lcom_verifone_vim_api_common_BarcodeType_ = JNIEnv.GetMethodID(class_ref, "barcodeType", "(Lcom/verifone/vim/api/common/BarcodeType;)Lcom/verifone/vim/api/common/Barcode$Builder;");
+                if (id_barcodeType_Lcom_ixdara_vim_api_common_BarcodeType_ == IntPtr.Zero)
+                    id_barcodeType_Lcom_ixdara_vim_api_common_BarcodeType_ = JNIEnv.GetMethodID(class_ref, "barcodeType", "(Lcom/ixdara/vim/api/common/BarcodeType;)Lcom/ixdara/vim/api/common/Barcode$Builder;");
                 // The BarcodeType wrapper is passed by its Java handle.
                 JValue[] args = { new JValue(p0) };
                 // The builder Java returns is wrapped again. It may resolve to this same wrapper
                 // if Java returns this.
-                return global::Java.Lang.Object.GetObject<Barcode.Builder>(JNIEnv.CallObjectMethod(Handle, id_barcodeType_Lcom_verifone_vim_api_common_BarcodeType_, args), JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<Barcode.Builder>(JNIEnv.CallObjectMethod(Handle, id_barcodeType_Lcom_ixdara_vim_api_common_BarcodeType_, args), JniHandleOwnership.TransferLocalRef);
             }
 
             /**
@@ -199,11 +199,11 @@ namespace Com.Ixdara.Vim.Api.Common
              * @param barcodeValue
              * @return Barcode builder
              */
-            [Register("barcodeValue", "(Ljava/lang/String;)Lcom/verifone/vim/api/common/Barcode$Builder;", "")]
+            [Register("barcodeValue", "(Ljava/lang/String;)Lcom/ixdara/vim/api/common/Barcode$Builder;", "")]
             public Barcode.Builder BarcodeValue(string p0)
             {
                 if (id_barcodeValue_Ljava_lang_String_ == IntPtr.Zero)
-                    id_barcodeValue_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "barcodeValue", "(Ljava/lang/String;)Lcom/verifone/vim/api/common/Barcode$Builder;");
+                    id_barcodeValue_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "barcodeValue", "(Ljava/lang/String;)Lcom/ixdara/vim/api/common/Barcode$Builder;");
                 // The Java string is freed in finally, even when the Java call throws.
                 IntPtr native_p0 = JNIEnv.NewString(p0);
                 try
@@ -217,11 +217,11 @@ namespace Com.Ixdara.Vim.Api.Common
                 }
             }
 
-            [Register("build", "()Lcom/verifone/vim/api/common/Barcode;", "")]
+            [Register("build", "()Lcom/ixdara/vim/api/common/Barcode;", "")]
             public Barcode Build()
             {
                 if (id_build == IntPtr.Zero)
-                    id_build = JNIEnv.GetMethodID(class_ref, "build", "()Lcom/verifone/vim/api/common/Barcode;");
+                    id_build = JNIEnv.GetMethodID(class_ref, "build", "()Lcom/ixdara/vim/api/common/Barcode;");
                 // Build returns a new Java Barcode, and its local reference is owned by the
                 // returned wrapper.
                 return global::Java.Lang.Object.GetObject<Barcode>(JNIEnv.CallObjectMethod(Handle, id_build), JniHandleOwnership.TransferLocalRef);

@@ -7,14 +7,14 @@ using Java.Lang;
 namespace Com.Ixdara.Vim.Api.Common
 {
     /// <summary>
-    /// Binds com/verifone/vim/api/common/BarcodeType. The .NET property names use mixed case, such
+    /// Binds com/ixdara/vim/api/common/BarcodeType. The .NET property names use mixed case, such
     /// as Ean13, while the Java fields are upper case, such as EAN13.
     /// </summary>
-    [Register("com/verifone/vim/api/common/BarcodeType", DoNotGenerateAcw = true)]
+    [Register("com/ixdara/vim/api/common/BarcodeType", DoNotGenerateAcw = true)]
     public sealed class BarcodeType : global::Java.Lang.Enum
     {
-        const string JniClassName = "com/verifone/vim/api/common/BarcodeType";
-        const string JniSignature = "Lcom/verifone/vim/api/common/BarcodeType;";
+        const string JniClassName = "com/ixdara/vim/api/common/BarcodeType";
+        const string JniSignature = "Lcom/ixdara/vim/api/common/BarcodeType;";
 
         static IntPtr Code128_jfieldId;
         static IntPtr Code25_jfieldId;
@@ -109,7 +109,7 @@ namespace Com.Ixdara.Vim.Api.Common
         {
         }
 
-        [Register("valueOf", "(Ljava/lang/String;)Lcom/verifone/vim/api/common/BarcodeType;", "")]
+        [Register("valueOf", "(Ljava/lang/String;)Lcom/ixdara/vim/api/common/BarcodeType;", "")]
         public static BarcodeType ValueOf(string p0)
         {
             if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
@@ -128,7 +128,7 @@ namespace Com.Ixdara.Vim.Api.Common
             }
         }
 
-        [Register("values", "()[Lcom/verifone/vim/api/common/BarcodeType;", "")]
+        [Register("values", "()[Lcom/ixdara/vim/api/common/BarcodeType;", "")]
         public static BarcodeType[] Values()
         {
             // Resolved once, then reused for every call to values().

@@ -7,7 +7,7 @@ namespace Com.Ixdara.Vim.Api.Configuration
     /// Managed proxy for the Java VimConfig class; every member forwards over JNI to the Java
     /// object behind Handle, so the managed side holds no configuration state of its own.
     /// </summary>
-    [global::Android.Runtime.Register ("com/verifone/vim/api/configuration/VimConfig", DoNotGenerateAcw=true)]
+    [global::Android.Runtime.Register ("com/ixdara/vim/api/configuration/VimConfig", DoNotGenerateAcw=true)]
     public sealed class VimConfig : global::Java.Lang.Object
     {
 
@@ -18,7 +18,7 @@ namespace Com.Ixdara.Vim.Api.Configuration
         internal static IntPtr java_class_handle;
         internal static IntPtr class_ref
         {
-            get { return JNIEnv.FindClass("com/verifone/vim/api/configuration/VimConfig", ref java_class_handle); }
+            get { return JNIEnv.FindClass("com/ixdara/vim/api/configuration/VimConfig", ref java_class_handle); }
         }
 
         /// <summary>
@@ -82,11 +82,11 @@ namespace Com.Ixdara.Vim.Api.Configuration
         static IntPtr id_getDefaultCurrency;
         public global::Com.Ixdara.Vim.Api.Common.CurrencyType DefaultCurrency
         {
-            [Register("getDefaultCurrency", "()Lcom/verifone/vim/api/common/CurrencyType;", "GetGetDefaultCurrencyHandler")]
+            [Register("getDefaultCurrency", "()Lcom/ixdara/vim/api/common/CurrencyType;", "GetGetDefaultCurrencyHandler")]
             get
             {
                 if (id_getDefaultCurrency == IntPtr.Zero)
-                    id_getDefaultCurrency = JNIEnv.GetMethodID(class_ref, "getDefaultCurrency", "()Lcom/verifone/vim/api/common/CurrencyType;");
+                    id_getDefaultCurrency = JNIEnv.GetMethodID(class_ref, "getDefaultCurrency", "()Lcom/ixdara/vim/api/common/CurrencyType;");
                 // If the Java getter returns null, GetObject yields null instead of a wrapper, so
                 // callers must allow for an unset currency.
                 return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.CurrencyType>(JNIEnv.CallObjectMethod(((global::Java.Lang.Object)this).Handle, id_getDefaultCurrency), JniHandleOwnership.TransferLocalRef);
@@ -96,11 +96,11 @@ namespace Com.Ixdara.Vim.Api.Configuration
         static IntPtr id_getDefaultEcrLanguage;
         public global::Com.Ixdara.Vim.Api.Common.LanguageType DefaultEcrLanguage
         {
-            [Register("getDefaultEcrLanguage", "()Lcom/verifone/vim/api/common/LanguageType;", "GetGetDefaultEcrLanguageHandler")]
+            [Register("getDefaultEcrLanguage", "()Lcom/ixdara/vim/api/common/LanguageType;", "GetGetDefaultEcrLanguageHandler")]
             get
             {
                 if (id_getDefaultEcrLanguage == IntPtr.Zero)
-                    id_getDefaultEcrLanguage = JNIEnv.GetMethodID(class_ref, "getDefaultEcrLanguage", "()Lcom/verifone/vim/api/common/LanguageType;");
+                    id_getDefaultEcrLanguage = JNIEnv.GetMethodID(class_ref, "getDefaultEcrLanguage", "()Lcom/ixdara/vim/api/common/LanguageType;");
                 return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.LanguageType>(JNIEnv.CallObjectMethod(((global::Java.Lang.Object)this).Handle, id_getDefaultEcrLanguage), JniHandleOwnership.TransferLocalRef);
             }
         }
@@ -135,11 +135,11 @@ namespace Com.Ixdara.Vim.Api.Configuration
         static IntPtr id_getLogLevel;
         public global::Com.Ixdara.Vim.Api.Configuration.VimLogLevel LogLevel
         {
-            [Register("getLogLevel", "()Lcom/verifone/vim/api/configuration/VimLogLevel;", "GetGetLogLevelHandler")]
+            [Register("getLogLevel", "()Lcom/ixdara/vim/api/configuration/VimLogLevel;", "GetGetLogLevelHandler")]
             get
             {
                 if (id_getLogLevel == IntPtr.Zero)
-                    id_getLogLevel = JNIEnv.GetMethodID(class_ref, "getLogLevel", "()Lcom/verifone/vim/api/configuration/VimLogLevel;");
+                    id_getLogLevel = JNIEnv.GetMethodID(class_ref, "getLogLevel", "()Lcom/ixdara/vim/api/configuration/VimLogLevel;");
                 return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Configuration.VimLogLevel>(JNIEnv.CallObjectMethod(((global::Java.Lang.Object)this).Handle, id_getLogLevel), JniHandleOwnership.TransferLocalRef);
             }
         }
@@ -201,12 +201,12 @@ namespace Com.Ixdara.Vim.Api.Configuration
         /// Fluent builder for VimConfig. Each setter call goes straight to the Java builder, and
         /// the value Build reads is whatever the Java side holds at that moment.
         /// </summary>
-        [global::Android.Runtime.Register ("com/verifone/vim/api/configuration/VimConfig$Builder", DoNotGenerateAcw=true)]
+        [global::Android.Runtime.Register ("com/ixdara/vim/api/configuration/VimConfig$Builder", DoNotGenerateAcw=true)]
         public sealed class Builder : global::Java.Lang.Object {
             internal static IntPtr java_class_handle;
             internal static IntPtr class_ref {
                 get {
-                    return JNIEnv.FindClass ("com/verifone/vim/api/configuration/VimConfig$Builder", ref java_class_handle);
+                    return JNIEnv.FindClass ("com/ixdara/vim/api/configuration/VimConfig$Builder", ref java_class_handle);
                 }
             }
 
@@ -263,11 +263,11 @@ namespace Com.Ixdara.Vim.Api.Configuration
             }
 
             static IntPtr id_build;
-            [global::Android.Runtime.Register ("build", "()Lcom/verifone/vim/api/configuration/VimConfig;", "")]
+            [global::Android.Runtime.Register ("build", "()Lcom/ixdara/vim/api/configuration/VimConfig;", "")]
             public unsafe global::Com.Ixdara.Vim.Api.Configuration.VimConfig Build ()
             {
                 if (id_build == IntPtr.Zero)
-                    id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/verifone/vim/api/configuration/VimConfig;");
+                    id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/ixdara/vim/api/configuration/VimConfig;");
                 return global::Java.Lang.Object. GetObject<global::Com.Ixdara.Vim.Api.Configuration.VimConfig> (JNIEnv.CallObjectMethod  (Handle, id_build), JniHandleOwnership.TransferLocalRef);
             }
 
@@ -276,11 +276,11 @@ namespace Com.Ixdara.Vim.Api.Configuration
             /// so calls can be chained.
             /// </summary>
             static IntPtr id_connectionBrokenDetection_Z;
-            [global::Android.Runtime.Register ("connectionBrokenDetection", "(Z)Lcom/verifone/vim/api/configuration/VimConfig$Builder;", "")]
+            [global::Android.Runtime.Register ("connectionBrokenDetection", "(Z)Lcom/ixdara/vim/api/configuration/VimConfig$Builder;", "")]
             public unsafe global::Com.Ixdara.Vim.Api.Configuration.VimConfig.Builder ConnectionBrokenDetection (bool p0)
             {
                 if (id_connectionBrokenDetection_Z == IntPtr.Zero)
-                    id_connectionBrokenDetection_Z = JNIEnv.GetMethodID (class_ref, "connectionBrokenDetection", "(Z)Lcom/verifone/vim/api/configuration/VimConfig$Builder;");
+                    id_connectionBrokenDetection_Z = JNIEnv.GetMethodID (class_ref, "connectionBrokenDetection", "(Z)Lcom/ixdara/vim/api/configuration/VimConfig$Builder;");
                 // One stack slot holds the single argument; it is freed when the method returns,
                 // so it must not outlive the call.
                 JValue* __args = stackalloc JValue [1];
@@ -289,79 +289,79 @@ namespace Com.Ixdara.Vim.Api.Configuration
             }
 
             static IntPtr id_debugMode_Z;
-            [global::Android.Runtime.Register ("debugMode", "(Z)Lcom/verifone/vim/api/configuration/VimConfig$Builder;", "")]
+            [global::Android.Runtime.Register ("debugMode", "(Z)Lcom/ixdara/vim/api/configuration/VimConfig$Builder;", "")]
             public unsafe global::Com.Ixdara.Vim.Api.Configuration.VimConfig.Builder DebugMode (bool p0)
             {
                 if (id_debugMode_Z == IntPtr.Zero)
-                    id_debugMode_Z = JNIEnv.GetMethodID (class_ref, "debugMode", "(Z)Lcom/verifone/vim/api/configuration/VimConfig$Builder;");
+                    id_debugMode_Z = JNIEnv.GetMethodID (class_ref, "debugMode", "(Z)Lcom/ixdara/vim/api/configuration/VimConfig$Builder;");
                 JValue* __args = stackalloc JValue [1];
                 __args [0] = new JValue (p0);
                 return global::Java.Lang.Object. GetObject<global::Com.Ixdara.Vim.Api.Configuration.VimConfig.Builder> (JNIEnv.CallObjectMethod  (Handle, id_debugMode_Z, __args), JniHandleOwnership.TransferLocalRef);
             }
 
-            static IntPtr id_defaultCurrency_Lcom_verifone_vim_api_common_CurrencyType_;
-            [global::Android.Runtime.Register ("defaultCurrency", "(Lcom/verifone/vim/api/common/CurrencyType;)Lcom/verifone/vim/api/configuration/VimConfig$Builder;", "")]
+            static IntPtr id_defaultCurrency_Lcom_ixdara_vim_api_common_CurrencyType_;
+            [global::Android.Runtime.Register ("defaultCurrency", "(Lcom/ixdara/vim/api/common/CurrencyType;)Lcom/ixdara/vim/api/configuration/VimConfig$Builder;", "")]
             public unsafe global::Com.Ixdara.Vim.Api.Configuration.VimConfig.Builder DefaultCurrency (global::Com.Ixdara.Vim.Api.Common.CurrencyType p0)
             {
-                if (id_defaultCurrency_Lcom_verifone_vim_api_common_CurrencyType_ == IntPtr.Zero)
-                    id_defaultCurrency_Lcom_verifone_vim_api_common_CurrencyType_ = JNIEnv.GetMethodID (class_ref, "defaultCurrency", "(Lcom/verifone/vim/api/common/CurrencyType;)Lcom/verifone/vim/api/configuration/VimConfig$Builder;");
+                if (id_defaultCurrency_Lcom_ixdara_vim_api_common_CurrencyType_ == IntPtr.Zero)
+                    id_defaultCurrency_Lcom_ixdara_vim_api_common_CurrencyType_ = JNIEnv.GetMethodID (class_ref, "defaultCurrency", "(Lcom/ixdara/vim/api/common/CurrencyType;)Lcom/ixdara/vim/api/configuration/VimConfig$Builder;");
                 JValue* __args = stackalloc JValue [1];
                 // The wrapper's Java handle is what gets passed; a null currency reaches Java as a
                 // null reference.
                 __args [0] = new JValue (p0);
-                return global::Java.Lang.Object. GetObject<global::Com.Ixdara.Vim.Api.Configuration.VimConfig.Builder> (JNIEnv.CallObjectMethod  (Handle, id_defaultCurrency_Lcom_verifone_vim_api_common_CurrencyType_, __args), JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object. GetObject<global::Com.Ixdara.Vim.Api.Configuration.VimConfig.Builder> (JNIEnv.CallObjectMethod  (Handle, id_defaultCurrency_Lcom_ixdara_vim_api_common_CurrencyType_, __args), JniHandleOwnership.TransferLocalRef);
             }
 
-            static IntPtr id_defaultEcrLanguage_Lcom_verifone_vim_api_common_LanguageType_;
-            [global::Android.Runtime.Register ("defaultEcrLanguage", "(Lcom/verifone/vim/api/common/LanguageType;)Lcom/verifone/vim/api/configuration/VimConfig$Builder;", "")]
+            static IntPtr id_defaultEcrLanguage_Lcom_ixdara_vim_api_common_LanguageType_;
+            [global::Android.Runtime.Register ("defaultEcrLanguage", "(Lcom/ixdara/vim/api/common/LanguageType;)Lcom/ixdara/vim/api/configuration/VimConfig$Builder;", "")]
             public unsafe global::Com.Ixdara.Vim.Api.Configuration.VimConfig.Builder DefaultEcrLanguage (global::Com.Ixdara.Vim.Api.Common.LanguageType p0)
             {
-                if (id_defaultEcrLanguage_Lcom_verifone_vim_api_common_LanguageType_ == IntPtr.Zero)
-                    id_defaultEcrLanguage_Lcom_verifone_vim_api_common_LanguageType_ = JNIEnv.GetMethodID (class_ref, "defaultEcrLanguage", "(Lcom/verifone/vim/api/common/LanguageType;)Lcom/verifone/vim/api/configuration/VimConfig$Builder;");
+                if (id_defaultEcrLanguage_Lcom_ixdara_vim_api_common_LanguageType_ == IntPtr.Zero)
+                    id_defaultEcrLanguage_Lcom_ixdara_vim_api_common_LanguageType_ = JNIEnv.GetMethodID (class_ref, "defaultEcrLanguage", "(Lcom/ixdara/vim/api/common/LanguageType;)Lcom/ixdara/vim/api/configuration/VimConfig$Builder;");
                 JValue* __args = stackalloc JValue [1];
                 __args [0] = new JValue (p0);
-                return global::Java.Lang.Object. GetObject<global::Com.Ixdara.Vim.Api.Configuration.VimConfig.Builder> (JNIEnv.CallObjectMethod  (Handle, id_defaultEcrLanguage_Lcom_verifone_vim_api_common_LanguageType_, __args), JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object. GetObject<global::Com.Ixdara.Vim.Api.Configuration.VimConfig.Builder> (JNIEnv.CallObjectMethod  (Handle, id_defaultEcrLanguage_Lcom_ixdara_vim_api_common_LanguageType_, __args), JniHandleOwnership.TransferLocalRef);
             }
 
             static IntPtr id_defaultTransactionId_I;
-            [global::Android.Runtime.Register ("defaultTransactionId", "(I)Lcom/verifone/vim/api/configuration/VimConfig$Builder;", "")]
+            [global::Android.Runtime.Register ("defaultTransactionId", "(I)Lcom/ixdara/vim/api/configuration/VimConfig$Builder;", "")]
             public unsafe global::Com.Ixdara.Vim.Api.Configuration.VimConfig.Builder DefaultTransactionId (int p0)
             {
                 if (id_defaultTransactionId_I == IntPtr.Zero)
-                    id_defaultTransactionId_I = JNIEnv.GetMethodID (class_ref, "defaultTransactionId", "(I)Lcom/verifone/vim/api/configuration/VimConfig$Builder;");
+                    id_defaultTransactionId_I = JNIEnv.GetMethodID (class_ref, "defaultTransactionId", "(I)Lcom/ixdara/vim/api/configuration/VimConfig$Builder;");
                 JValue* __args = stackalloc JValue [1];
                 __args [0] = new JValue (p0);
                 return global::Java.Lang.Object. GetObject<global::Com.Ixdara.Vim.Api.Configuration.VimConfig.Builder> (JNIEnv.CallObjectMethod  (Handle, id_defaultTransactionId_I, __args), JniHandleOwnership.TransferLocalRef);
             }
 
             static IntPtr id_logAdditivity_Z;
-            [global::Android.Runtime.Register ("logAdditivity", "(Z)Lcom/verifone/vim/api/configuration/VimConfig$Builder;", "")]
+            [global::Android.Runtime.Register ("logAdditivity", "(Z)Lcom/ixdara/vim/api/configuration/VimConfig$Builder;", "")]
             public unsafe global::Com.Ixdara.Vim.Api.Configuration.VimConfig.Builder LogAdditivity (bool p0)
             {
                 if (id_logAdditivity_Z == IntPtr.Zero)
-                    id_logAdditivity_Z = JNIEnv.GetMethodID (class_ref, "logAdditivity", "(Z)Lcom/verifone/vim/api/configuration/VimConfig$Builder;");
+                    id_logAdditivity_Z = JNIEnv.GetMethodID (class_ref, "logAdditivity", "(Z)Lcom/ixdara/vim/api/configuration/VimConfig$Builder;");
                 JValue* __args = stackalloc JValue [1];
                 __args [0] = new JValue (p0);
                 return global::Java.Lang.Object. GetObject<global::Com.Ixdara.Vim.Api.Configuration.VimConfig.Builder> (JNIEnv.CallObjectMethod  (Handle, id_logAdditivity_Z, __args), JniHandleOwnership.TransferLocalRef);
             }
 
-            static IntPtr id_logLevel_Lcom_verifone_vim_api_configuration_VimLogLevel_;
-            [global::Android.Runtime.Register ("logLevel", "(Lcom/verifone/vim/api/configuration/VimLogLevel;)Lcom/verifone/vim/api/configuration/VimConfig$Builder;", "")]
+            static IntPtr id_logLevel_Lcom_ixdara_vim_api_configuration_VimLogLevel_;
+            [global::Android.Runtime.Register ("logLevel", "(Lcom/ixdara/vim/api/configuration/VimLogLevel;)Lcom/ixdara/vim/api/configuration/VimConfig$Builder;", "")]
             public unsafe global::Com.Ixdara.Vim.Api.Configuration.VimConfig.Builder LogLevel (global::Com.Ixdara.Vim.Api.Configuration.VimLogLevel p0)
             {
-                if (id_logLevel_Lcom_verifone_vim_api_configuration_VimLogLevel_ == IntPtr.Zero)
-                    id_logLevel_Lcom_verifone_vim_api_configuration_VimLogLevel_ = JNIEnv.GetMethodID (class_ref, "logLevel", "(Lcom/verifone/vim/api/configuration/VimLogLevel;)Lcom/verifone/vim/api/configuration/VimConfig$Builder;");
+                if (id_logLevel_Lcom_ixdara_vim_api_configuration_VimLogLevel_ == IntPtr.Zero)
+                    id_logLevel_Lcom_ixdara_vim_api_configuration_VimLogLevel_ = JNIEnv.GetMethodID (class_ref, "logLevel", "(Lcom/ixdara/vim/api/configuration/VimLogLevel;)Lcom/ixdara/vim/api/configuration/VimConfig$Builder;");
                 JValue* __args = stackalloc JValue [1];
                 __args [0] = new JValue (p0);
-                return global::Java.Lang.Object. GetObject<global::Com.Ixdara.Vim.Api.Configuration.VimConfig.Builder> (JNIEnv.CallObjectMethod  (Handle, id_logLevel_Lcom_verifone_vim_api_configuration_VimLogLevel_, __args), JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object. GetObject<global::Com.Ixdara.Vim.Api.Configuration.VimConfig.Builder> (JNIEnv.CallObjectMethod  (Handle, id_logLevel_Lcom_ixdara_vim_api_configuration_VimLogLevel_, __args), JniHandleOwnership.TransferLocalRef);
             }
 
             static IntPtr id_logLocation_Ljava_lang_String_;
-            [global::Android.Runtime.Register ("logLocation", "(Ljava/lang/String;)Lcom/verifone/vim/api/configuration/VimConfig$Builder;", "")]
+            [global::Android.Runtime.Register ("logLocation", "(Ljava/lang/String;)Lcom/ixdara/vim/api/configuration/VimConfig$Builder;", "")]
             public unsafe global::Com.Ixdara.Vim.Api.Configuration.VimConfig.Builder LogLocation (string p0)
             {
                 if (id_logLocation_Ljava_lang_String_ == IntPtr.Zero)
-                    id_logLocation_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "logLocation", "(Ljava/lang/String;)Lcom/verifone/vim/api/configuration/VimConfig$Builder;");
+                    id_logLocation_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "logLocation", "(Ljava/lang/String;)Lcom/ixdara/vim/api/configuration/VimConfig$Builder;");
                 // NewString creates a Java local reference the JNI call needs; a null string
                 // becomes a null reference.
                 IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -377,22 +377,22 @@ namespace Com.Ixdara.Vim.Api.Configuration
             }
 
             static IntPtr id_maxNumberOfConnectedTerminals_I;
-            [global::Android.Runtime.Register ("maxNumberOfConnectedTerminals", "(I)Lcom/verifone/vim/api/configuration/VimConfig$Builder;", "")]
+            [global::Android.Runtime.Register ("maxNumberOfConnectedTerminals", "(I)Lcom/ixdara/vim/api/configuration/VimConfig$Builder;", "")]
             public unsafe global::Com.Ixdara.Vim.Api.Configuration.VimConfig.Builder MaxNumberOfConnectedTerminals (int p0)
             {
                 if (id_maxNumberOfConnectedTerminals_I == IntPtr.Zero)
-                    id_maxNumberOfConnectedTerminals_I = JNIEnv.GetMethodID (class_ref, "maxNumberOfConnectedTerminals", "(I)Lcom/verifone/vim/api/configuration/VimConfig$Builder;");
+                    id_maxNumberOfConnectedTerminals_I = JNIEnv.GetMethodID (class_ref, "maxNumberOfConnectedTerminals", "(I)Lcom/ixdara/vim/api/configuration/VimConfig$Builder;");
                 JValue* __args = stackalloc JValue [1];
                 __args [0] = new JValue (p0);
                 return global::Java.Lang.Object. GetObject<global::Com.Ixdara.Vim.Api.Configuration.VimConfig.Builder> (JNIEnv.CallObjectMethod  (Handle, id_maxNumberOfConnectedTerminals_I, __args), JniHandleOwnership.TransferLocalRef);
             }
 
             static IntPtr id_terminalListeningPort_I;
-            [global::Android.Runtime.Register ("terminalListeningPort", "(I)Lcom/verifone/vim/api/configuration/VimConfig$Builder;", "")]
+            [global::Android.Runtime.Register ("terminalListeningPort", "(I)Lcom/ixdara/vim/api/configuration/VimConfig$Builder;", "")]
             public unsafe global::Com.Ixdara.Vim.Api.Configuration.VimConfig.Builder TerminalListeningPort (int p0)
             {
                 if (id_terminalListeningPort_I == IntPtr.Zero)
-                    id_terminalListeningPort_I = JNIEnv.GetMethodID (class_ref, "terminalListeningPort", "(I)Lcom/verifone/vim/api/configuration/VimConfig$Builder;");
+                    id_terminalListeningPort_I = JNIEnv.GetMethodID (class_ref, "terminalListeningPort", "(I)Lcom/ixdara/vim/api/configuration/VimConfig$Builder;");
                 JValue* __args = stackalloc JValue [1];
                 __args [0] = new JValue (p0);
                 return global::Java.Lang.Object. GetObject<global::Com.Ixdara.Vim.Api.Configuration.VimConfig.Builder> (JNIEnv.CallObjectMethod  (Handle, id_terminalListeningPort_I, __args), JniHandleOwnership.TransferLocalRef);

@@ -7,14 +7,14 @@ namespace Com.Ixdara.Vim.Api.Configuration
     /// Managed proxy for the Java configuration exception, so it can be thrown and caught as a
     /// Java.Lang.Exception.
     /// </summary>
-    [global::Android.Runtime.Register ("com/verifone/vim/api/configuration/VimConfigException", DoNotGenerateAcw=true)]
+    [global::Android.Runtime.Register ("com/ixdara/vim/api/configuration/VimConfigException", DoNotGenerateAcw=true)]
     public class VimConfigException : global::Java.Lang.Exception
     {
 
         internal static IntPtr java_class_handle;
         internal static IntPtr class_ref
         {
-            get { return JNIEnv.FindClass("com/verifone/vim/api/configuration/VimConfigException", ref java_class_handle); }
+            get { return JNIEnv.FindClass("com/ixdara/vim/api/configuration/VimConfigException", ref java_class_handle); }
         }
 
         protected override IntPtr ThresholdClass
@@ -35,7 +35,7 @@ namespace Com.Ixdara.Vim.Api.Configuration
         }
 
         static IntPtr id_ctor_Ljava_lang_String_;
-        // Metadata.xml XPath constructor reference: path="/api/package[@name='com.verifone.vim.api.configuration']/class[@name='VimConfigException']/constructor[@name='VimConfigException' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+        // Metadata.xml XPath constructor reference: path="/api/package[@name='com.ixdara.vim.api.configuration']/class[@name='VimConfigException']/constructor[@name='VimConfigException' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
         [Register (".ctor", "(Ljava/lang/String;)V", "")]
         public unsafe VimConfigException (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
@@ -74,7 +74,7 @@ namespace Com.Ixdara.Vim.Api.Configuration
         }
 
         static IntPtr id_ctor_Ljava_lang_String_Ljava_lang_Throwable_;
-        // Metadata.xml XPath constructor reference: path="/api/package[@name='com.verifone.vim.api.configuration']/class[@name='VimConfigException']/constructor[@name='VimConfigException' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.Throwable']]"
+        // Metadata.xml XPath constructor reference: path="/api/package[@name='com.ixdara.vim.api.configuration']/class[@name='VimConfigException']/constructor[@name='VimConfigException' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.Throwable']]"
         [Register (".ctor", "(Ljava/lang/String;Ljava/lang/Throwable;)V", "")]
         public unsafe VimConfigException (string p0, global::Java.Lang.Throwable p1) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {

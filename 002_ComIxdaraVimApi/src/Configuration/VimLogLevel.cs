@@ -6,15 +6,15 @@ using Java.Lang;
 namespace Com.Ixdara.Vim.Api.Configuration
 {
     /// <summary>
-    /// Binds the Java enum com/verifone/vim/api/configuration/VimLogLevel; DoNotGenerateAcw stops a
+    /// Binds the Java enum com/ixdara/vim/api/configuration/VimLogLevel; DoNotGenerateAcw stops a
     /// Java callable wrapper from being generated, because the Java class already exists in the
     /// bound library.
     /// </summary>
-    [Register("com/verifone/vim/api/configuration/VimLogLevel", DoNotGenerateAcw = true)]
+    [Register("com/ixdara/vim/api/configuration/VimLogLevel", DoNotGenerateAcw = true)]
     public sealed class VimLogLevel : global::Java.Lang.Enum
     {
-        const string JniClassName = "com/verifone/vim/api/configuration/VimLogLevel";
-        const string JniSignature = "Lcom/verifone/vim/api/configuration/VimLogLevel;";
+        const string JniClassName = "com/ixdara/vim/api/configuration/VimLogLevel";
+        const string JniSignature = "Lcom/ixdara/vim/api/configuration/VimLogLevel;";
 
         static IntPtr ALL_jfieldId;
         static IntPtr DEBUG_jfieldId;
@@ -106,7 +106,7 @@ namespace Com.Ixdara.Vim.Api.Configuration
         {
         }
 
-        [Register("valueOf", "(Ljava/lang/String;)Lcom/verifone/vim/api/configuration/VimLogLevel;", "")]
+        [Register("valueOf", "(Ljava/lang/String;)Lcom/ixdara/vim/api/configuration/VimLogLevel;", "")]
         public static VimLogLevel ValueOf(string p0)
         {
             // The method ID is resolved lazily and cached; the signature takes a String and
@@ -127,7 +127,7 @@ namespace Com.Ixdara.Vim.Api.Configuration
             }
         }
 
-        [Register("values", "()[Lcom/verifone/vim/api/configuration/VimLogLevel;", "")]
+        [Register("values", "()[Lcom/ixdara/vim/api/configuration/VimLogLevel;", "")]
         public static VimLogLevel[] Values()
         {
             if (id_values == IntPtr.Zero)

@@ -5,8 +5,8 @@ using Java.Lang;
 
 namespace Com.Ixdara.Vim.Api.Events
 {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.verifone.vim.api.events']/class[@name='MaintenanceEvent']"
-	[global::Android.Runtime.Register ("com/verifone/vim/api/events/MaintenanceEvent", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.ixdara.vim.api.events']/class[@name='MaintenanceEvent']"
+	[global::Android.Runtime.Register ("com/ixdara/vim/api/events/MaintenanceEvent", DoNotGenerateAcw=true)]
 	public class MaintenanceEvent : global::Java.Lang.Object {
 		/// <summary>
 		/// Cached global handle to the Java class. It is filled on the first lookup and shared by
@@ -18,7 +18,7 @@ namespace Com.Ixdara.Vim.Api.Events
 			get {
 				// FindClass fills java_class_handle on the first call and returns the cached
 				// handle after that.
-				return JNIEnv.FindClass ("com/verifone/vim/api/events/MaintenanceEvent", ref java_class_handle);
+				return JNIEnv.FindClass ("com/ixdara/vim/api/events/MaintenanceEvent", ref java_class_handle);
 			}
 		}
 
@@ -152,7 +152,7 @@ namespace Com.Ixdara.Vim.Api.Events
 		/// </summary>
 		static IntPtr id_getDetails;
 		public virtual unsafe string Details {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.events']/class[@name='MaintenanceEvent']/method[@name='getDetails' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.events']/class[@name='MaintenanceEvent']/method[@name='getDetails' and count(parameter)=0]"
 			[Register ("getDetails", "()Ljava/lang/String;", "GetGetDetailsHandler")]
 			get {
 				if (id_getDetails == IntPtr.Zero)
@@ -171,7 +171,7 @@ namespace Com.Ixdara.Vim.Api.Events
 
 		static IntPtr id_getEcrId;
 		public virtual unsafe string EcrId {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.events']/class[@name='MaintenanceEvent']/method[@name='getEcrId' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.events']/class[@name='MaintenanceEvent']/method[@name='getEcrId' and count(parameter)=0]"
 			[Register ("getEcrId", "()Ljava/lang/String;", "GetGetEcrIdHandler")]
 			get {
 				if (id_getEcrId == IntPtr.Zero)
@@ -186,7 +186,7 @@ namespace Com.Ixdara.Vim.Api.Events
 
 		static IntPtr id_getTerminalId;
 		public virtual unsafe string TerminalId {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.events']/class[@name='MaintenanceEvent']/method[@name='getTerminalId' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.events']/class[@name='MaintenanceEvent']/method[@name='getTerminalId' and count(parameter)=0]"
 			[Register ("getTerminalId", "()Ljava/lang/String;", "GetGetTerminalIdHandler")]
 			get {
 				if (id_getTerminalId == IntPtr.Zero)
@@ -201,7 +201,7 @@ namespace Com.Ixdara.Vim.Api.Events
 
 		static IntPtr id_getTimestamp;
 		public virtual unsafe global::Java.Util.Date Timestamp {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.events']/class[@name='MaintenanceEvent']/method[@name='getTimestamp' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.events']/class[@name='MaintenanceEvent']/method[@name='getTimestamp' and count(parameter)=0]"
 			[Register ("getTimestamp", "()Ljava/util/Date;", "GetGetTimestampHandler")]
 			get {
 				if (id_getTimestamp == IntPtr.Zero)
@@ -216,21 +216,21 @@ namespace Com.Ixdara.Vim.Api.Events
 
 		static IntPtr id_getType;
 		public virtual unsafe MaintenanceEventType Type {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.events']/class[@name='MaintenanceEvent']/method[@name='getType' and count(parameter)=0]"
-			[Register ("getType", "()Lcom/verifone/vim/api/events/MaintenanceEventType;", "GetGetTypeHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.events']/class[@name='MaintenanceEvent']/method[@name='getType' and count(parameter)=0]"
+			[Register ("getType", "()Lcom/ixdara/vim/api/events/MaintenanceEventType;", "GetGetTypeHandler")]
 			get {
 				if (id_getType == IntPtr.Zero)
-					id_getType = JNIEnv.GetMethodID (class_ref, "getType", "()Lcom/verifone/vim/api/events/MaintenanceEventType;");
+					id_getType = JNIEnv.GetMethodID (class_ref, "getType", "()Lcom/ixdara/vim/api/events/MaintenanceEventType;");
 
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Events.MaintenanceEventType> (JNIEnv.CallObjectMethod (Handle, id_getType), JniHandleOwnership.TransferLocalRef)!;
 				else
-					return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Events.MaintenanceEventType> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "getType", "()Lcom/verifone/vim/api/events/MaintenanceEventType;")), JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Events.MaintenanceEventType> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "getType", "()Lcom/ixdara/vim/api/events/MaintenanceEventType;")), JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.verifone.vim.api.events']/class[@name='MaintenanceEvent']/class[@name='MaintenanceEvent.Builder']"
-		[global::Android.Runtime.Register ("com/verifone/vim/api/events/MaintenanceEvent$Builder", DoNotGenerateAcw=true)]
+		// Metadata.xml XPath class reference: path="/api/package[@name='com.ixdara.vim.api.events']/class[@name='MaintenanceEvent']/class[@name='MaintenanceEvent.Builder']"
+		[global::Android.Runtime.Register ("com/ixdara/vim/api/events/MaintenanceEvent$Builder", DoNotGenerateAcw=true)]
 		public sealed class Builder : global::Java.Lang.Object {
 			/// <summary>
 			/// The nested Builder keeps its own class handle, separate from MaintenanceEvent's.
@@ -239,7 +239,7 @@ namespace Com.Ixdara.Vim.Api.Events
 
 			internal static IntPtr class_ref {
 				get {
-					return JNIEnv.FindClass ("com/verifone/vim/api/events/MaintenanceEvent$Builder", ref java_class_handle);
+					return JNIEnv.FindClass ("com/ixdara/vim/api/events/MaintenanceEvent$Builder", ref java_class_handle);
 				}
 			}
 
@@ -260,7 +260,7 @@ namespace Com.Ixdara.Vim.Api.Events
 			}
 
 			static IntPtr id_ctor;
-			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.verifone.vim.api.events']/class[@name='MaintenanceEvent']/class[@name='MaintenanceEvent.Builder']/constructor[@name='MaintenanceEvent.Builder' and count(parameter)=0]"
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.ixdara.vim.api.events']/class[@name='MaintenanceEvent']/class[@name='MaintenanceEvent.Builder']/constructor[@name='MaintenanceEvent.Builder' and count(parameter)=0]"
 			[Register (".ctor", "()V", "")]
 			public unsafe Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
@@ -294,25 +294,25 @@ namespace Com.Ixdara.Vim.Api.Events
 			}
 
 			static IntPtr id_build;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.events']/class[@name='MaintenanceEvent']/class[@name='MaintenanceEvent.Builder']/method[@name='build' and count(parameter)=0]"
-			[Register ("build", "()Lcom/verifone/vim/api/events/MaintenanceEvent;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.events']/class[@name='MaintenanceEvent']/class[@name='MaintenanceEvent.Builder']/method[@name='build' and count(parameter)=0]"
+			[Register ("build", "()Lcom/ixdara/vim/api/events/MaintenanceEvent;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Events.MaintenanceEvent Build ()
 			{
 				// Build asks the Java builder for a MaintenanceEvent made from the values set so
 				// far. The result is a new wrapper that owns the returned reference.
 				if (id_build == IntPtr.Zero)
-					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/verifone/vim/api/events/MaintenanceEvent;");
+					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/ixdara/vim/api/events/MaintenanceEvent;");
 
 				return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Events.MaintenanceEvent> (JNIEnv.CallObjectMethod (Handle, id_build), JniHandleOwnership.TransferLocalRef)!;
 			}
 
 			static IntPtr id_details_Ljava_lang_String_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.events']/class[@name='MaintenanceEvent']/class[@name='MaintenanceEvent.Builder']/method[@name='details' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("details", "(Ljava/lang/String;)Lcom/verifone/vim/api/events/MaintenanceEvent$Builder;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.events']/class[@name='MaintenanceEvent']/class[@name='MaintenanceEvent.Builder']/method[@name='details' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("details", "(Ljava/lang/String;)Lcom/ixdara/vim/api/events/MaintenanceEvent$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Events.MaintenanceEvent.Builder Details (string? p0)
 			{
 				if (id_details_Ljava_lang_String_ == IntPtr.Zero)
-					id_details_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "details", "(Ljava/lang/String;)Lcom/verifone/vim/api/events/MaintenanceEvent$Builder;");
+					id_details_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "details", "(Ljava/lang/String;)Lcom/ixdara/vim/api/events/MaintenanceEvent$Builder;");
 				// The Java string is a local reference that only this call uses. It is released in
 				// finally so a throwing call does not leak an entry in the limited local reference
 				// table.
@@ -333,12 +333,12 @@ namespace Com.Ixdara.Vim.Api.Events
 			}
 
 			static IntPtr id_ecrId_Ljava_lang_String_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.events']/class[@name='MaintenanceEvent']/class[@name='MaintenanceEvent.Builder']/method[@name='ecrId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/events/MaintenanceEvent$Builder;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.events']/class[@name='MaintenanceEvent']/class[@name='MaintenanceEvent.Builder']/method[@name='ecrId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/events/MaintenanceEvent$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Events.MaintenanceEvent.Builder EcrId (string? p0)
 			{
 				if (id_ecrId_Ljava_lang_String_ == IntPtr.Zero)
-					id_ecrId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/events/MaintenanceEvent$Builder;");
+					id_ecrId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/events/MaintenanceEvent$Builder;");
 				// Same local reference rule as Details: create, pass, and always delete in
 				// finally.
 				IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -352,12 +352,12 @@ namespace Com.Ixdara.Vim.Api.Events
 			}
 
 			static IntPtr id_terminalId_Ljava_lang_String_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.events']/class[@name='MaintenanceEvent']/class[@name='MaintenanceEvent.Builder']/method[@name='terminalId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("terminalId", "(Ljava/lang/String;)Lcom/verifone/vim/api/events/MaintenanceEvent$Builder;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.events']/class[@name='MaintenanceEvent']/class[@name='MaintenanceEvent.Builder']/method[@name='terminalId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("terminalId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/events/MaintenanceEvent$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Events.MaintenanceEvent.Builder TerminalId (string? p0)
 			{
 				if (id_terminalId_Ljava_lang_String_ == IntPtr.Zero)
-					id_terminalId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "terminalId", "(Ljava/lang/String;)Lcom/verifone/vim/api/events/MaintenanceEvent$Builder;");
+					id_terminalId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "terminalId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/events/MaintenanceEvent$Builder;");
 				// Same local reference rule as Details.
 				IntPtr native_p0 = JNIEnv.NewString (p0);
 				try {
@@ -370,12 +370,12 @@ namespace Com.Ixdara.Vim.Api.Events
 			}
 
 			static IntPtr id_timestamp_Ljava_util_Date_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.events']/class[@name='MaintenanceEvent']/class[@name='MaintenanceEvent.Builder']/method[@name='timestamp' and count(parameter)=1 and parameter[1][@type='java.util.Date']]"
-			[Register ("timestamp", "(Ljava/util/Date;)Lcom/verifone/vim/api/events/MaintenanceEvent$Builder;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.events']/class[@name='MaintenanceEvent']/class[@name='MaintenanceEvent.Builder']/method[@name='timestamp' and count(parameter)=1 and parameter[1][@type='java.util.Date']]"
+			[Register ("timestamp", "(Ljava/util/Date;)Lcom/ixdara/vim/api/events/MaintenanceEvent$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Events.MaintenanceEvent.Builder Timestamp (global::Java.Util.Date? p0)
 			{
 				if (id_timestamp_Ljava_util_Date_ == IntPtr.Zero)
-					id_timestamp_Ljava_util_Date_ = JNIEnv.GetMethodID (class_ref, "timestamp", "(Ljava/util/Date;)Lcom/verifone/vim/api/events/MaintenanceEvent$Builder;");
+					id_timestamp_Ljava_util_Date_ = JNIEnv.GetMethodID (class_ref, "timestamp", "(Ljava/util/Date;)Lcom/ixdara/vim/api/events/MaintenanceEvent$Builder;");
 				// No local reference is created for the Date. JValue wraps the handle p0 already
 				// holds, so there is nothing to delete afterwards.
 				JValue* __args = stackalloc JValue [1];
@@ -383,26 +383,26 @@ namespace Com.Ixdara.Vim.Api.Events
 				return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Events.MaintenanceEvent.Builder> (JNIEnv.CallObjectMethod (Handle, id_timestamp_Ljava_util_Date_, __args), JniHandleOwnership.TransferLocalRef)!;
 			}
 
-			static IntPtr id_type_Lcom_verifone_vim_api_events_MaintenanceEventType_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.events']/class[@name='MaintenanceEvent']/class[@name='MaintenanceEvent.Builder']/method[@name='type' and count(parameter)=1 and parameter[1][@type='com.verifone.vim.api.events.MaintenanceEventType']]"
-			[Register ("type", "(Lcom/verifone/vim/api/events/MaintenanceEventType;)Lcom/verifone/vim/api/events/MaintenanceEvent$Builder;", "")]
+			static IntPtr id_type_Lcom_ixdara_vim_api_events_MaintenanceEventType_;
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.events']/class[@name='MaintenanceEvent']/class[@name='MaintenanceEvent.Builder']/method[@name='type' and count(parameter)=1 and parameter[1][@type='com.ixdara.vim.api.events.MaintenanceEventType']]"
+			[Register ("type", "(Lcom/ixdara/vim/api/events/MaintenanceEventType;)Lcom/ixdara/vim/api/events/MaintenanceEvent$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Events.MaintenanceEvent.Builder Type (global::Com.Ixdara.Vim.Api.Events.MaintenanceEventType? p0)
 			{
-				if (id_type_Lcom_verifone_vim_api_events_MaintenanceEventType_ == IntPtr.Zero)
-					id_type_Lcom_verifone_vim_api_events_MaintenanceEventType_ = JNIEnv.GetMethodID (class_ref, "type", "(Lcom/verifone/vim/api/events/MaintenanceEventType;)Lcom/verifone/vim/api/events/MaintenanceEvent$Builder;");
+				if (id_type_Lcom_ixdara_vim_api_events_MaintenanceEventType_ == IntPtr.Zero)
+					id_type_Lcom_ixdara_vim_api_events_MaintenanceEventType_ = JNIEnv.GetMethodID (class_ref, "type", "(Lcom/ixdara/vim/api/events/MaintenanceEventType;)Lcom/ixdara/vim/api/events/MaintenanceEvent$Builder;");
 				// The enum constant is passed by its existing handle, so no cleanup is needed. A
 				// null p0 passes a null reference.
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Events.MaintenanceEvent.Builder> (JNIEnv.CallObjectMethod (Handle, id_type_Lcom_verifone_vim_api_events_MaintenanceEventType_, __args), JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Events.MaintenanceEvent.Builder> (JNIEnv.CallObjectMethod (Handle, id_type_Lcom_ixdara_vim_api_events_MaintenanceEventType_, __args), JniHandleOwnership.TransferLocalRef)!;
 			}
 
 		}
 
 	}
 
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.verifone.vim.api.events']/class[@name='MaintenanceEventType']"
-	[global::Android.Runtime.Register ("com/verifone/vim/api/events/MaintenanceEventType", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.ixdara.vim.api.events']/class[@name='MaintenanceEventType']"
+	[global::Android.Runtime.Register ("com/ixdara/vim/api/events/MaintenanceEventType", DoNotGenerateAcw=true)]
 	public sealed class MaintenanceEventType : global::Java.Lang.Enum {
 
 		/// <summary>
@@ -410,12 +410,12 @@ namespace Com.Ixdara.Vim.Api.Events
 		/// </summary>
 		static IntPtr BeginMaintenance_jfieldId;
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.verifone.vim.api.events']/class[@name='MaintenanceEventType']/field[@name='BeginMaintenance']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.ixdara.vim.api.events']/class[@name='MaintenanceEventType']/field[@name='BeginMaintenance']"
 		[Register ("BeginMaintenance")]
 		public static Com.Ixdara.Vim.Api.Events.MaintenanceEventType? BeginMaintenance {
 			get {
 				if (BeginMaintenance_jfieldId == IntPtr.Zero)
-					BeginMaintenance_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "BeginMaintenance", "Lcom/verifone/vim/api/events/MaintenanceEventType;");
+					BeginMaintenance_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "BeginMaintenance", "Lcom/ixdara/vim/api/events/MaintenanceEventType;");
 				// Each read wraps the Java constant's static field. Compare constants with Equals
 				// or by name, not by reference to an earlier wrapper.
 				return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Events.MaintenanceEventType> (JNIEnv.GetStaticObjectField (class_ref, BeginMaintenance_jfieldId), JniHandleOwnership.TransferLocalRef);
@@ -424,60 +424,60 @@ namespace Com.Ixdara.Vim.Api.Events
 
 		static IntPtr EndMaintenance_jfieldId;
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.verifone.vim.api.events']/class[@name='MaintenanceEventType']/field[@name='EndMaintenance']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.ixdara.vim.api.events']/class[@name='MaintenanceEventType']/field[@name='EndMaintenance']"
 		[Register ("EndMaintenance")]
 		public static Com.Ixdara.Vim.Api.Events.MaintenanceEventType? EndMaintenance {
 			get {
 				if (EndMaintenance_jfieldId == IntPtr.Zero)
-					EndMaintenance_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EndMaintenance", "Lcom/verifone/vim/api/events/MaintenanceEventType;");
+					EndMaintenance_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EndMaintenance", "Lcom/ixdara/vim/api/events/MaintenanceEventType;");
 				return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Events.MaintenanceEventType> (JNIEnv.GetStaticObjectField (class_ref, EndMaintenance_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		static IntPtr Initialised_jfieldId;
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.verifone.vim.api.events']/class[@name='MaintenanceEventType']/field[@name='Initialised']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.ixdara.vim.api.events']/class[@name='MaintenanceEventType']/field[@name='Initialised']"
 		[Register ("Initialised")]
 		public static Com.Ixdara.Vim.Api.Events.MaintenanceEventType? Initialised {
 			get {
 				if (Initialised_jfieldId == IntPtr.Zero)
-					Initialised_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Initialised", "Lcom/verifone/vim/api/events/MaintenanceEventType;");
+					Initialised_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Initialised", "Lcom/ixdara/vim/api/events/MaintenanceEventType;");
 				return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Events.MaintenanceEventType> (JNIEnv.GetStaticObjectField (class_ref, Initialised_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		static IntPtr OutOfOrder_jfieldId;
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.verifone.vim.api.events']/class[@name='MaintenanceEventType']/field[@name='OutOfOrder']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.ixdara.vim.api.events']/class[@name='MaintenanceEventType']/field[@name='OutOfOrder']"
 		[Register ("OutOfOrder")]
 		public static Com.Ixdara.Vim.Api.Events.MaintenanceEventType? OutOfOrder {
 			get {
 				if (OutOfOrder_jfieldId == IntPtr.Zero)
-					OutOfOrder_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "OutOfOrder", "Lcom/verifone/vim/api/events/MaintenanceEventType;");
+					OutOfOrder_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "OutOfOrder", "Lcom/ixdara/vim/api/events/MaintenanceEventType;");
 				return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Events.MaintenanceEventType> (JNIEnv.GetStaticObjectField (class_ref, OutOfOrder_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		static IntPtr SecurityAlarm_jfieldId;
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.verifone.vim.api.events']/class[@name='MaintenanceEventType']/field[@name='SecurityAlarm']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.ixdara.vim.api.events']/class[@name='MaintenanceEventType']/field[@name='SecurityAlarm']"
 		[Register ("SecurityAlarm")]
 		public static Com.Ixdara.Vim.Api.Events.MaintenanceEventType? SecurityAlarm {
 			get {
 				if (SecurityAlarm_jfieldId == IntPtr.Zero)
-					SecurityAlarm_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "SecurityAlarm", "Lcom/verifone/vim/api/events/MaintenanceEventType;");
+					SecurityAlarm_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "SecurityAlarm", "Lcom/ixdara/vim/api/events/MaintenanceEventType;");
 				return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Events.MaintenanceEventType> (JNIEnv.GetStaticObjectField (class_ref, SecurityAlarm_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		static IntPtr Shutdown_jfieldId;
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.verifone.vim.api.events']/class[@name='MaintenanceEventType']/field[@name='Shutdown']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.ixdara.vim.api.events']/class[@name='MaintenanceEventType']/field[@name='Shutdown']"
 		[Register ("Shutdown")]
 		public static Com.Ixdara.Vim.Api.Events.MaintenanceEventType? Shutdown {
 			get {
 				if (Shutdown_jfieldId == IntPtr.Zero)
-					Shutdown_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Shutdown", "Lcom/verifone/vim/api/events/MaintenanceEventType;");
+					Shutdown_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Shutdown", "Lcom/ixdara/vim/api/events/MaintenanceEventType;");
 				return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Events.MaintenanceEventType> (JNIEnv.GetStaticObjectField (class_ref, Shutdown_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -490,7 +490,7 @@ namespace Com.Ixdara.Vim.Api.Events
 
 		internal static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/verifone/vim/api/events/MaintenanceEventType", ref java_class_handle);
+				return JNIEnv.FindClass ("com/ixdara/vim/api/events/MaintenanceEventType", ref java_class_handle);
 			}
 		}
 
@@ -511,12 +511,12 @@ namespace Com.Ixdara.Vim.Api.Events
 		}
 
 		static IntPtr id_valueOf_Ljava_lang_String_;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.events']/class[@name='MaintenanceEventType']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register ("valueOf", "(Ljava/lang/String;)Lcom/verifone/vim/api/events/MaintenanceEventType;", "")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.events']/class[@name='MaintenanceEventType']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("valueOf", "(Ljava/lang/String;)Lcom/ixdara/vim/api/events/MaintenanceEventType;", "")]
 		public static unsafe Com.Ixdara.Vim.Api.Events.MaintenanceEventType? ValueOf (string? p0)
 		{
 			if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
-				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/verifone/vim/api/events/MaintenanceEventType;");
+				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/ixdara/vim/api/events/MaintenanceEventType;");
 			// As with a Java enum's valueOf, the name must match a constant exactly. An unknown
 			// name throws on the Java side, and a null name is not a valid argument.
 			IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -532,12 +532,12 @@ namespace Com.Ixdara.Vim.Api.Events
 		}
 
 		static IntPtr id_values;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.events']/class[@name='MaintenanceEventType']/method[@name='values' and count(parameter)=0]"
-		[Register ("values", "()[Lcom/verifone/vim/api/events/MaintenanceEventType;", "")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.events']/class[@name='MaintenanceEventType']/method[@name='values' and count(parameter)=0]"
+		[Register ("values", "()[Lcom/ixdara/vim/api/events/MaintenanceEventType;", "")]
 		public static Com.Ixdara.Vim.Api.Events.MaintenanceEventType[] Values ()
 		{
 			if (id_values == IntPtr.Zero)
-				id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lcom/verifone/vim/api/events/MaintenanceEventType;");
+				id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lcom/ixdara/vim/api/events/MaintenanceEventType;");
 			// Java's values() returns a fresh array on every call, so changing the returned array
 			// does not affect later calls.
 			return (Com.Ixdara.Vim.Api.Events.MaintenanceEventType[]) JNIEnv.GetArray (JNIEnv.CallStaticObjectMethod  (class_ref, id_values), JniHandleOwnership.TransferLocalRef, typeof (Com.Ixdara.Vim.Api.Events.MaintenanceEventType));
@@ -545,14 +545,14 @@ namespace Com.Ixdara.Vim.Api.Events
 
 	}
 
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.verifone.vim.api.events']/class[@name='TerminalConnectEvent']"
-	[global::Android.Runtime.Register ("com/verifone/vim/api/events/TerminalConnectEvent", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.ixdara.vim.api.events']/class[@name='TerminalConnectEvent']"
+	[global::Android.Runtime.Register ("com/ixdara/vim/api/events/TerminalConnectEvent", DoNotGenerateAcw=true)]
 	public class TerminalConnectEvent : global::Java.Lang.Object {
 		internal static IntPtr java_class_handle;
 
 		internal static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/verifone/vim/api/events/TerminalConnectEvent", ref java_class_handle);
+				return JNIEnv.FindClass ("com/ixdara/vim/api/events/TerminalConnectEvent", ref java_class_handle);
 			}
 		}
 
@@ -628,21 +628,21 @@ namespace Com.Ixdara.Vim.Api.Events
 
 		static IntPtr id_getTerminalInformation;
 		public virtual unsafe global::Com.Ixdara.Vim.Api.Terminal_information.TerminalInformation TerminalInformation {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.events']/class[@name='TerminalConnectEvent']/method[@name='getTerminalInformation' and count(parameter)=0]"
-			[Register ("getTerminalInformation", "()Lcom/verifone/vim/api/terminal_information/TerminalInformation;", "GetGetTerminalInformationHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.events']/class[@name='TerminalConnectEvent']/method[@name='getTerminalInformation' and count(parameter)=0]"
+			[Register ("getTerminalInformation", "()Lcom/ixdara/vim/api/terminal_information/TerminalInformation;", "GetGetTerminalInformationHandler")]
 			get {
 				if (id_getTerminalInformation == IntPtr.Zero)
-					id_getTerminalInformation = JNIEnv.GetMethodID (class_ref, "getTerminalInformation", "()Lcom/verifone/vim/api/terminal_information/TerminalInformation;");
+					id_getTerminalInformation = JNIEnv.GetMethodID (class_ref, "getTerminalInformation", "()Lcom/ixdara/vim/api/terminal_information/TerminalInformation;");
 
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Terminal_information.TerminalInformation> (JNIEnv.CallObjectMethod (Handle, id_getTerminalInformation), JniHandleOwnership.TransferLocalRef)!;
 				else
-					return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Terminal_information.TerminalInformation> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "getTerminalInformation", "()Lcom/verifone/vim/api/terminal_information/TerminalInformation;")), JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Terminal_information.TerminalInformation> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "getTerminalInformation", "()Lcom/ixdara/vim/api/terminal_information/TerminalInformation;")), JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
 		static IntPtr id_acceptTerminal;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.events']/class[@name='TerminalConnectEvent']/method[@name='acceptTerminal' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.events']/class[@name='TerminalConnectEvent']/method[@name='acceptTerminal' and count(parameter)=0]"
 		[Register ("acceptTerminal", "()V", "GetAcceptTerminalHandler")]
 		public virtual unsafe void AcceptTerminal ()
 		{
@@ -658,7 +658,7 @@ namespace Com.Ixdara.Vim.Api.Events
 		}
 
 		static IntPtr id_rejectTerminal;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.events']/class[@name='TerminalConnectEvent']/method[@name='rejectTerminal' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.events']/class[@name='TerminalConnectEvent']/method[@name='rejectTerminal' and count(parameter)=0]"
 		[Register ("rejectTerminal", "()V", "GetRejectTerminalHandler")]
 		public virtual unsafe void RejectTerminal ()
 		{

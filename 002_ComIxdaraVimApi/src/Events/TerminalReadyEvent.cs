@@ -3,8 +3,8 @@ using Android.Runtime;
 
 namespace Com.Ixdara.Vim.Api.Events
 {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.verifone.vim.api.events']/class[@name='TerminalReadyEvent']"
-	[global::Android.Runtime.Register ("com/verifone/vim/api/events/TerminalReadyEvent", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.ixdara.vim.api.events']/class[@name='TerminalReadyEvent']"
+	[global::Android.Runtime.Register ("com/ixdara/vim/api/events/TerminalReadyEvent", DoNotGenerateAcw=true)]
 	public class TerminalReadyEvent : global::Java.Lang.Object {
 
 		/// <summary>
@@ -14,7 +14,7 @@ namespace Com.Ixdara.Vim.Api.Events
 		internal new static nint java_class_handle;
 		internal static nint class_ref {
 			get {
-				return JNIEnv.FindClass ("com/verifone/vim/api/events/TerminalReadyEvent", ref java_class_handle);
+				return JNIEnv.FindClass ("com/ixdara/vim/api/events/TerminalReadyEvent", ref java_class_handle);
 			}
 		}
 
@@ -32,9 +32,9 @@ namespace Com.Ixdara.Vim.Api.Events
 		/// </summary>
 		protected TerminalReadyEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		static IntPtr id_ctor_Lcom_verifone_vim_api_Terminal_;
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.verifone.vim.api.events']/class[@name='TerminalReadyEvent']/constructor[@name='TerminalReadyEvent' and count(parameter)=1 and parameter[1][@type='com.verifone.vim.api.Terminal']]"
-		[global::Android.Runtime.Register (".ctor", "(Lcom/verifone/vim/api/Terminal;)V", "")]
+		static IntPtr id_ctor_Lcom_ixdara_vim_api_Terminal_;
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.ixdara.vim.api.events']/class[@name='TerminalReadyEvent']/constructor[@name='TerminalReadyEvent' and count(parameter)=1 and parameter[1][@type='com.ixdara.vim.api.Terminal']]"
+		[global::Android.Runtime.Register (".ctor", "(Lcom/ixdara/vim/api/Terminal;)V", "")]
 		public unsafe TerminalReadyEvent (global::Com.Ixdara.Vim.Api.Terminal p0)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
@@ -49,22 +49,22 @@ namespace Com.Ixdara.Vim.Api.Events
 			// GetType rather than the cached constructor ID.
 			if (GetType () != typeof (TerminalReadyEvent)) {
 				SetHandle (
-						global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Lcom/verifone/vim/api/Terminal;)V", __args),
+						global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Lcom/ixdara/vim/api/Terminal;)V", __args),
 						JniHandleOwnership.TransferLocalRef);
-				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Lcom/verifone/vim/api/Terminal;)V", __args);
+				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Lcom/ixdara/vim/api/Terminal;)V", __args);
 				return;
 			}
 
 			// Constructor ID is looked up once and cached; method IDs stay valid while the class
 			// stays loaded.
-			if (id_ctor_Lcom_verifone_vim_api_Terminal_ == IntPtr.Zero)
-				id_ctor_Lcom_verifone_vim_api_Terminal_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Lcom/verifone/vim/api/Terminal;)V");
+			if (id_ctor_Lcom_ixdara_vim_api_Terminal_ == IntPtr.Zero)
+				id_ctor_Lcom_ixdara_vim_api_Terminal_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Lcom/ixdara/vim/api/Terminal;)V");
 			// The new local reference is handed to the wrapper, which turns it into its own
 			// handle, so it must not be deleted here.
 			SetHandle (
-					global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Lcom_verifone_vim_api_Terminal_, __args),
+					global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Lcom_ixdara_vim_api_Terminal_, __args),
 					JniHandleOwnership.TransferLocalRef);
-			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lcom_verifone_vim_api_Terminal_, __args);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lcom_ixdara_vim_api_Terminal_, __args);
 		}
 		static Delegate cb_getTerminal;
 #pragma warning disable 0169
@@ -88,17 +88,17 @@ namespace Com.Ixdara.Vim.Api.Events
 
 		static IntPtr id_getTerminal;
 		public virtual unsafe global::Com.Ixdara.Vim.Api.Terminal Terminal {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.events']/class[@name='TerminalReadyEvent']/method[@name='getTerminal' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("getTerminal", "()Lcom/verifone/vim/api/Terminal;", "GetGetTerminalHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.events']/class[@name='TerminalReadyEvent']/method[@name='getTerminal' and count(parameter)=0]"
+			[global::Android.Runtime.Register ("getTerminal", "()Lcom/ixdara/vim/api/Terminal;", "GetGetTerminalHandler")]
 			get {
 				if (id_getTerminal == IntPtr.Zero)
-					id_getTerminal = JNIEnv.GetMethodID (class_ref, "getTerminal", "()Lcom/verifone/vim/api/Terminal;");
+					id_getTerminal = JNIEnv.GetMethodID (class_ref, "getTerminal", "()Lcom/ixdara/vim/api/Terminal;");
 				// For the exact bound type a virtual call is enough; a managed subclass must call
 				// the Java base non-virtually or it would re-enter its own override forever.
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Terminal> (JNIEnv.CallObjectMethod (Handle, id_getTerminal), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Terminal> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTerminal", "()Lcom/verifone/vim/api/Terminal;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Terminal> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTerminal", "()Lcom/ixdara/vim/api/Terminal;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

@@ -3,14 +3,14 @@ using Android.Runtime;
 
 namespace Com.Ixdara.Vim.Api.Events
 {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.verifone.vim.api.events']/class[@name='VimErrorEvent']"
-	[global::Android.Runtime.Register ("com/verifone/vim/api/events/VimErrorEvent", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.ixdara.vim.api.events']/class[@name='VimErrorEvent']"
+	[global::Android.Runtime.Register ("com/ixdara/vim/api/events/VimErrorEvent", DoNotGenerateAcw=true)]
 	public class VimErrorEvent : global::Java.Lang.Object {
 
 		internal new static nint java_class_handle;
 		internal static nint class_ref {
 			get {
-				return JNIEnv.FindClass ("com/verifone/vim/api/events/VimErrorEvent", ref java_class_handle);
+				return JNIEnv.FindClass ("com/ixdara/vim/api/events/VimErrorEvent", ref java_class_handle);
 			}
 		}
 
@@ -29,7 +29,7 @@ namespace Com.Ixdara.Vim.Api.Events
 		protected VimErrorEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		static IntPtr id_ctor_Ljava_lang_String_Ljava_lang_Exception_;
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.verifone.vim.api.events']/class[@name='VimErrorEvent']/constructor[@name='VimErrorEvent' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.Exception']]"
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.ixdara.vim.api.events']/class[@name='VimErrorEvent']/constructor[@name='VimErrorEvent' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.Exception']]"
 		[global::Android.Runtime.Register (".ctor", "(Ljava/lang/String;Ljava/lang/Exception;)V", "")]
 		public unsafe VimErrorEvent (string? p0, global::Java.Lang.Exception? p1)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
@@ -88,7 +88,7 @@ namespace Com.Ixdara.Vim.Api.Events
 
 		static IntPtr id_getErrorMessage;
 		public virtual unsafe string? ErrorMessage {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.events']/class[@name='VimErrorEvent']/method[@name='getErrorMessage' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.events']/class[@name='VimErrorEvent']/method[@name='getErrorMessage' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getErrorMessage", "()Ljava/lang/String;", "GetGetErrorMessageHandler")]
 			get {
 				if (id_getErrorMessage == IntPtr.Zero)
@@ -120,7 +120,7 @@ namespace Com.Ixdara.Vim.Api.Events
 
 		static IntPtr id_getException;
 		public virtual unsafe global::Java.Lang.Exception? Exception {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.events']/class[@name='VimErrorEvent']/method[@name='getException' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.events']/class[@name='VimErrorEvent']/method[@name='getException' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getException", "()Ljava/lang/Exception;", "GetGetExceptionHandler")]
 			get {
 				if (id_getException == IntPtr.Zero)

@@ -7,14 +7,14 @@ namespace Com.Ixdara.Vim.Api.Listeners {
 	/// <summary>
 	/// Base listener for terminal display prompts, shared by several result listeners.
 	/// </summary>
-	[Register ("com/verifone/vim/api/listeners/DisplayRequestListener", "", "Com.Verifone.Vim.Api.Listeners.IDisplayRequestListenerInvoker")]
+	[Register ("com/ixdara/vim/api/listeners/DisplayRequestListener", "", "Com.Ixdara.Vim.Api.Listeners.IDisplayRequestListenerInvoker")]
 	public interface IDisplayRequestListener : IJavaObject, IDisposable
 	{
 
 		/// <summary>
 		/// Called with data for the terminal to show to the operator.
 		/// </summary>
-		[Register ("onDisplayRequest", "(Lcom/verifone/vim/api/device_requests/display/DisplayRequestData;)V", "GetOnDisplayRequest_Lcom_verifone_vim_api_device_requests_display_DisplayRequestData_Handler:Com.Verifone.Vim.Api.Listeners.IDisplayRequestListenerInvoker, NordicDroidBind")]
+		[Register ("onDisplayRequest", "(Lcom/ixdara/vim/api/device_requests/display/DisplayRequestData;)V", "GetOnDisplayRequest_Lcom_ixdara_vim_api_device_requests_display_DisplayRequestData_Handler:Com.Ixdara.Vim.Api.Listeners.IDisplayRequestListenerInvoker, NordicDroidBind")]
 		void OnDisplayRequest (global::Com.Ixdara.Vim.Api.Device_requests.Display.DisplayRequestData p0);
 	}
 }

@@ -8,17 +8,17 @@ namespace Com.Ixdara.Vim.Api.Listeners {
 	/// Logout listener receives only its result and timeout, without display, input or print
 	/// callbacks.
 	/// </summary>
-	[Register ("com/verifone/vim/api/listeners/LogoutResultListener", "", "Com.Verifone.Vim.Api.Listeners.ILogoutResultListenerInvoker")]
+	[Register ("com/ixdara/vim/api/listeners/LogoutResultListener", "", "Com.Ixdara.Vim.Api.Listeners.ILogoutResultListenerInvoker")]
 	public interface ILogoutResultListener : global::Com.Ixdara.Vim.Api.Listeners.IResultListener, IJavaObject, IDisposable, global::Com.Ixdara.Vim.Api.Listeners.ITimeoutListener
 	{
 
 		/// <summary>
 		/// Failure result type is specific to logout and separate from the success type.
 		/// </summary>
-		[Register ("onFailure", "(Lcom/verifone/vim/api/results/LogoutFailureResult;)V", "GetOnFailure_Lcom_verifone_vim_api_results_LogoutFailureResult_Handler:Com.Verifone.Vim.Api.Listeners.ILogoutResultListenerInvoker, NordicDroidBind")]
+		[Register ("onFailure", "(Lcom/ixdara/vim/api/results/LogoutFailureResult;)V", "GetOnFailure_Lcom_ixdara_vim_api_results_LogoutFailureResult_Handler:Com.Ixdara.Vim.Api.Listeners.ILogoutResultListenerInvoker, NordicDroidBind")]
 		void OnFailure (global::Com.Ixdara.Vim.Api.Results.LogoutFailureResult p0);
 
-		[Register ("onSuccess", "(Lcom/verifone/vim/api/results/LogoutResult;)V", "GetOnSuccess_Lcom_verifone_vim_api_results_LogoutResult_Handler:Com.Verifone.Vim.Api.Listeners.ILogoutResultListenerInvoker, NordicDroidBind")]
+		[Register ("onSuccess", "(Lcom/ixdara/vim/api/results/LogoutResult;)V", "GetOnSuccess_Lcom_ixdara_vim_api_results_LogoutResult_Handler:Com.Ixdara.Vim.Api.Listeners.ILogoutResultListenerInvoker, NordicDroidBind")]
 		void OnSuccess (global::Com.Ixdara.Vim.Api.Results.LogoutResult p0);
 	}
 }

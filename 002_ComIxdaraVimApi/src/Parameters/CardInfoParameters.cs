@@ -6,10 +6,10 @@ using Java.Interop;
 namespace Com.Ixdara.Vim.Api.Parameters
 {
 	/// <summary>
-	/// Generated binding for <c>com.verifone.vim.api.parameters.CardInfoParameters</c>.
+	/// Generated binding for <c>com.ixdara.vim.api.parameters.CardInfoParameters</c>.
 	/// </summary>
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.verifone.vim.api.parameters']/class[@name='CardInfoParameters']"
-	[global::Android.Runtime.Register ("com/verifone/vim/api/parameters/CardInfoParameters", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.ixdara.vim.api.parameters']/class[@name='CardInfoParameters']"
+	[global::Android.Runtime.Register ("com/ixdara/vim/api/parameters/CardInfoParameters", DoNotGenerateAcw=true)]
 	public class CardInfoParameters : global::Java.Lang.Object {
 
 		internal static IntPtr java_class_handle;
@@ -17,7 +17,7 @@ namespace Com.Ixdara.Vim.Api.Parameters
 			get {
 				// FindClass caches the global class reference in java_class_handle, so the class
 				// is looked up once. Later calls reuse the handle.
-				return JNIEnv.FindClass ("com/verifone/vim/api/parameters/CardInfoParameters", ref java_class_handle);
+				return JNIEnv.FindClass ("com/ixdara/vim/api/parameters/CardInfoParameters", ref java_class_handle);
 			}
 		}
 
@@ -64,7 +64,7 @@ namespace Com.Ixdara.Vim.Api.Parameters
 		}
 
 		static IntPtr id_getEcrId;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.parameters']/class[@name='CardInfoParameters']/method[@name='getEcrId' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.parameters']/class[@name='CardInfoParameters']/method[@name='getEcrId' and count(parameter)=0]"
 		public virtual global::System.String EcrId {
 			[global::Android.Runtime.Register ("getEcrId", "()Ljava/lang/String;", "GetGetEcrIdHandler")]
 			get {
@@ -98,18 +98,18 @@ namespace Com.Ixdara.Vim.Api.Parameters
 		}
 
 		static IntPtr id_getEcrTransactionId;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.parameters']/class[@name='CardInfoParameters']/method[@name='getEcrTransactionId' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.parameters']/class[@name='CardInfoParameters']/method[@name='getEcrTransactionId' and count(parameter)=0]"
 		public virtual global::Com.Ixdara.Vim.Api.Common.TransactionId EcrTransactionId {
-			[global::Android.Runtime.Register ("getEcrTransactionId", "()Lcom/verifone/vim/api/common/TransactionId;", "GetGetEcrTransactionIdHandler")]
+			[global::Android.Runtime.Register ("getEcrTransactionId", "()Lcom/ixdara/vim/api/common/TransactionId;", "GetGetEcrTransactionIdHandler")]
 			get {
 				if (id_getEcrTransactionId == IntPtr.Zero)
-					id_getEcrTransactionId = JNIEnv.GetMethodID (class_ref, "getEcrTransactionId", "()Lcom/verifone/vim/api/common/TransactionId;");
+					id_getEcrTransactionId = JNIEnv.GetMethodID (class_ref, "getEcrTransactionId", "()Lcom/ixdara/vim/api/common/TransactionId;");
 				// The returned object wrapper takes ownership of the local reference. A null Java
 				// result becomes a null managed reference.
 				if (((object) this).GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.TransactionId> (JNIEnv.CallObjectMethod (Handle, id_getEcrTransactionId), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.TransactionId> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getEcrTransactionId", "()Lcom/verifone/vim/api/common/TransactionId;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.TransactionId> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getEcrTransactionId", "()Lcom/ixdara/vim/api/common/TransactionId;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -128,16 +128,16 @@ namespace Com.Ixdara.Vim.Api.Parameters
 		}
 
 		static IntPtr id_getLoyaltyHandling;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.parameters']/class[@name='CardInfoParameters']/method[@name='getLoyaltyHandling' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.parameters']/class[@name='CardInfoParameters']/method[@name='getLoyaltyHandling' and count(parameter)=0]"
 		public virtual global::Com.Ixdara.Vim.Api.Common.Loyalty.LoyaltyHandlingType LoyaltyHandling {
-			[global::Android.Runtime.Register ("getLoyaltyHandling", "()Lcom/verifone/vim/api/common/loyalty/LoyaltyHandlingType;", "GetGetLoyaltyHandlingHandler")]
+			[global::Android.Runtime.Register ("getLoyaltyHandling", "()Lcom/ixdara/vim/api/common/loyalty/LoyaltyHandlingType;", "GetGetLoyaltyHandlingHandler")]
 			get {
 				if (id_getLoyaltyHandling == IntPtr.Zero)
-					id_getLoyaltyHandling = JNIEnv.GetMethodID (class_ref, "getLoyaltyHandling", "()Lcom/verifone/vim/api/common/loyalty/LoyaltyHandlingType;");
+					id_getLoyaltyHandling = JNIEnv.GetMethodID (class_ref, "getLoyaltyHandling", "()Lcom/ixdara/vim/api/common/loyalty/LoyaltyHandlingType;");
 				if (((object) this).GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.Loyalty.LoyaltyHandlingType> (JNIEnv.CallObjectMethod (Handle, id_getLoyaltyHandling), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.Loyalty.LoyaltyHandlingType> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLoyaltyHandling", "()Lcom/verifone/vim/api/common/loyalty/LoyaltyHandlingType;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.Loyalty.LoyaltyHandlingType> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLoyaltyHandling", "()Lcom/ixdara/vim/api/common/loyalty/LoyaltyHandlingType;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -158,7 +158,7 @@ namespace Com.Ixdara.Vim.Api.Parameters
 		}
 
 		static IntPtr id_getTokenRequests;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.parameters']/class[@name='CardInfoParameters']/method[@name='getTokenRequests' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.parameters']/class[@name='CardInfoParameters']/method[@name='getTokenRequests' and count(parameter)=0]"
 		public virtual global::System.Collections.Generic.IList<global::Com.Ixdara.Vim.Api.Common.Token.TokenRequest> TokenRequests {
 			[global::Android.Runtime.Register ("getTokenRequests", "()Ljava/util/List;", "GetGetTokenRequestsHandler")]
 			get {
@@ -177,13 +177,13 @@ namespace Com.Ixdara.Vim.Api.Parameters
 		/// Fluent builder whose setters each return a Builder, so calls can be chained before Build
 		/// produces the parameters object.
 		/// </summary>
-		[global::Android.Runtime.Register ("com/verifone/vim/api/parameters/CardInfoParameters$Builder", DoNotGenerateAcw=true)]
+		[global::Android.Runtime.Register ("com/ixdara/vim/api/parameters/CardInfoParameters$Builder", DoNotGenerateAcw=true)]
 		public class Builder : global::Java.Lang.Object {
 
 			internal static IntPtr java_class_handle;
 			internal static IntPtr class_ref {
 				get {
-					return JNIEnv.FindClass ("com/verifone/vim/api/parameters/CardInfoParameters$Builder", ref java_class_handle);
+					return JNIEnv.FindClass ("com/ixdara/vim/api/parameters/CardInfoParameters$Builder", ref java_class_handle);
 				}
 			}
 
@@ -198,7 +198,7 @@ namespace Com.Ixdara.Vim.Api.Parameters
 			protected Builder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 			static IntPtr id_ctor;
-			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.verifone.vim.api.parameters']/class[@name='CardInfoParameters.Builder']/constructor[@name='CardInfoParameters.Builder' and count(parameter)=0]"
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.ixdara.vim.api.parameters']/class[@name='CardInfoParameters.Builder']/constructor[@name='CardInfoParameters.Builder' and count(parameter)=0]"
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
 			public Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
@@ -225,15 +225,15 @@ namespace Com.Ixdara.Vim.Api.Parameters
 				JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, class_ref, id_ctor);
 			}
 
-			static Delegate cb_addTokenRequest_Lcom_verifone_vim_api_common_token_TokenRequest_;
-			static Delegate GetAddTokenRequest_Lcom_verifone_vim_api_common_token_TokenRequest_Handler ()
+			static Delegate cb_addTokenRequest_Lcom_ixdara_vim_api_common_token_TokenRequest_;
+			static Delegate GetAddTokenRequest_Lcom_ixdara_vim_api_common_token_TokenRequest_Handler ()
 			{
-				if (cb_addTokenRequest_Lcom_verifone_vim_api_common_token_TokenRequest_ == null)
-					cb_addTokenRequest_Lcom_verifone_vim_api_common_token_TokenRequest_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_AddTokenRequest_Lcom_verifone_vim_api_common_token_TokenRequest_);
-				return cb_addTokenRequest_Lcom_verifone_vim_api_common_token_TokenRequest_;
+				if (cb_addTokenRequest_Lcom_ixdara_vim_api_common_token_TokenRequest_ == null)
+					cb_addTokenRequest_Lcom_ixdara_vim_api_common_token_TokenRequest_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_AddTokenRequest_Lcom_ixdara_vim_api_common_token_TokenRequest_);
+				return cb_addTokenRequest_Lcom_ixdara_vim_api_common_token_TokenRequest_;
 			}
 
-			static IntPtr n_AddTokenRequest_Lcom_verifone_vim_api_common_token_TokenRequest_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			static IntPtr n_AddTokenRequest_Lcom_ixdara_vim_api_common_token_TokenRequest_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
 				global::Com.Ixdara.Vim.Api.Parameters.CardInfoParameters.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Parameters.CardInfoParameters.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// The argument handle belongs to the caller frame, so it is wrapped without taking
@@ -242,13 +242,13 @@ namespace Com.Ixdara.Vim.Api.Parameters
 				return JNIEnv.ToLocalJniHandle (__this.AddTokenRequest (p0));
 			}
 		
-			static IntPtr id_addTokenRequest_Lcom_verifone_vim_api_common_token_TokenRequest_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.parameters']/class[@name='CardInfoParameters.Builder']/method[@name='addTokenRequest' and count(parameter)=1 and parameter[1][@type='com.verifone.vim.api.common.token.TokenRequest']]"
-			[global::Android.Runtime.Register ("addTokenRequest", "(Lcom/verifone/vim/api/common/token/TokenRequest;)Lcom/verifone/vim/api/parameters/CardInfoParameters$Builder;", "GetAddTokenRequest_Lcom_verifone_vim_api_common_token_TokenRequest_Handler")]
+			static IntPtr id_addTokenRequest_Lcom_ixdara_vim_api_common_token_TokenRequest_;
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.parameters']/class[@name='CardInfoParameters.Builder']/method[@name='addTokenRequest' and count(parameter)=1 and parameter[1][@type='com.ixdara.vim.api.common.token.TokenRequest']]"
+			[global::Android.Runtime.Register ("addTokenRequest", "(Lcom/ixdara/vim/api/common/token/TokenRequest;)Lcom/ixdara/vim/api/parameters/CardInfoParameters$Builder;", "GetAddTokenRequest_Lcom_ixdara_vim_api_common_token_TokenRequest_Handler")]
 			public virtual unsafe global::Com.Ixdara.Vim.Api.Parameters.CardInfoParameters.Builder AddTokenRequest (global::Com.Ixdara.Vim.Api.Common.Token.TokenRequest p0)
 			{
-				if (id_addTokenRequest_Lcom_verifone_vim_api_common_token_TokenRequest_ == IntPtr.Zero)
-					id_addTokenRequest_Lcom_verifone_vim_api_common_token_TokenRequest_ = JNIEnv.GetMethodID (class_ref, "addTokenRequest", "(Lcom/verifone/vim/api/common/token/TokenRequest;)Lcom/verifone/vim/api/parameters/CardInfoParameters$Builder;");
+				if (id_addTokenRequest_Lcom_ixdara_vim_api_common_token_TokenRequest_ == IntPtr.Zero)
+					id_addTokenRequest_Lcom_ixdara_vim_api_common_token_TokenRequest_ = JNIEnv.GetMethodID (class_ref, "addTokenRequest", "(Lcom/ixdara/vim/api/common/token/TokenRequest;)Lcom/ixdara/vim/api/parameters/CardInfoParameters$Builder;");
 				global::Com.Ixdara.Vim.Api.Parameters.CardInfoParameters.Builder __ret;
 				// One JValue on the stack carries the single argument, so no heap allocation is
 				// made per call.
@@ -257,9 +257,9 @@ namespace Com.Ixdara.Vim.Api.Parameters
 				// created, so nothing needs freeing here, unlike the string overload.
 				__args [0] = new JValue (p0);
 				if (((object) this).GetType () == ThresholdType)
-					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Parameters.CardInfoParameters.Builder> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_addTokenRequest_Lcom_verifone_vim_api_common_token_TokenRequest_, __args), JniHandleOwnership.TransferLocalRef);
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Parameters.CardInfoParameters.Builder> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_addTokenRequest_Lcom_ixdara_vim_api_common_token_TokenRequest_, __args), JniHandleOwnership.TransferLocalRef);
 				else
-					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Parameters.CardInfoParameters.Builder> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addTokenRequest", "(Lcom/verifone/vim/api/common/token/TokenRequest;)Lcom/verifone/vim/api/parameters/CardInfoParameters$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Parameters.CardInfoParameters.Builder> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addTokenRequest", "(Lcom/ixdara/vim/api/common/token/TokenRequest;)Lcom/ixdara/vim/api/parameters/CardInfoParameters$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 				return __ret;
 			}
 
@@ -278,16 +278,16 @@ namespace Com.Ixdara.Vim.Api.Parameters
 			}
 
 			static IntPtr id_build;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.parameters']/class[@name='CardInfoParameters.Builder']/method[@name='build' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("build", "()Lcom/verifone/vim/api/parameters/CardInfoParameters;", "GetBuildHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.parameters']/class[@name='CardInfoParameters.Builder']/method[@name='build' and count(parameter)=0]"
+			[global::Android.Runtime.Register ("build", "()Lcom/ixdara/vim/api/parameters/CardInfoParameters;", "GetBuildHandler")]
 			public virtual global::Com.Ixdara.Vim.Api.Parameters.CardInfoParameters Build ()
 			{
 				if (id_build == IntPtr.Zero)
-					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/verifone/vim/api/parameters/CardInfoParameters;");
+					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/ixdara/vim/api/parameters/CardInfoParameters;");
 				if (((object) this).GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Parameters.CardInfoParameters> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_build), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Parameters.CardInfoParameters> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "build", "()Lcom/verifone/vim/api/parameters/CardInfoParameters;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Parameters.CardInfoParameters> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "build", "()Lcom/ixdara/vim/api/parameters/CardInfoParameters;")), JniHandleOwnership.TransferLocalRef);
 			}
 
 			static Delegate cb_ecrId_Ljava_lang_String_;
@@ -308,12 +308,12 @@ namespace Com.Ixdara.Vim.Api.Parameters
 			}
 
 			static IntPtr id_ecrId_Ljava_lang_String_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.parameters']/class[@name='CardInfoParameters.Builder']/method[@name='ecrId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[global::Android.Runtime.Register ("ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/parameters/CardInfoParameters$Builder;", "GetEcrId_Ljava_lang_String_Handler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.parameters']/class[@name='CardInfoParameters.Builder']/method[@name='ecrId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[global::Android.Runtime.Register ("ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/parameters/CardInfoParameters$Builder;", "GetEcrId_Ljava_lang_String_Handler")]
 			public virtual unsafe global::Com.Ixdara.Vim.Api.Parameters.CardInfoParameters.Builder EcrId (string p0)
 			{
 				if (id_ecrId_Ljava_lang_String_ == IntPtr.Zero)
-					id_ecrId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/parameters/CardInfoParameters$Builder;");
+					id_ecrId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/parameters/CardInfoParameters$Builder;");
 				// The local reference made for the string has to be freed in the finally block
 				// even when the Java call throws. Otherwise, repeated builder calls from a
 				// long-lived native thread pile up local references until the JNI local table
@@ -326,7 +326,7 @@ namespace Com.Ixdara.Vim.Api.Parameters
 					if (((object) this).GetType () == ThresholdType)
 						__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Parameters.CardInfoParameters.Builder> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_ecrId_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 					else
-						__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Parameters.CardInfoParameters.Builder> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/parameters/CardInfoParameters$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+						__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Parameters.CardInfoParameters.Builder> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/parameters/CardInfoParameters$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 					return __ret;
 				} finally {
 					// This runs after the return value has been wrapped, so the Java call has
@@ -335,71 +335,71 @@ namespace Com.Ixdara.Vim.Api.Parameters
 				}
 			}
 
-			static Delegate cb_ecrTransactionId_Lcom_verifone_vim_api_common_TransactionId_;
-			static Delegate GetEcrTransactionId_Lcom_verifone_vim_api_common_TransactionId_Handler ()
+			static Delegate cb_ecrTransactionId_Lcom_ixdara_vim_api_common_TransactionId_;
+			static Delegate GetEcrTransactionId_Lcom_ixdara_vim_api_common_TransactionId_Handler ()
 			{
-				if (cb_ecrTransactionId_Lcom_verifone_vim_api_common_TransactionId_ == null)
-					cb_ecrTransactionId_Lcom_verifone_vim_api_common_TransactionId_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_EcrTransactionId_Lcom_verifone_vim_api_common_TransactionId_);
-				return cb_ecrTransactionId_Lcom_verifone_vim_api_common_TransactionId_;
+				if (cb_ecrTransactionId_Lcom_ixdara_vim_api_common_TransactionId_ == null)
+					cb_ecrTransactionId_Lcom_ixdara_vim_api_common_TransactionId_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_EcrTransactionId_Lcom_ixdara_vim_api_common_TransactionId_);
+				return cb_ecrTransactionId_Lcom_ixdara_vim_api_common_TransactionId_;
 			}
 
-			static IntPtr n_EcrTransactionId_Lcom_verifone_vim_api_common_TransactionId_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			static IntPtr n_EcrTransactionId_Lcom_ixdara_vim_api_common_TransactionId_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
 				global::Com.Ixdara.Vim.Api.Parameters.CardInfoParameters.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Parameters.CardInfoParameters.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Com.Ixdara.Vim.Api.Common.TransactionId p0 = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.TransactionId> (native_p0, JniHandleOwnership.DoNotTransfer);
 				return JNIEnv.ToLocalJniHandle (__this.EcrTransactionId (p0));
 			}
 
-			static IntPtr id_ecrTransactionId_Lcom_verifone_vim_api_common_TransactionId_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.parameters']/class[@name='CardInfoParameters.Builder']/method[@name='ecrTransactionId' and count(parameter)=1 and parameter[1][@type='com.verifone.vim.api.common.TransactionId']]"
-			[global::Android.Runtime.Register ("ecrTransactionId", "(Lcom/verifone/vim/api/common/TransactionId;)Lcom/verifone/vim/api/parameters/CardInfoParameters$Builder;", "GetEcrTransactionId_Lcom_verifone_vim_api_common_TransactionId_Handler")]
+			static IntPtr id_ecrTransactionId_Lcom_ixdara_vim_api_common_TransactionId_;
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.parameters']/class[@name='CardInfoParameters.Builder']/method[@name='ecrTransactionId' and count(parameter)=1 and parameter[1][@type='com.ixdara.vim.api.common.TransactionId']]"
+			[global::Android.Runtime.Register ("ecrTransactionId", "(Lcom/ixdara/vim/api/common/TransactionId;)Lcom/ixdara/vim/api/parameters/CardInfoParameters$Builder;", "GetEcrTransactionId_Lcom_ixdara_vim_api_common_TransactionId_Handler")]
 			public virtual unsafe global::Com.Ixdara.Vim.Api.Parameters.CardInfoParameters.Builder EcrTransactionId (global::Com.Ixdara.Vim.Api.Common.TransactionId p0)
 			{
-				if (id_ecrTransactionId_Lcom_verifone_vim_api_common_TransactionId_ == IntPtr.Zero)
-					id_ecrTransactionId_Lcom_verifone_vim_api_common_TransactionId_ = JNIEnv.GetMethodID (class_ref, "ecrTransactionId", "(Lcom/verifone/vim/api/common/TransactionId;)Lcom/verifone/vim/api/parameters/CardInfoParameters$Builder;");
+				if (id_ecrTransactionId_Lcom_ixdara_vim_api_common_TransactionId_ == IntPtr.Zero)
+					id_ecrTransactionId_Lcom_ixdara_vim_api_common_TransactionId_ = JNIEnv.GetMethodID (class_ref, "ecrTransactionId", "(Lcom/ixdara/vim/api/common/TransactionId;)Lcom/ixdara/vim/api/parameters/CardInfoParameters$Builder;");
 				global::Com.Ixdara.Vim.Api.Parameters.CardInfoParameters.Builder __ret;
 				JValue* __args = stackalloc JValue [1];
 				// The TransactionId wrapper handle is passed straight through. A null argument
 				// becomes a null Java reference.
 				__args [0] = new JValue (p0);
 				if (((object) this).GetType () == ThresholdType)
-					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Parameters.CardInfoParameters.Builder> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_ecrTransactionId_Lcom_verifone_vim_api_common_TransactionId_, __args), JniHandleOwnership.TransferLocalRef);
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Parameters.CardInfoParameters.Builder> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_ecrTransactionId_Lcom_ixdara_vim_api_common_TransactionId_, __args), JniHandleOwnership.TransferLocalRef);
 				else
-					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Parameters.CardInfoParameters.Builder> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ecrTransactionId", "(Lcom/verifone/vim/api/common/TransactionId;)Lcom/verifone/vim/api/parameters/CardInfoParameters$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Parameters.CardInfoParameters.Builder> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ecrTransactionId", "(Lcom/ixdara/vim/api/common/TransactionId;)Lcom/ixdara/vim/api/parameters/CardInfoParameters$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 				return __ret;
 			}
 
-			static Delegate cb_loyaltyHandling_Lcom_verifone_vim_api_common_loyalty_LoyaltyHandlingType_;
-			static Delegate GetLoyaltyHandling_Lcom_verifone_vim_api_common_loyalty_LoyaltyHandlingType_Handler ()
+			static Delegate cb_loyaltyHandling_Lcom_ixdara_vim_api_common_loyalty_LoyaltyHandlingType_;
+			static Delegate GetLoyaltyHandling_Lcom_ixdara_vim_api_common_loyalty_LoyaltyHandlingType_Handler ()
 			{
-				if (cb_loyaltyHandling_Lcom_verifone_vim_api_common_loyalty_LoyaltyHandlingType_ == null)
-					cb_loyaltyHandling_Lcom_verifone_vim_api_common_loyalty_LoyaltyHandlingType_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LoyaltyHandling_Lcom_verifone_vim_api_common_loyalty_LoyaltyHandlingType_);
-				return cb_loyaltyHandling_Lcom_verifone_vim_api_common_loyalty_LoyaltyHandlingType_;
+				if (cb_loyaltyHandling_Lcom_ixdara_vim_api_common_loyalty_LoyaltyHandlingType_ == null)
+					cb_loyaltyHandling_Lcom_ixdara_vim_api_common_loyalty_LoyaltyHandlingType_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LoyaltyHandling_Lcom_ixdara_vim_api_common_loyalty_LoyaltyHandlingType_);
+				return cb_loyaltyHandling_Lcom_ixdara_vim_api_common_loyalty_LoyaltyHandlingType_;
 			}
 
-			static IntPtr n_LoyaltyHandling_Lcom_verifone_vim_api_common_loyalty_LoyaltyHandlingType_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			static IntPtr n_LoyaltyHandling_Lcom_ixdara_vim_api_common_loyalty_LoyaltyHandlingType_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
 				global::Com.Ixdara.Vim.Api.Parameters.CardInfoParameters.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Parameters.CardInfoParameters.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Com.Ixdara.Vim.Api.Common.Loyalty.LoyaltyHandlingType p0 = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.Loyalty.LoyaltyHandlingType> (native_p0, JniHandleOwnership.DoNotTransfer);
 				return JNIEnv.ToLocalJniHandle (__this.LoyaltyHandling (p0));
 			}
 
-			static IntPtr id_loyaltyHandling_Lcom_verifone_vim_api_common_loyalty_LoyaltyHandlingType_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.parameters']/class[@name='CardInfoParameters.Builder']/method[@name='loyaltyHandling' and count(parameter)=1 and parameter[1][@type='com.verifone.vim.api.common.loyalty.LoyaltyHandlingType']]"
-			[global::Android.Runtime.Register ("loyaltyHandling", "(Lcom/verifone/vim/api/common/loyalty/LoyaltyHandlingType;)Lcom/verifone/vim/api/parameters/CardInfoParameters$Builder;", "GetLoyaltyHandling_Lcom_verifone_vim_api_common_loyalty_LoyaltyHandlingType_Handler")]
+			static IntPtr id_loyaltyHandling_Lcom_ixdara_vim_api_common_loyalty_LoyaltyHandlingType_;
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.parameters']/class[@name='CardInfoParameters.Builder']/method[@name='loyaltyHandling' and count(parameter)=1 and parameter[1][@type='com.ixdara.vim.api.common.loyalty.LoyaltyHandlingType']]"
+			[global::Android.Runtime.Register ("loyaltyHandling", "(Lcom/ixdara/vim/api/common/loyalty/LoyaltyHandlingType;)Lcom/ixdara/vim/api/parameters/CardInfoParameters$Builder;", "GetLoyaltyHandling_Lcom_ixdara_vim_api_common_loyalty_LoyaltyHandlingType_Handler")]
 			public virtual unsafe global::Com.Ixdara.Vim.Api.Parameters.CardInfoParameters.Builder LoyaltyHandling (global::Com.Ixdara.Vim.Api.Common.Loyalty.LoyaltyHandlingType p0)
 			{
-				if (id_loyaltyHandling_Lcom_verifone_vim_api_common_loyalty_LoyaltyHandlingType_ == IntPtr.Zero)
-					id_loyaltyHandling_Lcom_verifone_vim_api_common_loyalty_LoyaltyHandlingType_ = JNIEnv.GetMethodID (class_ref, "loyaltyHandling", "(Lcom/verifone/vim/api/common/loyalty/LoyaltyHandlingType;)Lcom/verifone/vim/api/parameters/CardInfoParameters$Builder;");
+				if (id_loyaltyHandling_Lcom_ixdara_vim_api_common_loyalty_LoyaltyHandlingType_ == IntPtr.Zero)
+					id_loyaltyHandling_Lcom_ixdara_vim_api_common_loyalty_LoyaltyHandlingType_ = JNIEnv.GetMethodID (class_ref, "loyaltyHandling", "(Lcom/ixdara/vim/api/common/loyalty/LoyaltyHandlingType;)Lcom/ixdara/vim/api/parameters/CardInfoParameters$Builder;");
 				global::Com.Ixdara.Vim.Api.Parameters.CardInfoParameters.Builder __ret;
 				JValue* __args = stackalloc JValue [1];
 				// The enum-like LoyaltyHandlingType value is passed by its Java object handle, and
 				// the same null rule as the other object arguments applies.
 				__args [0] = new JValue (p0);
 				if (((object) this).GetType () == ThresholdType)
-					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Parameters.CardInfoParameters.Builder> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_loyaltyHandling_Lcom_verifone_vim_api_common_loyalty_LoyaltyHandlingType_, __args), JniHandleOwnership.TransferLocalRef);
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Parameters.CardInfoParameters.Builder> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_loyaltyHandling_Lcom_ixdara_vim_api_common_loyalty_LoyaltyHandlingType_, __args), JniHandleOwnership.TransferLocalRef);
 				else
-					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Parameters.CardInfoParameters.Builder> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loyaltyHandling", "(Lcom/verifone/vim/api/common/loyalty/LoyaltyHandlingType;)Lcom/verifone/vim/api/parameters/CardInfoParameters$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Parameters.CardInfoParameters.Builder> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loyaltyHandling", "(Lcom/ixdara/vim/api/common/loyalty/LoyaltyHandlingType;)Lcom/ixdara/vim/api/parameters/CardInfoParameters$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 				return __ret;
 			}
 

@@ -2,8 +2,8 @@ using System;
 using Android.Runtime;
 
 namespace Com.Ixdara.Vim.Api.Parameters {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.verifone.vim.api.parameters']/class[@name='LogoutParameters']"
-	[global::Android.Runtime.Register ("com/verifone/vim/api/parameters/LogoutParameters", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.ixdara.vim.api.parameters']/class[@name='LogoutParameters']"
+	[global::Android.Runtime.Register ("com/ixdara/vim/api/parameters/LogoutParameters", DoNotGenerateAcw=true)]
 	public partial class LogoutParameters : global::Java.Lang.Object {
 		/// <summary>
 		/// Cached JNI class reference shared by every instance; FindClass fills it on first use and
@@ -12,7 +12,7 @@ namespace Com.Ixdara.Vim.Api.Parameters {
 		internal new static nint java_class_handle;
 		internal static nint class_ref {
 			get {
-				return Android.Runtime.JNIEnv.FindClass ("com/verifone/vim/api/parameters/LogoutParameters", ref java_class_handle);
+				return Android.Runtime.JNIEnv.FindClass ("com/ixdara/vim/api/parameters/LogoutParameters", ref java_class_handle);
 			}
 		}
 
@@ -51,7 +51,7 @@ namespace Com.Ixdara.Vim.Api.Parameters {
 
 		static nint id_getEcrId;
 		public virtual unsafe string? EcrId {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.parameters']/class[@name='LogoutParameters']/method[@name='getEcrId' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.parameters']/class[@name='LogoutParameters']/method[@name='getEcrId' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getEcrId", "()Ljava/lang/String;", "GetGetEcrIdHandler")]
 			get {
 				// The method ID is looked up once and cached; a zero ID means the lookup has not
@@ -68,13 +68,13 @@ namespace Com.Ixdara.Vim.Api.Parameters {
 			}
 		}
 
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.verifone.vim.api.parameters']/class[@name='LogoutParameters$Builder']"
-		[global::Android.Runtime.Register ("com/verifone/vim/api/parameters/LogoutParameters$Builder", DoNotGenerateAcw=true)]
+		// Metadata.xml XPath class reference: path="/api/package[@name='com.ixdara.vim.api.parameters']/class[@name='LogoutParameters$Builder']"
+		[global::Android.Runtime.Register ("com/ixdara/vim/api/parameters/LogoutParameters$Builder", DoNotGenerateAcw=true)]
 		public sealed partial class Builder : global::Java.Lang.Object {
 			internal new static nint java_class_handle;
 			internal static nint class_ref {
 				get {
-					return Android.Runtime.JNIEnv.FindClass ("com/verifone/vim/api/parameters/LogoutParameters$Builder", ref java_class_handle);
+					return Android.Runtime.JNIEnv.FindClass ("com/ixdara/vim/api/parameters/LogoutParameters$Builder", ref java_class_handle);
 				}
 			}
 
@@ -93,7 +93,7 @@ namespace Com.Ixdara.Vim.Api.Parameters {
 			internal Builder (nint javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 			static nint id_ctor;
-			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.verifone.vim.api.parameters']/class[@name='LogoutParameters$Builder']/constructor[@name='LogoutParameters.Builder' and count(parameter)=0]"
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.ixdara.vim.api.parameters']/class[@name='LogoutParameters$Builder']/constructor[@name='LogoutParameters.Builder' and count(parameter)=0]"
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
 			public unsafe Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
@@ -124,12 +124,12 @@ namespace Com.Ixdara.Vim.Api.Parameters {
 			}
 
 			static nint id_build;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.parameters']/class[@name='LogoutParameters$Builder']/method[@name='build' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("build", "()Lcom/verifone/vim/api/parameters/LogoutParameters;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.parameters']/class[@name='LogoutParameters$Builder']/method[@name='build' and count(parameter)=0]"
+			[global::Android.Runtime.Register ("build", "()Lcom/ixdara/vim/api/parameters/LogoutParameters;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Parameters.LogoutParameters Build ()
 			{
 				if (id_build == IntPtr.Zero)
-					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/verifone/vim/api/parameters/LogoutParameters;");
+					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/ixdara/vim/api/parameters/LogoutParameters;");
 
 				global::Com.Ixdara.Vim.Api.Parameters.LogoutParameters __ret;
 					// The Java result is assumed non-null; a null return would produce a null
@@ -140,12 +140,12 @@ namespace Com.Ixdara.Vim.Api.Parameters {
 			}
 
 			static nint id_ecrId_Ljava_lang_String_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.parameters']/class[@name='LogoutParameters$Builder']/method[@name='ecrId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[global::Android.Runtime.Register ("ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/parameters/LogoutParameters$Builder;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.parameters']/class[@name='LogoutParameters$Builder']/method[@name='ecrId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[global::Android.Runtime.Register ("ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/parameters/LogoutParameters$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Parameters.LogoutParameters.Builder EcrId (string? p0)
 			{
 				if (id_ecrId_Ljava_lang_String_ == IntPtr.Zero)
-					id_ecrId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/parameters/LogoutParameters$Builder;");
+					id_ecrId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/parameters/LogoutParameters$Builder;");
 				// A null p0 becomes a null Java string, so the SDK sees an unset identifier rather
 				// than an empty one.
 				IntPtr native_p0 = JNIEnv.NewString (p0);

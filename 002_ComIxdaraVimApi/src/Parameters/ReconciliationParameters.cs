@@ -3,8 +3,8 @@ using System.Runtime.CompilerServices;
 using Android.Runtime;
 
 namespace Com.Ixdara.Vim.Api.Parameters {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.verifone.vim.api.parameters']/class[@name='ReconciliationParameters']"
-	[global::Android.Runtime.Register ("com/verifone/vim/api/parameters/ReconciliationParameters", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.ixdara.vim.api.parameters']/class[@name='ReconciliationParameters']"
+	[global::Android.Runtime.Register ("com/ixdara/vim/api/parameters/ReconciliationParameters", DoNotGenerateAcw=true)]
 	public partial class ReconciliationParameters : global::Java.Lang.Object {
 
 		/// <summary>
@@ -13,7 +13,7 @@ namespace Com.Ixdara.Vim.Api.Parameters {
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/verifone/vim/api/parameters/ReconciliationParameters", ref java_class_handle);
+				return JNIEnv.FindClass ("com/ixdara/vim/api/parameters/ReconciliationParameters", ref java_class_handle);
 			}
 		}
 
@@ -52,7 +52,7 @@ namespace Com.Ixdara.Vim.Api.Parameters {
 
 		static IntPtr id_getEcrId;
 		public virtual unsafe string? EcrId {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.parameters']/class[@name='ReconciliationParameters']/method[@name='getEcrId' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.parameters']/class[@name='ReconciliationParameters']/method[@name='getEcrId' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getEcrId", "()Ljava/lang/String;", "GetGetEcrIdHandler")]
 			get {
 				if (id_getEcrId == IntPtr.Zero)
@@ -91,28 +91,28 @@ namespace Com.Ixdara.Vim.Api.Parameters {
 		/// The result may be null when the Java object has no settlement kind set.
 		/// </summary>
 		public virtual unsafe global::Com.Ixdara.Vim.Api.Common.ReconciliationType? ReconciliationType {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.parameters']/class[@name='ReconciliationParameters']/method[@name='getReconciliationType' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("getReconciliationType", "()Lcom/verifone/vim/api/common/ReconciliationType;", "GetGetReconciliationTypeHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.parameters']/class[@name='ReconciliationParameters']/method[@name='getReconciliationType' and count(parameter)=0]"
+			[global::Android.Runtime.Register ("getReconciliationType", "()Lcom/ixdara/vim/api/common/ReconciliationType;", "GetGetReconciliationTypeHandler")]
 			get {
 				if (id_getReconciliationType == IntPtr.Zero)
-					id_getReconciliationType = JNIEnv.GetMethodID (class_ref, "getReconciliationType", "()Lcom/verifone/vim/api/common/ReconciliationType;");
+					id_getReconciliationType = JNIEnv.GetMethodID (class_ref, "getReconciliationType", "()Lcom/ixdara/vim/api/common/ReconciliationType;");
 				// GetObject reuses or creates a managed wrapper for the returned enum object and
 				// takes over the local reference.
 				if (((object) this).GetType () == ThresholdType)
 					return GetObject<global::Com.Ixdara.Vim.Api.Common.ReconciliationType>(JNIEnv.CallObjectMethod (Handle, id_getReconciliationType), JniHandleOwnership.TransferLocalRef);
 				else
-					return GetObject<global::Com.Ixdara.Vim.Api.Common.ReconciliationType>(JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getReconciliationType", "()Lcom/verifone/vim/api/common/ReconciliationType;")), JniHandleOwnership.TransferLocalRef);
+					return GetObject<global::Com.Ixdara.Vim.Api.Common.ReconciliationType>(JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getReconciliationType", "()Lcom/ixdara/vim/api/common/ReconciliationType;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.verifone.vim.api.parameters']/class[@name='ReconciliationParameters$Builder']"
-		[global::Android.Runtime.Register ("com/verifone/vim/api/parameters/ReconciliationParameters$Builder", DoNotGenerateAcw=true)]
+		// Metadata.xml XPath class reference: path="/api/package[@name='com.ixdara.vim.api.parameters']/class[@name='ReconciliationParameters$Builder']"
+		[global::Android.Runtime.Register ("com/ixdara/vim/api/parameters/ReconciliationParameters$Builder", DoNotGenerateAcw=true)]
 		public partial class Builder : global::Java.Lang.Object {
 
 			internal static IntPtr java_class_handle;
 			internal static IntPtr class_ref {
 				get {
-					return JNIEnv.FindClass ("com/verifone/vim/api/parameters/ReconciliationParameters$Builder", ref java_class_handle);
+					return JNIEnv.FindClass ("com/ixdara/vim/api/parameters/ReconciliationParameters$Builder", ref java_class_handle);
 				}
 			}
 
@@ -130,7 +130,7 @@ namespace Com.Ixdara.Vim.Api.Parameters {
 			protected Builder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 			static IntPtr id_ctor;
-			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.verifone.vim.api.parameters']/class[@name='ReconciliationParameters$Builder']/constructor[@name='ReconciliationParameters.Builder' and count(parameter)=0]"
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.ixdara.vim.api.parameters']/class[@name='ReconciliationParameters$Builder']/constructor[@name='ReconciliationParameters.Builder' and count(parameter)=0]"
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
 			public unsafe Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
@@ -180,18 +180,18 @@ namespace Com.Ixdara.Vim.Api.Parameters {
 #pragma warning restore 0169
 
 			static IntPtr id_build;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.parameters']/class[@name='ReconciliationParameters$Builder']/method[@name='build' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("build", "()Lcom/verifone/vim/api/parameters/ReconciliationParameters;", "GetBuildHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.parameters']/class[@name='ReconciliationParameters$Builder']/method[@name='build' and count(parameter)=0]"
+			[global::Android.Runtime.Register ("build", "()Lcom/ixdara/vim/api/parameters/ReconciliationParameters;", "GetBuildHandler")]
 			public virtual unsafe global::Com.Ixdara.Vim.Api.Parameters.ReconciliationParameters? Build ()
 			{
 				if (id_build == IntPtr.Zero)
-					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/verifone/vim/api/parameters/ReconciliationParameters;");
+					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/ixdara/vim/api/parameters/ReconciliationParameters;");
 				// Exact Builder type uses a virtual call; subclasses call the Java build
 				// nonvirtually to avoid re-entering their own override.
 				if (((object) this).GetType () == ThresholdType)
 					return GetObject<global::Com.Ixdara.Vim.Api.Parameters.ReconciliationParameters>(JNIEnv.CallObjectMethod (Handle, id_build), JniHandleOwnership.TransferLocalRef);
 				else
-					return GetObject<global::Com.Ixdara.Vim.Api.Parameters.ReconciliationParameters>(JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "build", "()Lcom/verifone/vim/api/parameters/ReconciliationParameters;")), JniHandleOwnership.TransferLocalRef);
+					return GetObject<global::Com.Ixdara.Vim.Api.Parameters.ReconciliationParameters>(JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "build", "()Lcom/ixdara/vim/api/parameters/ReconciliationParameters;")), JniHandleOwnership.TransferLocalRef);
 			}
 
 			static Delegate? cb_ecrId_Ljava_lang_String_;
@@ -216,12 +216,12 @@ namespace Com.Ixdara.Vim.Api.Parameters {
 #pragma warning restore 0169
 
 			static IntPtr id_ecrId_Ljava_lang_String_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.parameters']/class[@name='ReconciliationParameters$Builder']/method[@name='ecrId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[global::Android.Runtime.Register ("ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/parameters/ReconciliationParameters$Builder;", "GetEcrId_Ljava_lang_String_Handler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.parameters']/class[@name='ReconciliationParameters$Builder']/method[@name='ecrId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[global::Android.Runtime.Register ("ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/parameters/ReconciliationParameters$Builder;", "GetEcrId_Ljava_lang_String_Handler")]
 			public virtual unsafe global::Com.Ixdara.Vim.Api.Parameters.ReconciliationParameters.Builder EcrId (string? p0)
 			{
 				if (id_ecrId_Ljava_lang_String_ == IntPtr.Zero)
-					id_ecrId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/parameters/ReconciliationParameters$Builder;");
+					id_ecrId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/parameters/ReconciliationParameters$Builder;");
 				// A null p0 passes a null Java string through to the SDK.
 				IntPtr native_p0 = JNIEnv.NewString (p0);
 				try {
@@ -232,7 +232,7 @@ namespace Com.Ixdara.Vim.Api.Parameters {
 					if (((object) this).GetType () == ThresholdType)
 						return GetObject<global::Com.Ixdara.Vim.Api.Parameters.ReconciliationParameters.Builder>(JNIEnv.CallObjectMethod (Handle, id_ecrId_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
 					else
-						return GetObject<global::Com.Ixdara.Vim.Api.Parameters.ReconciliationParameters.Builder>(JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/parameters/ReconciliationParameters$Builder;"), __args), JniHandleOwnership.TransferLocalRef)!;
+						return GetObject<global::Com.Ixdara.Vim.Api.Parameters.ReconciliationParameters.Builder>(JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/parameters/ReconciliationParameters$Builder;"), __args), JniHandleOwnership.TransferLocalRef)!;
 				} finally {
 					// Frees the temporary Java string on every path, including when the call
 					// throws.
@@ -240,20 +240,20 @@ namespace Com.Ixdara.Vim.Api.Parameters {
 				}
 			}
 
-			static Delegate? cb_reconciliationType_Lcom_verifone_vim_api_common_ReconciliationType_;
+			static Delegate? cb_reconciliationType_Lcom_ixdara_vim_api_common_ReconciliationType_;
 #pragma warning disable 0169
-			static Delegate GetReconciliationType_Lcom_verifone_vim_api_common_ReconciliationType_Handler ()
+			static Delegate GetReconciliationType_Lcom_ixdara_vim_api_common_ReconciliationType_Handler ()
 			{
-				if (cb_reconciliationType_Lcom_verifone_vim_api_common_ReconciliationType_ == null)
-					cb_reconciliationType_Lcom_verifone_vim_api_common_ReconciliationType_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_ReconciliationType_Lcom_verifone_vim_api_common_ReconciliationType_);
-				return cb_reconciliationType_Lcom_verifone_vim_api_common_ReconciliationType_;
+				if (cb_reconciliationType_Lcom_ixdara_vim_api_common_ReconciliationType_ == null)
+					cb_reconciliationType_Lcom_ixdara_vim_api_common_ReconciliationType_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_ReconciliationType_Lcom_ixdara_vim_api_common_ReconciliationType_);
+				return cb_reconciliationType_Lcom_ixdara_vim_api_common_ReconciliationType_;
 			}
 
 			/// <summary>
 			/// Both handles are borrowed from the Java caller; only the returned builder gets a new
 			/// local reference.
 			/// </summary>
-			static IntPtr n_ReconciliationType_Lcom_verifone_vim_api_common_ReconciliationType_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			static IntPtr n_ReconciliationType_Lcom_ixdara_vim_api_common_ReconciliationType_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
 				Builder __this = global::Java.Lang.Object.GetObject<Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 				global::Com.Ixdara.Vim.Api.Common.ReconciliationType? p0 = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.ReconciliationType> (native_p0, JniHandleOwnership.DoNotTransfer)!;
@@ -261,13 +261,13 @@ namespace Com.Ixdara.Vim.Api.Parameters {
 			}
 #pragma warning restore 0169
 
-			static IntPtr id_reconciliationType_Lcom_verifone_vim_api_common_ReconciliationType_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.parameters']/class[@name='ReconciliationParameters$Builder']/method[@name='reconciliationType' and count(parameter)=1 and parameter[1][@type='com.verifone.vim.api.common.ReconciliationType']]"
-			[global::Android.Runtime.Register ("reconciliationType", "(Lcom/verifone/vim/api/common/ReconciliationType;)Lcom/verifone/vim/api/parameters/ReconciliationParameters$Builder;", "GetReconciliationType_Lcom_verifone_vim_api_common_ReconciliationType_Handler")]
+			static IntPtr id_reconciliationType_Lcom_ixdara_vim_api_common_ReconciliationType_;
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.parameters']/class[@name='ReconciliationParameters$Builder']/method[@name='reconciliationType' and count(parameter)=1 and parameter[1][@type='com.ixdara.vim.api.common.ReconciliationType']]"
+			[global::Android.Runtime.Register ("reconciliationType", "(Lcom/ixdara/vim/api/common/ReconciliationType;)Lcom/ixdara/vim/api/parameters/ReconciliationParameters$Builder;", "GetReconciliationType_Lcom_ixdara_vim_api_common_ReconciliationType_Handler")]
 			public virtual unsafe global::Com.Ixdara.Vim.Api.Parameters.ReconciliationParameters.Builder ReconciliationType (global::Com.Ixdara.Vim.Api.Common.ReconciliationType? p0)
 			{
-				if (id_reconciliationType_Lcom_verifone_vim_api_common_ReconciliationType_ == IntPtr.Zero)
-					id_reconciliationType_Lcom_verifone_vim_api_common_ReconciliationType_ = JNIEnv.GetMethodID (class_ref, "reconciliationType", "(Lcom/verifone/vim/api/common/ReconciliationType;)Lcom/verifone/vim/api/parameters/ReconciliationParameters$Builder;");
+				if (id_reconciliationType_Lcom_ixdara_vim_api_common_ReconciliationType_ == IntPtr.Zero)
+					id_reconciliationType_Lcom_ixdara_vim_api_common_ReconciliationType_ = JNIEnv.GetMethodID (class_ref, "reconciliationType", "(Lcom/ixdara/vim/api/common/ReconciliationType;)Lcom/ixdara/vim/api/parameters/ReconciliationParameters$Builder;");
 				// The enum wrapper's own handle is passed directly, and no temporary reference is
 				// created, so nothing needs releasing afterwards.
 				JValue* __args = stackalloc JValue [1];
@@ -275,9 +275,9 @@ namespace Com.Ixdara.Vim.Api.Parameters {
 				// Same dispatch split as the other members: nonvirtual for subclasses so overrides
 				// do not recurse.
 				if (((object) this).GetType () == ThresholdType)
-					return GetObject<global::Com.Ixdara.Vim.Api.Parameters.ReconciliationParameters.Builder>(JNIEnv.CallObjectMethod (Handle, id_reconciliationType_Lcom_verifone_vim_api_common_ReconciliationType_, __args), JniHandleOwnership.TransferLocalRef)!;
+					return GetObject<global::Com.Ixdara.Vim.Api.Parameters.ReconciliationParameters.Builder>(JNIEnv.CallObjectMethod (Handle, id_reconciliationType_Lcom_ixdara_vim_api_common_ReconciliationType_, __args), JniHandleOwnership.TransferLocalRef)!;
 				else
-					return GetObject<global::Com.Ixdara.Vim.Api.Parameters.ReconciliationParameters.Builder>(JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "reconciliationType", "(Lcom/verifone/vim/api/common/ReconciliationType;)Lcom/verifone/vim/api/parameters/ReconciliationParameters$Builder;"), __args), JniHandleOwnership.TransferLocalRef)!;
+					return GetObject<global::Com.Ixdara.Vim.Api.Parameters.ReconciliationParameters.Builder>(JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "reconciliationType", "(Lcom/ixdara/vim/api/common/ReconciliationType;)Lcom/ixdara/vim/api/parameters/ReconciliationParameters$Builder;"), __args), JniHandleOwnership.TransferLocalRef)!;
 			}
 
 		}

@@ -3,8 +3,8 @@ using System.Runtime.CompilerServices;
 using Android.Runtime;
 
 namespace Com.Ixdara.Vim.Api.Parameters {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.verifone.vim.api.parameters']/class[@name='ResetContextParameters']"
-	[global::Android.Runtime.Register ("com/verifone/vim/api/parameters/ResetContextParameters", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.ixdara.vim.api.parameters']/class[@name='ResetContextParameters']"
+	[global::Android.Runtime.Register ("com/ixdara/vim/api/parameters/ResetContextParameters", DoNotGenerateAcw=true)]
 	public partial class ResetContextParameters : global::Java.Lang.Object {
 
 		/// <summary>
@@ -13,7 +13,7 @@ namespace Com.Ixdara.Vim.Api.Parameters {
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/verifone/vim/api/parameters/ResetContextParameters", ref java_class_handle);
+				return JNIEnv.FindClass ("com/ixdara/vim/api/parameters/ResetContextParameters", ref java_class_handle);
 			}
 		}
 
@@ -51,7 +51,7 @@ namespace Com.Ixdara.Vim.Api.Parameters {
 
 		static IntPtr id_getEcrId;
 		public virtual unsafe string? EcrId {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.parameters']/class[@name='ResetContextParameters']/method[@name='getEcrId' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.parameters']/class[@name='ResetContextParameters']/method[@name='getEcrId' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getEcrId", "()Ljava/lang/String;", "GetGetEcrIdHandler")]
 			get {
 				if (id_getEcrId == IntPtr.Zero)
@@ -65,14 +65,14 @@ namespace Com.Ixdara.Vim.Api.Parameters {
 			}
 		}
 
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.verifone.vim.api.parameters']/class[@name='ResetContextParameters$Builder']"
-		[global::Android.Runtime.Register ("com/verifone/vim/api/parameters/ResetContextParameters$Builder", DoNotGenerateAcw=true)]
+		// Metadata.xml XPath class reference: path="/api/package[@name='com.ixdara.vim.api.parameters']/class[@name='ResetContextParameters$Builder']"
+		[global::Android.Runtime.Register ("com/ixdara/vim/api/parameters/ResetContextParameters$Builder", DoNotGenerateAcw=true)]
 		public partial class Builder : global::Java.Lang.Object {
 
 			internal static IntPtr java_class_handle;
 			internal static IntPtr class_ref {
 				get {
-					return JNIEnv.FindClass ("com/verifone/vim/api/parameters/ResetContextParameters$Builder", ref java_class_handle);
+					return JNIEnv.FindClass ("com/ixdara/vim/api/parameters/ResetContextParameters$Builder", ref java_class_handle);
 				}
 			}
 
@@ -90,7 +90,7 @@ namespace Com.Ixdara.Vim.Api.Parameters {
 			protected Builder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 			static IntPtr id_ctor;
-			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.verifone.vim.api.parameters']/class[@name='ResetContextParameters$Builder']/constructor[@name='ResetContextParameters.Builder' and count(parameter)=0]"
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.ixdara.vim.api.parameters']/class[@name='ResetContextParameters$Builder']/constructor[@name='ResetContextParameters.Builder' and count(parameter)=0]"
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
 			public unsafe Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
@@ -140,17 +140,17 @@ namespace Com.Ixdara.Vim.Api.Parameters {
 #pragma warning restore 0169
 
 			static IntPtr id_build;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.parameters']/class[@name='ResetContextParameters$Builder']/method[@name='build' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("build", "()Lcom/verifone/vim/api/parameters/ResetContextParameters;", "GetBuildHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.parameters']/class[@name='ResetContextParameters$Builder']/method[@name='build' and count(parameter)=0]"
+			[global::Android.Runtime.Register ("build", "()Lcom/ixdara/vim/api/parameters/ResetContextParameters;", "GetBuildHandler")]
 			public virtual unsafe global::Com.Ixdara.Vim.Api.Parameters.ResetContextParameters? Build ()
 			{
 				if (id_build == IntPtr.Zero)
-					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/verifone/vim/api/parameters/ResetContextParameters;");
+					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/ixdara/vim/api/parameters/ResetContextParameters;");
 				// Build may return null, and the nullable return type passes that on to callers.
 				if (((object) this).GetType () == ThresholdType)
 					return GetObject<global::Com.Ixdara.Vim.Api.Parameters.ResetContextParameters>(JNIEnv.CallObjectMethod (Handle, id_build), JniHandleOwnership.TransferLocalRef);
 				else
-					return GetObject<global::Com.Ixdara.Vim.Api.Parameters.ResetContextParameters>(JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "build", "()Lcom/verifone/vim/api/parameters/ResetContextParameters;")), JniHandleOwnership.TransferLocalRef);
+					return GetObject<global::Com.Ixdara.Vim.Api.Parameters.ResetContextParameters>(JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "build", "()Lcom/ixdara/vim/api/parameters/ResetContextParameters;")), JniHandleOwnership.TransferLocalRef);
 			}
 
 			static Delegate? cb_ecrId_Ljava_lang_String_;
@@ -174,12 +174,12 @@ namespace Com.Ixdara.Vim.Api.Parameters {
 #pragma warning restore 0169
 
 			static IntPtr id_ecrId_Ljava_lang_String_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.parameters']/class[@name='ResetContextParameters$Builder']/method[@name='ecrId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[global::Android.Runtime.Register ("ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/parameters/ResetContextParameters$Builder;", "GetEcrId_Ljava_lang_String_Handler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.parameters']/class[@name='ResetContextParameters$Builder']/method[@name='ecrId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[global::Android.Runtime.Register ("ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/parameters/ResetContextParameters$Builder;", "GetEcrId_Ljava_lang_String_Handler")]
 			public virtual unsafe global::Com.Ixdara.Vim.Api.Parameters.ResetContextParameters.Builder EcrId (string? p0)
 			{
 				if (id_ecrId_Ljava_lang_String_ == IntPtr.Zero)
-					id_ecrId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/parameters/ResetContextParameters$Builder;");
+					id_ecrId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/parameters/ResetContextParameters$Builder;");
 				// A null p0 reaches the SDK as a null Java string.
 				IntPtr native_p0 = JNIEnv.NewString (p0);
 				try {
@@ -188,7 +188,7 @@ namespace Com.Ixdara.Vim.Api.Parameters {
 					if (((object) this).GetType () == ThresholdType)
 						return GetObject<global::Com.Ixdara.Vim.Api.Parameters.ResetContextParameters.Builder>(JNIEnv.CallObjectMethod (Handle, id_ecrId_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
 					else
-						return GetObject<global::Com.Ixdara.Vim.Api.Parameters.ResetContextParameters.Builder>(JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/parameters/ResetContextParameters$Builder;"), __args), JniHandleOwnership.TransferLocalRef)!;
+						return GetObject<global::Com.Ixdara.Vim.Api.Parameters.ResetContextParameters.Builder>(JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/parameters/ResetContextParameters$Builder;"), __args), JniHandleOwnership.TransferLocalRef)!;
 				} finally {
 					// The temporary Java string is released even if the SDK call throws.
 					JNIEnv.DeleteLocalRef (native_p0);

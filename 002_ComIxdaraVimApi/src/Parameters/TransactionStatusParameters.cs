@@ -6,8 +6,8 @@ using Java.Util;
 
 namespace Com.Ixdara.Vim.Api.Parameters
 {
-    // Metadata.xml XPath class reference: path="/api/package[@name='com.verifone.vim.api.parameters']/class[@name='TransactionStatusParameters']"
-    [global::Android.Runtime.Register("com/verifone/vim/api/parameters/TransactionStatusParameters", DoNotGenerateAcw = true)]
+    // Metadata.xml XPath class reference: path="/api/package[@name='com.ixdara.vim.api.parameters']/class[@name='TransactionStatusParameters']"
+    [global::Android.Runtime.Register("com/ixdara/vim/api/parameters/TransactionStatusParameters", DoNotGenerateAcw = true)]
     public partial class TransactionStatusParameters : global::Java.Lang.Object
     {
         /// <summary>
@@ -17,7 +17,7 @@ namespace Com.Ixdara.Vim.Api.Parameters
         internal static new IntPtr java_class_handle;
 
         static IntPtr id_getEcrId;
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.parameters']/class[@name='TransactionStatusParameters']/method[@name='getEcrId' and count(parameter)=0]"
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.parameters']/class[@name='TransactionStatusParameters']/method[@name='getEcrId' and count(parameter)=0]"
         public virtual unsafe string EcrId
         {
             // The third Register argument names the method that supplies the native callback.
@@ -67,7 +67,7 @@ namespace Com.Ixdara.Vim.Api.Parameters
         }
 
         static IntPtr id_getReferenceServiceId;
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.parameters']/class[@name='TransactionStatusParameters']/method[@name='getReferenceServiceId' and count(parameter)=0]"
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.parameters']/class[@name='TransactionStatusParameters']/method[@name='getReferenceServiceId' and count(parameter)=0]"
         public virtual unsafe string ReferenceServiceId
         {
             [global::Android.Runtime.Register("getReferenceServiceId", "()Ljava/lang/String;", "GetGetReferenceServiceIdHandler")]
@@ -101,20 +101,20 @@ namespace Com.Ixdara.Vim.Api.Parameters
         }
 
         static IntPtr id_getTransactionStatusType;
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.parameters']/class[@name='TransactionStatusParameters']/method[@name='getTransactionStatusType' and count(parameter)=0]"
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.parameters']/class[@name='TransactionStatusParameters']/method[@name='getTransactionStatusType' and count(parameter)=0]"
         public virtual unsafe TransactionStatusType? TransactionStatusType
         {
-            [global::Android.Runtime.Register("getTransactionStatusType", "()Lcom/verifone/vim/api/common/TransactionStatusType;", "GetGetTransactionStatusTypeHandler")]
+            [global::Android.Runtime.Register("getTransactionStatusType", "()Lcom/ixdara/vim/api/common/TransactionStatusType;", "GetGetTransactionStatusTypeHandler")]
             get
             {
                 if (id_getTransactionStatusType == IntPtr.Zero)
-                    id_getTransactionStatusType = JNIEnv.GetMethodID(class_ref, "getTransactionStatusType", "()Lcom/verifone/vim/api/common/TransactionStatusType;");
+                    id_getTransactionStatusType = JNIEnv.GetMethodID(class_ref, "getTransactionStatusType", "()Lcom/ixdara/vim/api/common/TransactionStatusType;");
                 // TransferLocalRef hands the returned local reference to GetObject, which takes
                 // care of freeing it. If Java returns null, the property yields null.
                 if (GetType() == ThresholdType)
                     return Java.Lang.Object.GetObject<TransactionStatusType>(JNIEnv.CallObjectMethod(Handle, id_getTransactionStatusType), JniHandleOwnership.TransferLocalRef);
                 else
-                    return Java.Lang.Object.GetObject<TransactionStatusType>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getTransactionStatusType", "()Lcom/verifone/vim/api/common/TransactionStatusType;")), JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<TransactionStatusType>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getTransactionStatusType", "()Lcom/ixdara/vim/api/common/TransactionStatusType;")), JniHandleOwnership.TransferLocalRef);
             }
         }
 
@@ -142,7 +142,7 @@ namespace Com.Ixdara.Vim.Api.Parameters
         {
             get
             {
-                return JNIEnv.FindClass("com/verifone/vim/api/parameters/TransactionStatusParameters", ref java_class_handle);
+                return JNIEnv.FindClass("com/ixdara/vim/api/parameters/TransactionStatusParameters", ref java_class_handle);
             }
         }
 
@@ -170,8 +170,8 @@ namespace Com.Ixdara.Vim.Api.Parameters
         protected TransactionStatusParameters(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }
-        // Metadata.xml XPath class reference: path="/api/package[@name='com.verifone.vim.api.parameters']/class[@name='TransactionStatusParameters.Builder']"
-        [global::Android.Runtime.Register("com/verifone/vim/api/parameters/TransactionStatusParameters$Builder", DoNotGenerateAcw = true)]
+        // Metadata.xml XPath class reference: path="/api/package[@name='com.ixdara.vim.api.parameters']/class[@name='TransactionStatusParameters.Builder']"
+        [global::Android.Runtime.Register("com/ixdara/vim/api/parameters/TransactionStatusParameters$Builder", DoNotGenerateAcw = true)]
         public partial class Builder : global::Java.Lang.Object
         {
 
@@ -184,7 +184,7 @@ namespace Com.Ixdara.Vim.Api.Parameters
             {
                 get
                 {
-                    return JNIEnv.FindClass("com/verifone/vim/api/parameters/TransactionStatusParameters$Builder", ref java_class_handle);
+                    return JNIEnv.FindClass("com/ixdara/vim/api/parameters/TransactionStatusParameters$Builder", ref java_class_handle);
                 }
             }
 
@@ -207,7 +207,7 @@ namespace Com.Ixdara.Vim.Api.Parameters
             }
 
             static IntPtr id_ctor;
-            // Metadata.xml XPath constructor reference: path="/api/package[@name='com.verifone.vim.api.parameters']/class[@name='TransactionStatusParameters.Builder']/constructor[@name='TransactionStatusParameters.Builder' and count(parameter)=0]"
+            // Metadata.xml XPath constructor reference: path="/api/package[@name='com.ixdara.vim.api.parameters']/class[@name='TransactionStatusParameters.Builder']/constructor[@name='TransactionStatusParameters.Builder' and count(parameter)=0]"
             [global::Android.Runtime.Register(".ctor", "()V", "")]
             public unsafe Builder() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
             {
@@ -242,18 +242,18 @@ namespace Com.Ixdara.Vim.Api.Parameters
             }
 
             static IntPtr id_build;
-            // Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.parameters']/class[@name='TransactionStatusParameters.Builder']/method[@name='build' and count(parameter)=0]"
-            [global::Android.Runtime.Register("build", "()Lcom/verifone/vim/api/parameters/TransactionStatusParameters;", "GetBuildHandler")]
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.parameters']/class[@name='TransactionStatusParameters.Builder']/method[@name='build' and count(parameter)=0]"
+            [global::Android.Runtime.Register("build", "()Lcom/ixdara/vim/api/parameters/TransactionStatusParameters;", "GetBuildHandler")]
             public virtual unsafe TransactionStatusParameters? Build()
             {
                 // Build returns null when the Java build() returns null. Any exception thrown by
                 // the Java side surfaces through the JNI call.
                 if (id_build == IntPtr.Zero)
-                    id_build = JNIEnv.GetMethodID(class_ref, "build", "()Lcom/verifone/vim/api/parameters/TransactionStatusParameters;");
+                    id_build = JNIEnv.GetMethodID(class_ref, "build", "()Lcom/ixdara/vim/api/parameters/TransactionStatusParameters;");
                 if (GetType() == ThresholdType)
                     return Java.Lang.Object.GetObject<TransactionStatusParameters>(JNIEnv.CallObjectMethod(Handle, id_build), JniHandleOwnership.TransferLocalRef);
                 else
-                    return Java.Lang.Object.GetObject<TransactionStatusParameters>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "build", "()Lcom/verifone/vim/api/parameters/TransactionStatusParameters;")), JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<TransactionStatusParameters>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "build", "()Lcom/ixdara/vim/api/parameters/TransactionStatusParameters;")), JniHandleOwnership.TransferLocalRef);
             }
 
             static Delegate? cb_build;
@@ -273,12 +273,12 @@ namespace Com.Ixdara.Vim.Api.Parameters
             }
 
             static IntPtr id_ecrId_Ljava_lang_String_;
-            // Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.parameters']/class[@name='TransactionStatusParameters.Builder']/method[@name='ecrId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-            [global::Android.Runtime.Register("ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/parameters/TransactionStatusParameters$Builder;", "GetEcrId_Ljava_lang_String_Handler")]
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.parameters']/class[@name='TransactionStatusParameters.Builder']/method[@name='ecrId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+            [global::Android.Runtime.Register("ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/parameters/TransactionStatusParameters$Builder;", "GetEcrId_Ljava_lang_String_Handler")]
             public virtual unsafe global::Com.Ixdara.Vim.Api.Parameters.TransactionStatusParameters.Builder EcrId(string? p0)
             {
                 if (id_ecrId_Ljava_lang_String_ == IntPtr.Zero)
-                    id_ecrId_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/parameters/TransactionStatusParameters$Builder;");
+                    id_ecrId_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/parameters/TransactionStatusParameters$Builder;");
                 // A null p0 becomes a null jstring. A non-null p0 creates a local reference that
                 // has to be freed afterwards.
                 IntPtr native_p0 = JNIEnv.NewString(p0);
@@ -292,7 +292,7 @@ namespace Com.Ixdara.Vim.Api.Parameters
                     if (GetType() == ThresholdType)
                         __ret = Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Parameters.TransactionStatusParameters.Builder>(JNIEnv.CallObjectMethod(Handle, id_ecrId_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
                     else
-                        __ret = Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Parameters.TransactionStatusParameters.Builder>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/parameters/TransactionStatusParameters$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+                        __ret = Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Parameters.TransactionStatusParameters.Builder>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/parameters/TransactionStatusParameters$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
                     // The builder returned by Java is wrapped again through GetObject. It may
                     // resolve to this same managed instance if Java returns this.
                     return __ret;
@@ -324,12 +324,12 @@ namespace Com.Ixdara.Vim.Api.Parameters
             }
 
             static IntPtr id_referenceServiceId_Ljava_lang_String_;
-            // Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.parameters']/class[@name='TransactionStatusParameters.Builder']/method[@name='referenceServiceId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-            [global::Android.Runtime.Register("referenceServiceId", "(Ljava/lang/String;)Lcom/verifone/vim/api/parameters/TransactionStatusParameters$Builder;", "GetReferenceServiceId_Ljava_lang_String_Handler")]
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.parameters']/class[@name='TransactionStatusParameters.Builder']/method[@name='referenceServiceId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+            [global::Android.Runtime.Register("referenceServiceId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/parameters/TransactionStatusParameters$Builder;", "GetReferenceServiceId_Ljava_lang_String_Handler")]
             public virtual unsafe global::Com.Ixdara.Vim.Api.Parameters.TransactionStatusParameters.Builder ReferenceServiceId(string? p0)
             {
                 if (id_referenceServiceId_Ljava_lang_String_ == IntPtr.Zero)
-                    id_referenceServiceId_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "referenceServiceId", "(Ljava/lang/String;)Lcom/verifone/vim/api/parameters/TransactionStatusParameters$Builder;");
+                    id_referenceServiceId_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "referenceServiceId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/parameters/TransactionStatusParameters$Builder;");
                 // The same string marshalling and local-reference release as EcrId(string).
                 IntPtr native_p0 = JNIEnv.NewString(p0);
                 try
@@ -340,7 +340,7 @@ namespace Com.Ixdara.Vim.Api.Parameters
                     if (GetType() == ThresholdType)
                         __ret = Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Parameters.TransactionStatusParameters.Builder>(JNIEnv.CallObjectMethod(Handle, id_referenceServiceId_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
                     else
-                        __ret = Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Parameters.TransactionStatusParameters.Builder>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "referenceServiceId", "(Ljava/lang/String;)Lcom/verifone/vim/api/parameters/TransactionStatusParameters$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+                        __ret = Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Parameters.TransactionStatusParameters.Builder>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "referenceServiceId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/parameters/TransactionStatusParameters$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
                     return __ret;
                 }
                 finally
@@ -368,13 +368,13 @@ namespace Com.Ixdara.Vim.Api.Parameters
                 return JNIEnv.ToLocalJniHandle(__this.ReferenceServiceId(p0));
             }
 
-            static IntPtr id_transactionStatusType_Lcom_verifone_vim_api_common_TransactionStatusType_;
-            // Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.parameters']/class[@name='TransactionStatusParameters.Builder']/method[@name='transactionStatusType' and count(parameter)=1 and parameter[1][@type='com.verifone.vim.api.common.TransactionStatusType']]"
-            [global::Android.Runtime.Register("transactionStatusType", "(Lcom/verifone/vim/api/common/TransactionStatusType;)Lcom/verifone/vim/api/parameters/TransactionStatusParameters$Builder;", "GetTransactionStatusType_Lcom_verifone_vim_api_common_TransactionStatusType_Handler")]
+            static IntPtr id_transactionStatusType_Lcom_ixdara_vim_api_common_TransactionStatusType_;
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.parameters']/class[@name='TransactionStatusParameters.Builder']/method[@name='transactionStatusType' and count(parameter)=1 and parameter[1][@type='com.ixdara.vim.api.common.TransactionStatusType']]"
+            [global::Android.Runtime.Register("transactionStatusType", "(Lcom/ixdara/vim/api/common/TransactionStatusType;)Lcom/ixdara/vim/api/parameters/TransactionStatusParameters$Builder;", "GetTransactionStatusType_Lcom_ixdara_vim_api_common_TransactionStatusType_Handler")]
             public virtual unsafe global::Com.Ixdara.Vim.Api.Parameters.TransactionStatusParameters.Builder TransactionStatusType(global::Com.Ixdara.Vim.Api.Common.TransactionStatusType? p0)
             {
-                if (id_transactionStatusType_Lcom_verifone_vim_api_common_TransactionStatusType_ == IntPtr.Zero)
-                    id_transactionStatusType_Lcom_verifone_vim_api_common_TransactionStatusType_ = JNIEnv.GetMethodID(class_ref, "transactionStatusType", "(Lcom/verifone/vim/api/common/TransactionStatusType;)Lcom/verifone/vim/api/parameters/TransactionStatusParameters$Builder;");
+                if (id_transactionStatusType_Lcom_ixdara_vim_api_common_TransactionStatusType_ == IntPtr.Zero)
+                    id_transactionStatusType_Lcom_ixdara_vim_api_common_TransactionStatusType_ = JNIEnv.GetMethodID(class_ref, "transactionStatusType", "(Lcom/ixdara/vim/api/common/TransactionStatusType;)Lcom/ixdara/vim/api/parameters/TransactionStatusParameters$Builder;");
                 // Unlike the string setters, the argument already has a Java peer, so no temporary
                 // local reference is created and nothing has to be freed.
                 JValue* __args = stackalloc JValue[1];
@@ -382,22 +382,22 @@ namespace Com.Ixdara.Vim.Api.Parameters
                 __args[0] = new JValue(p0);
                 global::Com.Ixdara.Vim.Api.Parameters.TransactionStatusParameters.Builder __ret;
                 if (GetType() == ThresholdType)
-                    __ret = Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Parameters.TransactionStatusParameters.Builder>(JNIEnv.CallObjectMethod(Handle, id_transactionStatusType_Lcom_verifone_vim_api_common_TransactionStatusType_, __args), JniHandleOwnership.TransferLocalRef);
+                    __ret = Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Parameters.TransactionStatusParameters.Builder>(JNIEnv.CallObjectMethod(Handle, id_transactionStatusType_Lcom_ixdara_vim_api_common_TransactionStatusType_, __args), JniHandleOwnership.TransferLocalRef);
                 else
-                    __ret = Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Parameters.TransactionStatusParameters.Builder>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "transactionStatusType", "(Lcom/verifone/vim/api/common/TransactionStatusType;)Lcom/verifone/vim/api/parameters/TransactionStatusParameters$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+                    __ret = Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Parameters.TransactionStatusParameters.Builder>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "transactionStatusType", "(Lcom/ixdara/vim/api/common/TransactionStatusType;)Lcom/ixdara/vim/api/parameters/TransactionStatusParameters$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
                 return __ret;
             }
 
-            static Delegate? cb_transactionStatusType_Lcom_verifone_vim_api_common_TransactionStatusType_;
+            static Delegate? cb_transactionStatusType_Lcom_ixdara_vim_api_common_TransactionStatusType_;
 
-            static Delegate GetTransactionStatusType_Lcom_verifone_vim_api_common_TransactionStatusType_Handler()
+            static Delegate GetTransactionStatusType_Lcom_ixdara_vim_api_common_TransactionStatusType_Handler()
             {
-                if (cb_transactionStatusType_Lcom_verifone_vim_api_common_TransactionStatusType_ == null)
-                    cb_transactionStatusType_Lcom_verifone_vim_api_common_TransactionStatusType_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>)n_TransactionStatusType_Lcom_verifone_vim_api_common_TransactionStatusType_);
-                return cb_transactionStatusType_Lcom_verifone_vim_api_common_TransactionStatusType_;
+                if (cb_transactionStatusType_Lcom_ixdara_vim_api_common_TransactionStatusType_ == null)
+                    cb_transactionStatusType_Lcom_ixdara_vim_api_common_TransactionStatusType_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>)n_TransactionStatusType_Lcom_ixdara_vim_api_common_TransactionStatusType_);
+                return cb_transactionStatusType_Lcom_ixdara_vim_api_common_TransactionStatusType_;
             }
 
-            static IntPtr n_TransactionStatusType_Lcom_verifone_vim_api_common_TransactionStatusType_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+            static IntPtr n_TransactionStatusType_Lcom_ixdara_vim_api_common_TransactionStatusType_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
             {
                 var __this = Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Parameters.TransactionStatusParameters.Builder>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
                 // The enum-like argument is wrapped without taking ownership of the caller's

@@ -6,7 +6,7 @@ namespace Com.Ixdara.Vim.Api.Parameters {
 	/// <summary>
 	///   <para>Parameters to abort old request.</para>
 	/// </summary>
-	[global::Android.Runtime.Register ("com/verifone/vim/api/parameters/AbortParameters", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/ixdara/vim/api/parameters/AbortParameters", DoNotGenerateAcw=true)]
 	public partial class AbortParameters : global::Java.Lang.Object {
 		/// <summary>
 		/// Holds the cached global class reference that FindClass fills in on first use, so later
@@ -15,7 +15,7 @@ namespace Com.Ixdara.Vim.Api.Parameters {
 		internal new static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/verifone/vim/api/parameters/AbortParameters", ref java_class_handle);
+				return JNIEnv.FindClass ("com/ixdara/vim/api/parameters/AbortParameters", ref java_class_handle);
 			}
 		}
 
@@ -78,12 +78,12 @@ namespace Com.Ixdara.Vim.Api.Parameters {
 			}
 		}
 
-		[global::Android.Runtime.Register ("com/verifone/vim/api/parameters/AbortParameters$Builder", DoNotGenerateAcw=true)]
+		[global::Android.Runtime.Register ("com/ixdara/vim/api/parameters/AbortParameters$Builder", DoNotGenerateAcw=true)]
 		public partial class Builder : global::Java.Lang.Object {
 			internal new static IntPtr java_class_handle;
 			internal static IntPtr class_ref {
 				get {
-					return JNIEnv.FindClass ("com/verifone/vim/api/parameters/AbortParameters$Builder", ref java_class_handle);
+					return JNIEnv.FindClass ("com/ixdara/vim/api/parameters/AbortParameters$Builder", ref java_class_handle);
 				}
 			}
 
@@ -98,7 +98,7 @@ namespace Com.Ixdara.Vim.Api.Parameters {
 			protected Builder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 			static IntPtr id_ctor;
-			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.verifone.vim.api.parameters']/class[@name='AbortParameters.Builder']/constructor[@name='AbortParameters.Builder' and count(parameter)=0]"
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.ixdara.vim.api.parameters']/class[@name='AbortParameters.Builder']/constructor[@name='AbortParameters.Builder' and count(parameter)=0]"
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
 			public unsafe Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
@@ -151,18 +151,18 @@ namespace Com.Ixdara.Vim.Api.Parameters {
 				return JNIEnv.ToLocalJniHandle (Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Parameters.AbortParameters.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).Build ());
 			}
 
-			[global::Android.Runtime.Register ("build", "()Lcom/verifone/vim/api/parameters/AbortParameters;", "GetBuildHandler")]
+			[global::Android.Runtime.Register ("build", "()Lcom/ixdara/vim/api/parameters/AbortParameters;", "GetBuildHandler")]
 			public virtual unsafe global::Com.Ixdara.Vim.Api.Parameters.AbortParameters Build ()
 			{
 				if (id_build == IntPtr.Zero)
-					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/verifone/vim/api/parameters/AbortParameters;");
+					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/ixdara/vim/api/parameters/AbortParameters;");
 
 				// Each call creates a new result wrapper that owns the returned local reference,
 				// so the caller receives a fresh AbortParameters each time.
 				if (GetType () == ThresholdType)
 					return Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Parameters.AbortParameters> (JNIEnv.CallObjectMethod  (Handle, id_build), JniHandleOwnership.TransferLocalRef);
 				else
-					return Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Parameters.AbortParameters> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "build", "()Lcom/verifone/vim/api/parameters/AbortParameters;")), JniHandleOwnership.TransferLocalRef);
+					return Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Parameters.AbortParameters> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "build", "()Lcom/ixdara/vim/api/parameters/AbortParameters;")), JniHandleOwnership.TransferLocalRef);
 			}
 
 			static Delegate cb_ecrId_Ljava_lang_String_;
@@ -184,11 +184,11 @@ namespace Com.Ixdara.Vim.Api.Parameters {
 				return JNIEnv.ToLocalJniHandle (__this.EcrId (p0));
 			}
 
-			[global::Android.Runtime.Register ("ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/parameters/AbortParameters$Builder;", "GetEcrId_Ljava_lang_String_Handler")]
+			[global::Android.Runtime.Register ("ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/parameters/AbortParameters$Builder;", "GetEcrId_Ljava_lang_String_Handler")]
 			public virtual unsafe global::Com.Ixdara.Vim.Api.Parameters.AbortParameters.Builder EcrId (string p0)
 			{
 				if (id_ecrId_Ljava_lang_String_ == IntPtr.Zero)
-					id_ecrId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/parameters/AbortParameters$Builder;");
+					id_ecrId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/parameters/AbortParameters$Builder;");
 				// Creates a Java copy of p0 as a local reference; it has to outlive the call below
 				// and is deleted in the finally block even when the call throws.
 				IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -201,7 +201,7 @@ namespace Com.Ixdara.Vim.Api.Parameters {
 					if (GetType () == ThresholdType)
 						__retval = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Parameters.AbortParameters.Builder> (JNIEnv.CallObjectMethod (Handle, id_ecrId_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 					else
-						__retval = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Parameters.AbortParameters.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/parameters/AbortParameters$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+						__retval = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Parameters.AbortParameters.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/parameters/AbortParameters$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 					// The returned Builder is the object the Java method hands back, which lets
 					// calls be chained as new Builder().EcrId(id).Build().
 					return __retval;
@@ -220,7 +220,7 @@ namespace Com.Ixdara.Vim.Api.Parameters {
 	/// <remarks>
 	///   <para>Class that implements parameters for admin settings request.</para>
 	/// </remarks>
-	[global::Android.Runtime.Register ("com/verifone/vim/api/parameters/AdminParameters", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/ixdara/vim/api/parameters/AdminParameters", DoNotGenerateAcw=true)]
 	public partial class AdminParameters : global::Java.Lang.Object {
 		/// <summary>
 		/// Separate from the class handle of AbortParameters; each registered Java class keeps its
@@ -229,7 +229,7 @@ namespace Com.Ixdara.Vim.Api.Parameters {
 		internal new static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/verifone/vim/api/parameters/AdminParameters", ref java_class_handle);
+				return JNIEnv.FindClass ("com/ixdara/vim/api/parameters/AdminParameters", ref java_class_handle);
 			}
 		}
 
@@ -291,26 +291,26 @@ namespace Com.Ixdara.Vim.Api.Parameters {
 		}
 
 		public virtual global::Com.Ixdara.Vim.Api.Common.ServiceIdentificationType ServiceIdentification {
-			[global::Android.Runtime.Register ("getServiceIdentification", "()Lcom/verifone/vim/api/common/ServiceIdentificationType;", "GetGetServiceIdentificationHandler")]
+			[global::Android.Runtime.Register ("getServiceIdentification", "()Lcom/ixdara/vim/api/common/ServiceIdentificationType;", "GetGetServiceIdentificationHandler")]
 			get {
 				if (id_getServiceIdentification == IntPtr.Zero)
-					id_getServiceIdentification = JNIEnv.GetMethodID (class_ref, "getServiceIdentification", "()Lcom/verifone/vim/api/common/ServiceIdentificationType;");
+					id_getServiceIdentification = JNIEnv.GetMethodID (class_ref, "getServiceIdentification", "()Lcom/ixdara/vim/api/common/ServiceIdentificationType;");
 
 				// The result wrapper takes over the returned local reference, so no explicit
 				// DeleteLocalRef is needed here.
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.ServiceIdentificationType> (JNIEnv.CallObjectMethod  (Handle, id_getServiceIdentification), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.ServiceIdentificationType> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getServiceIdentification", "()Lcom/verifone/vim/api/common/ServiceIdentificationType;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.ServiceIdentificationType> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getServiceIdentification", "()Lcom/ixdara/vim/api/common/ServiceIdentificationType;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
-		[global::Android.Runtime.Register ("com/verifone/vim/api/parameters/AdminParameters$Builder", DoNotGenerateAcw=true)]
+		[global::Android.Runtime.Register ("com/ixdara/vim/api/parameters/AdminParameters$Builder", DoNotGenerateAcw=true)]
 		public partial class Builder : global::Java.Lang.Object {
 			internal new static IntPtr java_class_handle;
 			internal static IntPtr class_ref {
 				get {
-					return JNIEnv.FindClass ("com/verifone/vim/api/parameters/AdminParameters$Builder", ref java_class_handle);
+					return JNIEnv.FindClass ("com/ixdara/vim/api/parameters/AdminParameters$Builder", ref java_class_handle);
 				}
 			}
 
@@ -325,7 +325,7 @@ namespace Com.Ixdara.Vim.Api.Parameters {
 			protected Builder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 			static IntPtr id_ctor;
-			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.verifone.vim.api.parameters']/class[@name='AdminParameters.Builder']/constructor[@name='AdminParameters.Builder' and count(parameter)=0]"
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.ixdara.vim.api.parameters']/class[@name='AdminParameters.Builder']/constructor[@name='AdminParameters.Builder' and count(parameter)=0]"
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
 			public unsafe Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
@@ -369,16 +369,16 @@ namespace Com.Ixdara.Vim.Api.Parameters {
 				return JNIEnv.ToLocalJniHandle (Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Parameters.AdminParameters.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).Build ());
 			}
 
-			[global::Android.Runtime.Register ("build", "()Lcom/verifone/vim/api/parameters/AdminParameters;", "GetBuildHandler")]
+			[global::Android.Runtime.Register ("build", "()Lcom/ixdara/vim/api/parameters/AdminParameters;", "GetBuildHandler")]
 			public virtual unsafe global::Com.Ixdara.Vim.Api.Parameters.AdminParameters Build ()
 			{
 				if (id_build == IntPtr.Zero)
-					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/verifone/vim/api/parameters/AdminParameters;");
+					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/ixdara/vim/api/parameters/AdminParameters;");
 
 				if (GetType () == ThresholdType)
 					return Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Parameters.AdminParameters> (JNIEnv.CallObjectMethod  (Handle, id_build), JniHandleOwnership.TransferLocalRef);
 				else
-					return Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Parameters.AdminParameters> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "build", "()Lcom/verifone/vim/api/parameters/AdminParameters;")), JniHandleOwnership.TransferLocalRef);
+					return Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Parameters.AdminParameters> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "build", "()Lcom/ixdara/vim/api/parameters/AdminParameters;")), JniHandleOwnership.TransferLocalRef);
 			}
 
 			static Delegate cb_ecrId_Ljava_lang_String_;
@@ -398,11 +398,11 @@ namespace Com.Ixdara.Vim.Api.Parameters {
 				return JNIEnv.ToLocalJniHandle (__this.EcrId (p0));
 			}
 
-			[global::Android.Runtime.Register ("ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/parameters/AdminParameters$Builder;", "GetEcrId_Ljava_lang_String_Handler")]
+			[global::Android.Runtime.Register ("ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/parameters/AdminParameters$Builder;", "GetEcrId_Ljava_lang_String_Handler")]
 			public virtual unsafe global::Com.Ixdara.Vim.Api.Parameters.AdminParameters.Builder EcrId (string p0)
 			{
 				if (id_ecrId_Ljava_lang_String_ == IntPtr.Zero)
-					id_ecrId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/parameters/AdminParameters$Builder;");
+					id_ecrId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/parameters/AdminParameters$Builder;");
 				// Freed in the finally block below so a long chain of builder calls does not use
 				// up local reference slots.
 				IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -413,24 +413,24 @@ namespace Com.Ixdara.Vim.Api.Parameters {
 					if (GetType () == ThresholdType)
 						__retval = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Parameters.AdminParameters.Builder> (JNIEnv.CallObjectMethod (Handle, id_ecrId_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 					else
-						__retval = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Parameters.AdminParameters.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/parameters/AdminParameters$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+						__retval = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Parameters.AdminParameters.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/parameters/AdminParameters$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 					return __retval;
 				} finally {
 					JNIEnv.DeleteLocalRef (native_p0);
 				}
 			}
 
-			static Delegate cb_serviceIdentification_Lcom_verifone_vim_api_common_ServiceIdentificationType_;
-			static IntPtr id_serviceIdentification_Lcom_verifone_vim_api_common_ServiceIdentificationType_;
+			static Delegate cb_serviceIdentification_Lcom_ixdara_vim_api_common_ServiceIdentificationType_;
+			static IntPtr id_serviceIdentification_Lcom_ixdara_vim_api_common_ServiceIdentificationType_;
 
-			static Delegate GetServiceIdentification_Lcom_verifone_vim_api_common_ServiceIdentificationType_Handler ()
+			static Delegate GetServiceIdentification_Lcom_ixdara_vim_api_common_ServiceIdentificationType_Handler ()
 			{
-				if (cb_serviceIdentification_Lcom_verifone_vim_api_common_ServiceIdentificationType_ == null)
-					cb_serviceIdentification_Lcom_verifone_vim_api_common_ServiceIdentificationType_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_ServiceIdentification_Lcom_verifone_vim_api_common_ServiceIdentificationType_);
-				return cb_serviceIdentification_Lcom_verifone_vim_api_common_ServiceIdentificationType_;
+				if (cb_serviceIdentification_Lcom_ixdara_vim_api_common_ServiceIdentificationType_ == null)
+					cb_serviceIdentification_Lcom_ixdara_vim_api_common_ServiceIdentificationType_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_ServiceIdentification_Lcom_ixdara_vim_api_common_ServiceIdentificationType_);
+				return cb_serviceIdentification_Lcom_ixdara_vim_api_common_ServiceIdentificationType_;
 			}
 
-			static IntPtr n_ServiceIdentification_Lcom_verifone_vim_api_common_ServiceIdentificationType_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			static IntPtr n_ServiceIdentification_Lcom_ixdara_vim_api_common_ServiceIdentificationType_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
 				Com.Ixdara.Vim.Api.Parameters.AdminParameters.Builder __this = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Parameters.AdminParameters.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// The argument stays owned by the Java caller; the wrapper is only looked up and
@@ -439,11 +439,11 @@ namespace Com.Ixdara.Vim.Api.Parameters {
 				return JNIEnv.ToLocalJniHandle (__this.ServiceIdentification (p0));
 			}
 
-			[global::Android.Runtime.Register ("serviceIdentification", "(Lcom/verifone/vim/api/common/ServiceIdentificationType;)Lcom/verifone/vim/api/parameters/AdminParameters$Builder;", "GetServiceIdentification_Lcom_verifone_vim_api_common_ServiceIdentificationType_Handler")]
+			[global::Android.Runtime.Register ("serviceIdentification", "(Lcom/ixdara/vim/api/common/ServiceIdentificationType;)Lcom/ixdara/vim/api/parameters/AdminParameters$Builder;", "GetServiceIdentification_Lcom_ixdara_vim_api_common_ServiceIdentificationType_Handler")]
 			public virtual unsafe global::Com.Ixdara.Vim.Api.Parameters.AdminParameters.Builder ServiceIdentification (global::Com.Ixdara.Vim.Api.Common.ServiceIdentificationType p0)
 			{
-				if (id_serviceIdentification_Lcom_verifone_vim_api_common_ServiceIdentificationType_ == IntPtr.Zero)
-					id_serviceIdentification_Lcom_verifone_vim_api_common_ServiceIdentificationType_ = JNIEnv.GetMethodID (class_ref, "serviceIdentification", "(Lcom/verifone/vim/api/common/ServiceIdentificationType;)Lcom/verifone/vim/api/parameters/AdminParameters$Builder;");
+				if (id_serviceIdentification_Lcom_ixdara_vim_api_common_ServiceIdentificationType_ == IntPtr.Zero)
+					id_serviceIdentification_Lcom_ixdara_vim_api_common_ServiceIdentificationType_ = JNIEnv.GetMethodID (class_ref, "serviceIdentification", "(Lcom/ixdara/vim/api/common/ServiceIdentificationType;)Lcom/ixdara/vim/api/parameters/AdminParameters$Builder;");
 				// Unlike EcrId, no local reference is created for the argument, since p0 already
 				// wraps a Java object and its existing handle is passed as is, so nothing has to
 				// be freed afterwards.
@@ -451,9 +451,9 @@ namespace Com.Ixdara.Vim.Api.Parameters {
 				__args [0] = new JValue (p0);
 				global::Com.Ixdara.Vim.Api.Parameters.AdminParameters.Builder __retval;
 				if (GetType () == ThresholdType)
-					__retval = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Parameters.AdminParameters.Builder> (JNIEnv.CallObjectMethod (Handle, id_serviceIdentification_Lcom_verifone_vim_api_common_ServiceIdentificationType_, __args), JniHandleOwnership.TransferLocalRef);
+					__retval = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Parameters.AdminParameters.Builder> (JNIEnv.CallObjectMethod (Handle, id_serviceIdentification_Lcom_ixdara_vim_api_common_ServiceIdentificationType_, __args), JniHandleOwnership.TransferLocalRef);
 				else
-					__retval = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Parameters.AdminParameters.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "serviceIdentification", "(Lcom/verifone/vim/api/common/ServiceIdentificationType;)Lcom/verifone/vim/api/parameters/AdminParameters$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					__retval = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Parameters.AdminParameters.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "serviceIdentification", "(Lcom/ixdara/vim/api/common/ServiceIdentificationType;)Lcom/ixdara/vim/api/parameters/AdminParameters$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 				return __retval;
 			}
 		}

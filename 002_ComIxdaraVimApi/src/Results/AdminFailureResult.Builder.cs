@@ -5,8 +5,8 @@ namespace Com.Ixdara.Vim.Api.Results
 {
 	public partial class AdminFailureResult
 	{
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='AdminFailureResult.Builder']"
-		[global::Android.Runtime.Register ("com/verifone/vim/api/results/AdminFailureResult$Builder", DoNotGenerateAcw=true)]
+		// Metadata.xml XPath class reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='AdminFailureResult.Builder']"
+		[global::Android.Runtime.Register ("com/ixdara/vim/api/results/AdminFailureResult$Builder", DoNotGenerateAcw=true)]
 		public sealed class Builder : global::Java.Lang.Object
 		{
 			/// <summary>
@@ -16,7 +16,7 @@ namespace Com.Ixdara.Vim.Api.Results
 			internal new static IntPtr java_class_handle;
 			internal static IntPtr class_ref {
 				get {
-					return JNIEnv.FindClass ("com/verifone/vim/api/results/AdminFailureResult$Builder", ref java_class_handle);
+					return JNIEnv.FindClass ("com/ixdara/vim/api/results/AdminFailureResult$Builder", ref java_class_handle);
 				}
 			}
 
@@ -35,7 +35,7 @@ namespace Com.Ixdara.Vim.Api.Results
 			}
 
 			static IntPtr id_ctor;
-			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='AdminFailureResult.Builder']/constructor[@name='AdminFailureResult.Builder' and count(parameter)=0]"
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='AdminFailureResult.Builder']/constructor[@name='AdminFailureResult.Builder' and count(parameter)=0]"
 			[Register (".ctor", "()V", "")]
 			public Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
@@ -69,13 +69,13 @@ namespace Com.Ixdara.Vim.Api.Results
 			}
 
 			static IntPtr id_additionalReason_Ljava_lang_String_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='AdminFailureResult.Builder']/method[@name='additionalReason' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("additionalReason", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/AdminFailureResult$Builder;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='AdminFailureResult.Builder']/method[@name='additionalReason' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("additionalReason", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/AdminFailureResult$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Results.AdminFailureResult.Builder? AdditionalReason (string p0)
 			{
 				// Method ID cached once per process.
 				if (id_additionalReason_Ljava_lang_String_ == IntPtr.Zero)
-					id_additionalReason_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "additionalReason", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/AdminFailureResult$Builder;");
+					id_additionalReason_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "additionalReason", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/AdminFailureResult$Builder;");
 				// The Java string is a local reference owned here and must be freed after the
 				// call.
 				IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -96,23 +96,23 @@ namespace Com.Ixdara.Vim.Api.Results
 			/// fields were set.
 			/// </summary>
 			static IntPtr id_build;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='AdminFailureResult.Builder']/method[@name='build' and count(parameter)=0]"
-			[Register ("build", "()Lcom/verifone/vim/api/results/AdminFailureResult;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='AdminFailureResult.Builder']/method[@name='build' and count(parameter)=0]"
+			[Register ("build", "()Lcom/ixdara/vim/api/results/AdminFailureResult;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Results.AdminFailureResult? Build ()
 			{
 				if (id_build == IntPtr.Zero)
-					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/verifone/vim/api/results/AdminFailureResult;");
+					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/ixdara/vim/api/results/AdminFailureResult;");
 				return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.AdminFailureResult> (JNIEnv.CallObjectMethod  (Handle, id_build), JniHandleOwnership.TransferLocalRef);
 			}
 
 			static IntPtr id_ecrId_Ljava_lang_String_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='AdminFailureResult.Builder']/method[@name='ecrId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/AdminFailureResult$Builder;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='AdminFailureResult.Builder']/method[@name='ecrId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/AdminFailureResult$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Results.AdminFailureResult.Builder? EcrId (string p0)
 			{
 				// Method ID cached once per process.
 				if (id_ecrId_Ljava_lang_String_ == IntPtr.Zero)
-					id_ecrId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/AdminFailureResult$Builder;");
+					id_ecrId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/AdminFailureResult$Builder;");
 				IntPtr native_p0 = JNIEnv.NewString (p0);
 				try {
 					global::Com.Ixdara.Vim.Api.Results.AdminFailureResult.Builder __ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.AdminFailureResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_ecrId_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
@@ -123,43 +123,43 @@ namespace Com.Ixdara.Vim.Api.Results
 				}
 			}
 
-			static IntPtr id_error_Lcom_verifone_vim_api_common_FailureErrorType_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='AdminFailureResult.Builder']/method[@name='error' and count(parameter)=1 and parameter[1][@type='com.verifone.vim.api.common.FailureErrorType']]"
-			[Register ("error", "(Lcom/verifone/vim/api/common/FailureErrorType;)Lcom/verifone/vim/api/results/AdminFailureResult$Builder;", "")]
+			static IntPtr id_error_Lcom_ixdara_vim_api_common_FailureErrorType_;
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='AdminFailureResult.Builder']/method[@name='error' and count(parameter)=1 and parameter[1][@type='com.ixdara.vim.api.common.FailureErrorType']]"
+			[Register ("error", "(Lcom/ixdara/vim/api/common/FailureErrorType;)Lcom/ixdara/vim/api/results/AdminFailureResult$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Results.AdminFailureResult.Builder? Error (global::Com.Ixdara.Vim.Api.Common.FailureErrorType? p0)
 			{
-				if (id_error_Lcom_verifone_vim_api_common_FailureErrorType_ == IntPtr.Zero)
-					id_error_Lcom_verifone_vim_api_common_FailureErrorType_ = JNIEnv.GetMethodID (class_ref, "error", "(Lcom/verifone/vim/api/common/FailureErrorType;)Lcom/verifone/vim/api/results/AdminFailureResult$Builder;");
+				if (id_error_Lcom_ixdara_vim_api_common_FailureErrorType_ == IntPtr.Zero)
+					id_error_Lcom_ixdara_vim_api_common_FailureErrorType_ = JNIEnv.GetMethodID (class_ref, "error", "(Lcom/ixdara/vim/api/common/FailureErrorType;)Lcom/ixdara/vim/api/results/AdminFailureResult$Builder;");
 				// One-slot argument array on the stack; the enum wrapper already owns its
 				// reference, so nothing needs freeing afterwards.
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				global::Com.Ixdara.Vim.Api.Results.AdminFailureResult.Builder __ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.AdminFailureResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_error_Lcom_verifone_vim_api_common_FailureErrorType_, __args), JniHandleOwnership.TransferLocalRef);
+				global::Com.Ixdara.Vim.Api.Results.AdminFailureResult.Builder __ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.AdminFailureResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_error_Lcom_ixdara_vim_api_common_FailureErrorType_, __args), JniHandleOwnership.TransferLocalRef);
 				return __ret;
 			}
 
-			static IntPtr id_serviceIdentification_Lcom_verifone_vim_api_common_ServiceIdentificationType_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='AdminFailureResult.Builder']/method[@name='serviceIdentification' and count(parameter)=1 and parameter[1][@type='com.verifone.vim.api.common.ServiceIdentificationType']]"
-			[Register ("serviceIdentification", "(Lcom/verifone/vim/api/common/ServiceIdentificationType;)Lcom/verifone/vim/api/results/AdminFailureResult$Builder;", "")]
+			static IntPtr id_serviceIdentification_Lcom_ixdara_vim_api_common_ServiceIdentificationType_;
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='AdminFailureResult.Builder']/method[@name='serviceIdentification' and count(parameter)=1 and parameter[1][@type='com.ixdara.vim.api.common.ServiceIdentificationType']]"
+			[Register ("serviceIdentification", "(Lcom/ixdara/vim/api/common/ServiceIdentificationType;)Lcom/ixdara/vim/api/results/AdminFailureResult$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Results.AdminFailureResult.Builder? ServiceIdentification (global::Com.Ixdara.Vim.Api.Common.ServiceIdentificationType? p0)
 			{
-				if (id_serviceIdentification_Lcom_verifone_vim_api_common_ServiceIdentificationType_ == IntPtr.Zero)
-					id_serviceIdentification_Lcom_verifone_vim_api_common_ServiceIdentificationType_ = JNIEnv.GetMethodID (class_ref, "serviceIdentification", "(Lcom/verifone/vim/api/common/ServiceIdentificationType;)Lcom/verifone/vim/api/results/AdminFailureResult$Builder;");
+				if (id_serviceIdentification_Lcom_ixdara_vim_api_common_ServiceIdentificationType_ == IntPtr.Zero)
+					id_serviceIdentification_Lcom_ixdara_vim_api_common_ServiceIdentificationType_ = JNIEnv.GetMethodID (class_ref, "serviceIdentification", "(Lcom/ixdara/vim/api/common/ServiceIdentificationType;)Lcom/ixdara/vim/api/results/AdminFailureResult$Builder;");
 				// Same as Error: the argument passes the existing reference of the wrapper, so no
 				// cleanup block is needed.
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				global::Com.Ixdara.Vim.Api.Results.AdminFailureResult.Builder __ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.AdminFailureResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_serviceIdentification_Lcom_verifone_vim_api_common_ServiceIdentificationType_, __args), JniHandleOwnership.TransferLocalRef);
+				global::Com.Ixdara.Vim.Api.Results.AdminFailureResult.Builder __ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.AdminFailureResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_serviceIdentification_Lcom_ixdara_vim_api_common_ServiceIdentificationType_, __args), JniHandleOwnership.TransferLocalRef);
 				return __ret;
 			}
 
 			static IntPtr id_terminalId_Ljava_lang_String_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='AdminFailureResult.Builder']/method[@name='terminalId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("terminalId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/AdminFailureResult$Builder;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='AdminFailureResult.Builder']/method[@name='terminalId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("terminalId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/AdminFailureResult$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Results.AdminFailureResult.Builder? TerminalId (string p0)
 			{
 				if (id_terminalId_Ljava_lang_String_ == IntPtr.Zero)
-					id_terminalId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "terminalId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/AdminFailureResult$Builder;");
+					id_terminalId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "terminalId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/AdminFailureResult$Builder;");
 				// Local string reference owned here until the finally block deletes it.
 				IntPtr native_p0 = JNIEnv.NewString (p0);
 				try {

@@ -3,8 +3,8 @@ using Android.Runtime;
 
 namespace Com.Ixdara.Vim.Api.Results
 {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='AdminFailureResult']"
-	[global::Android.Runtime.Register("com/verifone/vim/api/results/AdminFailureResult", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='AdminFailureResult']"
+	[global::Android.Runtime.Register("com/ixdara/vim/api/results/AdminFailureResult", DoNotGenerateAcw=true)]
 	public partial class AdminFailureResult : global::Java.Lang.Object
 	{
 		/// <summary>
@@ -14,7 +14,7 @@ namespace Com.Ixdara.Vim.Api.Results
 		internal new static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/verifone/vim/api/results/AdminFailureResult", ref java_class_handle);
+				return JNIEnv.FindClass ("com/ixdara/vim/api/results/AdminFailureResult", ref java_class_handle);
 			}
 		}
 
@@ -65,7 +65,7 @@ namespace Com.Ixdara.Vim.Api.Results
 
 		static IntPtr id_getAdditionalReason;
 		public virtual unsafe string? AdditionalReason {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='AdminFailureResult']/method[@name='getAdditionalReason' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='AdminFailureResult']/method[@name='getAdditionalReason' and count(parameter)=0]"
 			[Register ("getAdditionalReason", "()Ljava/lang/String;", "GetGetAdditionalReasonHandler")]
 			get {
 				// Method IDs stay valid while the class is loaded, so the lookup is done once and
@@ -108,7 +108,7 @@ namespace Com.Ixdara.Vim.Api.Results
 
 		static IntPtr id_getEcrId;
 		public virtual unsafe string? EcrId {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='AdminFailureResult']/method[@name='getEcrId' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='AdminFailureResult']/method[@name='getEcrId' and count(parameter)=0]"
 			[Register ("getEcrId", "()Ljava/lang/String;", "GetGetEcrIdHandler")]
 			get {
 				if (id_getEcrId == IntPtr.Zero)
@@ -146,18 +146,18 @@ namespace Com.Ixdara.Vim.Api.Results
 
 		static IntPtr id_getError;
 		public virtual unsafe global::Com.Ixdara.Vim.Api.Common.FailureErrorType? Error {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='AdminFailureResult']/method[@name='getError' and count(parameter)=0]"
-			[Register ("getError", "()Lcom/verifone/vim/api/common/FailureErrorType;", "GetGetErrorHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='AdminFailureResult']/method[@name='getError' and count(parameter)=0]"
+			[Register ("getError", "()Lcom/ixdara/vim/api/common/FailureErrorType;", "GetGetErrorHandler")]
 			get {
 				if (id_getError == IntPtr.Zero)
-					id_getError = JNIEnv.GetMethodID (class_ref, "getError", "()Lcom/verifone/vim/api/common/FailureErrorType;");
+					id_getError = JNIEnv.GetMethodID (class_ref, "getError", "()Lcom/ixdara/vim/api/common/FailureErrorType;");
 
 				// TransferLocalRef lets the wrapper take and release the local reference returned
 				// by the call, so no explicit delete is needed here.
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.FailureErrorType> (JNIEnv.CallObjectMethod  (Handle, id_getError), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.FailureErrorType> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getError", "()Lcom/verifone/vim/api/common/FailureErrorType;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.FailureErrorType> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getError", "()Lcom/ixdara/vim/api/common/FailureErrorType;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -183,18 +183,18 @@ namespace Com.Ixdara.Vim.Api.Results
 
 		static IntPtr id_getServiceIdentification;
 		public virtual unsafe global::Com.Ixdara.Vim.Api.Common.ServiceIdentificationType? ServiceIdentification {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='AdminFailureResult']/method[@name='getServiceIdentification' and count(parameter)=0]"
-			[Register ("getServiceIdentification", "()Lcom/verifone/vim/api/common/ServiceIdentificationType;", "GetGetServiceIdentificationHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='AdminFailureResult']/method[@name='getServiceIdentification' and count(parameter)=0]"
+			[Register ("getServiceIdentification", "()Lcom/ixdara/vim/api/common/ServiceIdentificationType;", "GetGetServiceIdentificationHandler")]
 			get {
 				if (id_getServiceIdentification == IntPtr.Zero)
-					id_getServiceIdentification = JNIEnv.GetMethodID (class_ref, "getServiceIdentification", "()Lcom/verifone/vim/api/common/ServiceIdentificationType;");
+					id_getServiceIdentification = JNIEnv.GetMethodID (class_ref, "getServiceIdentification", "()Lcom/ixdara/vim/api/common/ServiceIdentificationType;");
 
 				// Exact type calls virtually; subclasses call the Java base method directly to
 				// avoid recursion.
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.ServiceIdentificationType> (JNIEnv.CallObjectMethod  (Handle, id_getServiceIdentification), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.ServiceIdentificationType> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getServiceIdentification", "()Lcom/verifone/vim/api/common/ServiceIdentificationType;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.ServiceIdentificationType> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getServiceIdentification", "()Lcom/ixdara/vim/api/common/ServiceIdentificationType;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -220,7 +220,7 @@ namespace Com.Ixdara.Vim.Api.Results
 
 		static IntPtr id_getTerminalId;
 		public virtual unsafe string? TerminalId {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='AdminFailureResult']/method[@name='getTerminalId' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='AdminFailureResult']/method[@name='getTerminalId' and count(parameter)=0]"
 			[Register ("getTerminalId", "()Ljava/lang/String;", "GetGetTerminalIdHandler")]
 			get {
 				if (id_getTerminalId == IntPtr.Zero)

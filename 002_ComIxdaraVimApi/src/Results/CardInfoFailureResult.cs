@@ -4,8 +4,8 @@ using Android.Runtime;
 
 namespace Com.Ixdara.Vim.Api.Results
 {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='CardInfoFailureResult']"
-	[global::Android.Runtime.Register("com/verifone/vim/api/results/CardInfoFailureResult", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='CardInfoFailureResult']"
+	[global::Android.Runtime.Register("com/ixdara/vim/api/results/CardInfoFailureResult", DoNotGenerateAcw=true)]
 	public class CardInfoFailureResult : global::Java.Lang.Object {
 
 		/// <summary>
@@ -17,7 +17,7 @@ namespace Com.Ixdara.Vim.Api.Results
 			get {
 				// The class name uses JNI slash form and must match the Java class. A mismatch
 				// makes every member of this type fail at run time.
-				return JNIEnv.FindClass ("com/verifone/vim/api/results/CardInfoFailureResult", ref java_class_handle);
+				return JNIEnv.FindClass ("com/ixdara/vim/api/results/CardInfoFailureResult", ref java_class_handle);
 			}
 		}
 
@@ -42,7 +42,7 @@ namespace Com.Ixdara.Vim.Api.Results
 				base (javaReference, transfer)
 		{
 		}
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='CardInfoFailureResult']/method[@name='getAdditionalReason' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='CardInfoFailureResult']/method[@name='getAdditionalReason' and count(parameter)=0]"
 		public virtual unsafe string AdditionalReason {
 			// The name and descriptor must match the Java method exactly. The third string names
 			// the static handler method below, and that handler is found by this name. Renaming
@@ -91,7 +91,7 @@ namespace Com.Ixdara.Vim.Api.Results
 #pragma warning restore 0169
 
 		static IntPtr id_getAdditionalReason;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='CardInfoFailureResult']/method[@name='getEcrId' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='CardInfoFailureResult']/method[@name='getEcrId' and count(parameter)=0]"
 		public virtual unsafe string EcrId {
 			[Register ("getEcrId", "()Ljava/lang/String;", "GetGetEcrIdHandler")]
 			get {
@@ -121,16 +121,16 @@ namespace Com.Ixdara.Vim.Api.Results
 #pragma warning restore 0169
 
 		static IntPtr id_getEcrId;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='CardInfoFailureResult']/method[@name='getEcrTransactionId' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='CardInfoFailureResult']/method[@name='getEcrTransactionId' and count(parameter)=0]"
 		public virtual unsafe global::Com.Ixdara.Vim.Api.Common.TransactionId EcrTransactionId {
-			[Register ("getEcrTransactionId", "()Lcom/verifone/vim/api/common/TransactionId;", "GetGetEcrTransactionIdHandler")]
+			[Register ("getEcrTransactionId", "()Lcom/ixdara/vim/api/common/TransactionId;", "GetGetEcrTransactionIdHandler")]
 			get {
 				if (id_getEcrTransactionId == IntPtr.Zero)
-					id_getEcrTransactionId = JNIEnv.GetMethodID (class_ref, "getEcrTransactionId", "()Lcom/verifone/vim/api/common/TransactionId;");
+					id_getEcrTransactionId = JNIEnv.GetMethodID (class_ref, "getEcrTransactionId", "()Lcom/ixdara/vim/api/common/TransactionId;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Common.TransactionId> (JNIEnv.CallObjectMethod  (Handle, id_getEcrTransactionId), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Common.TransactionId> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getEcrTransactionId", "()Lcom/verifone/vim/api/common/TransactionId;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Common.TransactionId> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getEcrTransactionId", "()Lcom/ixdara/vim/api/common/TransactionId;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -153,16 +153,16 @@ namespace Com.Ixdara.Vim.Api.Results
 #pragma warning restore 0169
 
 		static IntPtr id_getEcrTransactionId;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='CardInfoFailureResult']/method[@name='getError' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='CardInfoFailureResult']/method[@name='getError' and count(parameter)=0]"
 		public virtual unsafe global::Com.Ixdara.Vim.Api.Common.FailureErrorType Error {
-			[Register ("getError", "()Lcom/verifone/vim/api/common/FailureErrorType;", "GetGetErrorHandler")]
+			[Register ("getError", "()Lcom/ixdara/vim/api/common/FailureErrorType;", "GetGetErrorHandler")]
 			get {
 				if (id_getError == IntPtr.Zero)
-					id_getError = JNIEnv.GetMethodID (class_ref, "getError", "()Lcom/verifone/vim/api/common/FailureErrorType;");
+					id_getError = JNIEnv.GetMethodID (class_ref, "getError", "()Lcom/ixdara/vim/api/common/FailureErrorType;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Common.FailureErrorType> (JNIEnv.CallObjectMethod  (Handle, id_getError), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Common.FailureErrorType> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getError", "()Lcom/verifone/vim/api/common/FailureErrorType;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Common.FailureErrorType> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getError", "()Lcom/ixdara/vim/api/common/FailureErrorType;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -185,7 +185,7 @@ namespace Com.Ixdara.Vim.Api.Results
 #pragma warning restore 0169
 
 		static IntPtr id_getError;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='CardInfoFailureResult']/method[@name='getServiceId' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='CardInfoFailureResult']/method[@name='getServiceId' and count(parameter)=0]"
 		public virtual unsafe string ServiceId {
 			[Register ("getServiceId", "()Ljava/lang/String;", "GetGetServiceIdHandler")]
 			get {
@@ -215,7 +215,7 @@ namespace Com.Ixdara.Vim.Api.Results
 #pragma warning restore 0169
 
 		static IntPtr id_getServiceId;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='CardInfoFailureResult']/method[@name='getTerminalId' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='CardInfoFailureResult']/method[@name='getTerminalId' and count(parameter)=0]"
 		public virtual unsafe string TerminalId {
 			[Register ("getTerminalId", "()Ljava/lang/String;", "GetGetTerminalIdHandler")]
 			get {
@@ -245,16 +245,16 @@ namespace Com.Ixdara.Vim.Api.Results
 #pragma warning restore 0169
 
 		static IntPtr id_getTerminalId;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='CardInfoFailureResult']/method[@name='getTerminalTransactionId' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='CardInfoFailureResult']/method[@name='getTerminalTransactionId' and count(parameter)=0]"
 		public virtual unsafe global::Com.Ixdara.Vim.Api.Common.TransactionId TerminalTransactionId {
-			[Register ("getTerminalTransactionId", "()Lcom/verifone/vim/api/common/TransactionId;", "GetGetTerminalTransactionIdHandler")]
+			[Register ("getTerminalTransactionId", "()Lcom/ixdara/vim/api/common/TransactionId;", "GetGetTerminalTransactionIdHandler")]
 			get {
 				if (id_getTerminalTransactionId == IntPtr.Zero)
-					id_getTerminalTransactionId = JNIEnv.GetMethodID (class_ref, "getTerminalTransactionId", "()Lcom/verifone/vim/api/common/TransactionId;");
+					id_getTerminalTransactionId = JNIEnv.GetMethodID (class_ref, "getTerminalTransactionId", "()Lcom/ixdara/vim/api/common/TransactionId;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Common.TransactionId> (JNIEnv.CallObjectMethod  (Handle, id_getTerminalTransactionId), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Common.TransactionId> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTerminalTransactionId", "()Lcom/verifone/vim/api/common/TransactionId;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Common.TransactionId> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTerminalTransactionId", "()Lcom/ixdara/vim/api/common/TransactionId;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -276,8 +276,8 @@ namespace Com.Ixdara.Vim.Api.Results
 
 		static IntPtr id_getTerminalTransactionId;
 
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='CardInfoFailureResult.Builder']"
-		[global::Android.Runtime.Register ("com/verifone/vim/api/results/CardInfoFailureResult$Builder", DoNotGenerateAcw=true)]
+		// Metadata.xml XPath class reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='CardInfoFailureResult.Builder']"
+		[global::Android.Runtime.Register ("com/ixdara/vim/api/results/CardInfoFailureResult$Builder", DoNotGenerateAcw=true)]
 		public class Builder : global::Java.Lang.Object {
 
 			internal new static IntPtr java_class_handle;
@@ -285,7 +285,7 @@ namespace Com.Ixdara.Vim.Api.Results
 				get {
 					// The $ marks a nested Java class. This name must stay in that form for
 					// FindClass to resolve it.
-					return JNIEnv.FindClass ("com/verifone/vim/api/results/CardInfoFailureResult$Builder", ref java_class_handle);
+					return JNIEnv.FindClass ("com/ixdara/vim/api/results/CardInfoFailureResult$Builder", ref java_class_handle);
 				}
 			}
 
@@ -302,12 +302,12 @@ namespace Com.Ixdara.Vim.Api.Results
 					base (javaReference, transfer)
 			{
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='CardInfoFailureResult.Builder']/method[@name='additionalReason' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("additionalReason", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/CardInfoFailureResult$Builder;", "GetAdditionalReason_Ljava_lang_String_Handler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='CardInfoFailureResult.Builder']/method[@name='additionalReason' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("additionalReason", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/CardInfoFailureResult$Builder;", "GetAdditionalReason_Ljava_lang_String_Handler")]
 			public virtual unsafe global::Com.Ixdara.Vim.Api.Results.CardInfoFailureResult.Builder AdditionalReason (string p0)
 			{
 				if (id_additionalReason_Ljava_lang_String_ == IntPtr.Zero)
-					id_additionalReason_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "additionalReason", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/CardInfoFailureResult$Builder;");
+					id_additionalReason_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "additionalReason", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/CardInfoFailureResult$Builder;");
 				// NewString creates a local reference that this method owns. The finally block
 				// deletes it whether the call returns or throws.
 				IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -316,7 +316,7 @@ namespace Com.Ixdara.Vim.Api.Results
 					if (GetType () == ThresholdType)
 						__ret = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.CardInfoFailureResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_additionalReason_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
 					else
-						__ret = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.CardInfoFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "additionalReason", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/CardInfoFailureResult$Builder;"), new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+						__ret = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.CardInfoFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "additionalReason", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/CardInfoFailureResult$Builder;"), new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
 					return __ret;
 				} finally {
 					// This runs after the result has been wrapped, so the Java call has already
@@ -348,18 +348,18 @@ namespace Com.Ixdara.Vim.Api.Results
 #pragma warning restore 0169
 
 			static IntPtr id_additionalReason_Ljava_lang_String_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='CardInfoFailureResult.Builder']/method[@name='build' and count(parameter)=0]"
-			[Register ("build", "()Lcom/verifone/vim/api/results/CardInfoFailureResult;", "GetBuildHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='CardInfoFailureResult.Builder']/method[@name='build' and count(parameter)=0]"
+			[Register ("build", "()Lcom/ixdara/vim/api/results/CardInfoFailureResult;", "GetBuildHandler")]
 			public virtual unsafe global::Com.Ixdara.Vim.Api.Results.CardInfoFailureResult Build ()
 			{
 				// Build takes no arguments, so there is no local reference to clean up. The
 				// returned result is wrapped with TransferLocalRef.
 				if (id_build == IntPtr.Zero)
-					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/verifone/vim/api/results/CardInfoFailureResult;");
+					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/ixdara/vim/api/results/CardInfoFailureResult;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<CardInfoFailureResult> (JNIEnv.CallObjectMethod  (Handle, id_build), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<CardInfoFailureResult> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "build", "()Lcom/verifone/vim/api/results/CardInfoFailureResult;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<CardInfoFailureResult> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "build", "()Lcom/ixdara/vim/api/results/CardInfoFailureResult;")), JniHandleOwnership.TransferLocalRef);
 			}
 
 			static Delegate cb_build;
@@ -382,7 +382,7 @@ namespace Com.Ixdara.Vim.Api.Results
 
 			static IntPtr id_build;
 			static IntPtr id_ctor;
-			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='CardInfoFailureResult.Builder']/constructor[@name='CardInfoFailureResult.Builder' and count(parameter)=0]"
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='CardInfoFailureResult.Builder']/constructor[@name='CardInfoFailureResult.Builder' and count(parameter)=0]"
 			[Register (".ctor", "()V", "")]
 			public unsafe Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
@@ -417,12 +417,12 @@ namespace Com.Ixdara.Vim.Api.Results
 				} finally {
 				}
 			}
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='CardInfoFailureResult.Builder']/method[@name='ecrId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/CardInfoFailureResult$Builder;", "GetEcrId_Ljava_lang_String_Handler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='CardInfoFailureResult.Builder']/method[@name='ecrId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/CardInfoFailureResult$Builder;", "GetEcrId_Ljava_lang_String_Handler")]
 			public virtual unsafe global::Com.Ixdara.Vim.Api.Results.CardInfoFailureResult.Builder EcrId (string p0)
 			{
 				if (id_ecrId_Ljava_lang_String_ == IntPtr.Zero)
-					id_ecrId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/CardInfoFailureResult$Builder;");
+					id_ecrId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/CardInfoFailureResult$Builder;");
 				// Same ownership rule as in AdditionalReason: the string reference is created here
 				// and deleted in the finally block.
 				IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -431,7 +431,7 @@ namespace Com.Ixdara.Vim.Api.Results
 					if (GetType () == ThresholdType)
 						__ret = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.CardInfoFailureResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_ecrId_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
 					else
-						__ret = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.CardInfoFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/CardInfoFailureResult$Builder;"), new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+						__ret = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.CardInfoFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/CardInfoFailureResult$Builder;"), new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
 					return __ret;
 				} finally {
 					JNIEnv.DeleteLocalRef (native_p0);
@@ -457,32 +457,32 @@ namespace Com.Ixdara.Vim.Api.Results
 #pragma warning restore 0169
 
 			static IntPtr id_ecrId_Ljava_lang_String_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='CardInfoFailureResult.Builder']/method[@name='ecrTransactionId' and count(parameter)=1 and parameter[1][@type='com.verifone.vim.api.common.TransactionId']]"
-			[Register ("ecrTransactionId", "(Lcom/verifone/vim/api/common/TransactionId;)Lcom/verifone/vim/api/results/CardInfoFailureResult$Builder;", "GetEcrTransactionId_Lcom_verifone_vim_api_common_TransactionId_Handler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='CardInfoFailureResult.Builder']/method[@name='ecrTransactionId' and count(parameter)=1 and parameter[1][@type='com.ixdara.vim.api.common.TransactionId']]"
+			[Register ("ecrTransactionId", "(Lcom/ixdara/vim/api/common/TransactionId;)Lcom/ixdara/vim/api/results/CardInfoFailureResult$Builder;", "GetEcrTransactionId_Lcom_ixdara_vim_api_common_TransactionId_Handler")]
 			public virtual unsafe global::Com.Ixdara.Vim.Api.Results.CardInfoFailureResult.Builder EcrTransactionId (global::Com.Ixdara.Vim.Api.Common.TransactionId p0)
 			{
-				if (id_ecrTransactionId_Lcom_verifone_vim_api_common_TransactionId_ == IntPtr.Zero)
-					id_ecrTransactionId_Lcom_verifone_vim_api_common_TransactionId_ = JNIEnv.GetMethodID (class_ref, "ecrTransactionId", "(Lcom/verifone/vim/api/common/TransactionId;)Lcom/verifone/vim/api/results/CardInfoFailureResult$Builder;");
+				if (id_ecrTransactionId_Lcom_ixdara_vim_api_common_TransactionId_ == IntPtr.Zero)
+					id_ecrTransactionId_Lcom_ixdara_vim_api_common_TransactionId_ = JNIEnv.GetMethodID (class_ref, "ecrTransactionId", "(Lcom/ixdara/vim/api/common/TransactionId;)Lcom/ixdara/vim/api/results/CardInfoFailureResult$Builder;");
 				// A TransactionId argument is passed as its existing Java handle through JValue,
 				// so no local reference is created here and there is nothing to delete.
 				global::Com.Ixdara.Vim.Api.Results.CardInfoFailureResult.Builder __ret;
 				if (GetType () == ThresholdType)
-					__ret = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.CardInfoFailureResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_ecrTransactionId_Lcom_verifone_vim_api_common_TransactionId_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+					__ret = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.CardInfoFailureResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_ecrTransactionId_Lcom_ixdara_vim_api_common_TransactionId_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 				else
-					__ret = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.CardInfoFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ecrTransactionId", "(Lcom/verifone/vim/api/common/TransactionId;)Lcom/verifone/vim/api/results/CardInfoFailureResult$Builder;"), new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+					__ret = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.CardInfoFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ecrTransactionId", "(Lcom/ixdara/vim/api/common/TransactionId;)Lcom/ixdara/vim/api/results/CardInfoFailureResult$Builder;"), new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 				return __ret;
 			}
 
-			static Delegate cb_ecrTransactionId_Lcom_verifone_vim_api_common_TransactionId_;
+			static Delegate cb_ecrTransactionId_Lcom_ixdara_vim_api_common_TransactionId_;
 #pragma warning disable 0169
-			static Delegate GetEcrTransactionId_Lcom_verifone_vim_api_common_TransactionId_Handler ()
+			static Delegate GetEcrTransactionId_Lcom_ixdara_vim_api_common_TransactionId_Handler ()
 			{
-				if (cb_ecrTransactionId_Lcom_verifone_vim_api_common_TransactionId_ == null)
-					cb_ecrTransactionId_Lcom_verifone_vim_api_common_TransactionId_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_EcrTransactionId_Lcom_verifone_vim_api_common_TransactionId_);
-				return cb_ecrTransactionId_Lcom_verifone_vim_api_common_TransactionId_;
+				if (cb_ecrTransactionId_Lcom_ixdara_vim_api_common_TransactionId_ == null)
+					cb_ecrTransactionId_Lcom_ixdara_vim_api_common_TransactionId_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_EcrTransactionId_Lcom_ixdara_vim_api_common_TransactionId_);
+				return cb_ecrTransactionId_Lcom_ixdara_vim_api_common_TransactionId_;
 			}
 
-			static IntPtr n_EcrTransactionId_Lcom_verifone_vim_api_common_TransactionId_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			static IntPtr n_EcrTransactionId_Lcom_ixdara_vim_api_common_TransactionId_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
 				CardInfoFailureResult.Builder __this = global::Java.Lang.Object.GetObject<CardInfoFailureResult.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// The incoming TransactionId reference stays owned by the JNI caller, and only a
@@ -493,33 +493,33 @@ namespace Com.Ixdara.Vim.Api.Results
 			}
 #pragma warning restore 0169
 
-			static IntPtr id_ecrTransactionId_Lcom_verifone_vim_api_common_TransactionId_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='CardInfoFailureResult.Builder']/method[@name='error' and count(parameter)=1 and parameter[1][@type='com.verifone.vim.api.common.FailureErrorType']]"
-			[Register ("error", "(Lcom/verifone/vim/api/common/FailureErrorType;)Lcom/verifone/vim/api/results/CardInfoFailureResult$Builder;", "GetError_Lcom_verifone_vim_api_common_FailureErrorType_Handler")]
+			static IntPtr id_ecrTransactionId_Lcom_ixdara_vim_api_common_TransactionId_;
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='CardInfoFailureResult.Builder']/method[@name='error' and count(parameter)=1 and parameter[1][@type='com.ixdara.vim.api.common.FailureErrorType']]"
+			[Register ("error", "(Lcom/ixdara/vim/api/common/FailureErrorType;)Lcom/ixdara/vim/api/results/CardInfoFailureResult$Builder;", "GetError_Lcom_ixdara_vim_api_common_FailureErrorType_Handler")]
 			public virtual unsafe global::Com.Ixdara.Vim.Api.Results.CardInfoFailureResult.Builder Error (global::Com.Ixdara.Vim.Api.Common.FailureErrorType p0)
 			{
-				if (id_error_Lcom_verifone_vim_api_common_FailureErrorType_ == IntPtr.Zero)
-					id_error_Lcom_verifone_vim_api_common_FailureErrorType_ = JNIEnv.GetMethodID (class_ref, "error", "(Lcom/verifone/vim/api/common/FailureErrorType;)Lcom/verifone/vim/api/results/CardInfoFailureResult$Builder;");
+				if (id_error_Lcom_ixdara_vim_api_common_FailureErrorType_ == IntPtr.Zero)
+					id_error_Lcom_ixdara_vim_api_common_FailureErrorType_ = JNIEnv.GetMethodID (class_ref, "error", "(Lcom/ixdara/vim/api/common/FailureErrorType;)Lcom/ixdara/vim/api/results/CardInfoFailureResult$Builder;");
 				global::Com.Ixdara.Vim.Api.Results.CardInfoFailureResult.Builder __ret;
 				// Object arguments follow the same exact-type versus nonvirtual split as the
 				// getters.
 				if (GetType () == ThresholdType)
-					__ret = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.CardInfoFailureResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_error_Lcom_verifone_vim_api_common_FailureErrorType_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+					__ret = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.CardInfoFailureResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_error_Lcom_ixdara_vim_api_common_FailureErrorType_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 				else
-					__ret = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.CardInfoFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "error", "(Lcom/verifone/vim/api/common/FailureErrorType;)Lcom/verifone/vim/api/results/CardInfoFailureResult$Builder;"), new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+					__ret = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.CardInfoFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "error", "(Lcom/ixdara/vim/api/common/FailureErrorType;)Lcom/ixdara/vim/api/results/CardInfoFailureResult$Builder;"), new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 				return __ret;
 			}
 
-			static Delegate cb_error_Lcom_verifone_vim_api_common_FailureErrorType_;
+			static Delegate cb_error_Lcom_ixdara_vim_api_common_FailureErrorType_;
 #pragma warning disable 0169
-			static Delegate GetError_Lcom_verifone_vim_api_common_FailureErrorType_Handler ()
+			static Delegate GetError_Lcom_ixdara_vim_api_common_FailureErrorType_Handler ()
 			{
-				if (cb_error_Lcom_verifone_vim_api_common_FailureErrorType_ == null)
-					cb_error_Lcom_verifone_vim_api_common_FailureErrorType_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_Error_Lcom_verifone_vim_api_common_FailureErrorType_);
-				return cb_error_Lcom_verifone_vim_api_common_FailureErrorType_;
+				if (cb_error_Lcom_ixdara_vim_api_common_FailureErrorType_ == null)
+					cb_error_Lcom_ixdara_vim_api_common_FailureErrorType_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_Error_Lcom_ixdara_vim_api_common_FailureErrorType_);
+				return cb_error_Lcom_ixdara_vim_api_common_FailureErrorType_;
 			}
 
-			static IntPtr n_Error_Lcom_verifone_vim_api_common_FailureErrorType_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			static IntPtr n_Error_Lcom_ixdara_vim_api_common_FailureErrorType_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
 				CardInfoFailureResult.Builder __this = global::Java.Lang.Object.GetObject<CardInfoFailureResult.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// DoNotTransfer for the FailureErrorType argument, for the same reason as the
@@ -530,13 +530,13 @@ namespace Com.Ixdara.Vim.Api.Results
 			}
 #pragma warning restore 0169
 
-			static IntPtr id_error_Lcom_verifone_vim_api_common_FailureErrorType_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='CardInfoFailureResult.Builder']/method[@name='serviceId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("serviceId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/CardInfoFailureResult$Builder;", "GetServiceId_Ljava_lang_String_Handler")]
+			static IntPtr id_error_Lcom_ixdara_vim_api_common_FailureErrorType_;
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='CardInfoFailureResult.Builder']/method[@name='serviceId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("serviceId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/CardInfoFailureResult$Builder;", "GetServiceId_Ljava_lang_String_Handler")]
 			public virtual unsafe global::Com.Ixdara.Vim.Api.Results.CardInfoFailureResult.Builder ServiceId (string p0)
 			{
 				if (id_serviceId_Ljava_lang_String_ == IntPtr.Zero)
-					id_serviceId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "serviceId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/CardInfoFailureResult$Builder;");
+					id_serviceId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "serviceId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/CardInfoFailureResult$Builder;");
 				// The serviceId string is converted and released on the same pattern as the other
 				// string setters.
 				IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -545,7 +545,7 @@ namespace Com.Ixdara.Vim.Api.Results
 					if (GetType () == ThresholdType)
 						__ret = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.CardInfoFailureResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_serviceId_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
 					else
-						__ret = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.CardInfoFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "serviceId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/CardInfoFailureResult$Builder;"), new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+						__ret = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.CardInfoFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "serviceId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/CardInfoFailureResult$Builder;"), new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
 					return __ret;
 				} finally {
 					JNIEnv.DeleteLocalRef (native_p0);
@@ -571,12 +571,12 @@ namespace Com.Ixdara.Vim.Api.Results
 #pragma warning restore 0169
 
 			static IntPtr id_serviceId_Ljava_lang_String_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='CardInfoFailureResult.Builder']/method[@name='terminalId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("terminalId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/CardInfoFailureResult$Builder;", "GetTerminalId_Ljava_lang_String_Handler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='CardInfoFailureResult.Builder']/method[@name='terminalId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("terminalId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/CardInfoFailureResult$Builder;", "GetTerminalId_Ljava_lang_String_Handler")]
 			public virtual unsafe global::Com.Ixdara.Vim.Api.Results.CardInfoFailureResult.Builder TerminalId (string p0)
 			{
 				if (id_terminalId_Ljava_lang_String_ == IntPtr.Zero)
-					id_terminalId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "terminalId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/CardInfoFailureResult$Builder;");
+					id_terminalId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "terminalId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/CardInfoFailureResult$Builder;");
 				// The terminalId string is converted and released on the same pattern as the other
 				// string setters.
 				IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -585,7 +585,7 @@ namespace Com.Ixdara.Vim.Api.Results
 					if (GetType () == ThresholdType)
 						__ret = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.CardInfoFailureResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_terminalId_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
 					else
-						__ret = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.CardInfoFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "terminalId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/CardInfoFailureResult$Builder;"), new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+						__ret = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.CardInfoFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "terminalId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/CardInfoFailureResult$Builder;"), new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
 					return __ret;
 				} finally {
 					JNIEnv.DeleteLocalRef (native_p0);
@@ -611,32 +611,32 @@ namespace Com.Ixdara.Vim.Api.Results
 #pragma warning restore 0169
 
 			static IntPtr id_terminalId_Ljava_lang_String_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='CardInfoFailureResult.Builder']/method[@name='terminalTransactionId' and count(parameter)=1 and parameter[1][@type='com.verifone.vim.api.common.TransactionId']]"
-			[Register ("terminalTransactionId", "(Lcom/verifone/vim/api/common/TransactionId;)Lcom/verifone/vim/api/results/CardInfoFailureResult$Builder;", "GetTerminalTransactionId_Lcom_verifone_vim_api_common_TransactionId_Handler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='CardInfoFailureResult.Builder']/method[@name='terminalTransactionId' and count(parameter)=1 and parameter[1][@type='com.ixdara.vim.api.common.TransactionId']]"
+			[Register ("terminalTransactionId", "(Lcom/ixdara/vim/api/common/TransactionId;)Lcom/ixdara/vim/api/results/CardInfoFailureResult$Builder;", "GetTerminalTransactionId_Lcom_ixdara_vim_api_common_TransactionId_Handler")]
 			public virtual unsafe global::Com.Ixdara.Vim.Api.Results.CardInfoFailureResult.Builder TerminalTransactionId (global::Com.Ixdara.Vim.Api.Common.TransactionId p0)
 			{
-				if (id_terminalTransactionId_Lcom_verifone_vim_api_common_TransactionId_ == IntPtr.Zero)
-					id_terminalTransactionId_Lcom_verifone_vim_api_common_TransactionId_ = JNIEnv.GetMethodID (class_ref, "terminalTransactionId", "(Lcom/verifone/vim/api/common/TransactionId;)Lcom/verifone/vim/api/results/CardInfoFailureResult$Builder;");
+				if (id_terminalTransactionId_Lcom_ixdara_vim_api_common_TransactionId_ == IntPtr.Zero)
+					id_terminalTransactionId_Lcom_ixdara_vim_api_common_TransactionId_ = JNIEnv.GetMethodID (class_ref, "terminalTransactionId", "(Lcom/ixdara/vim/api/common/TransactionId;)Lcom/ixdara/vim/api/results/CardInfoFailureResult$Builder;");
 				global::Com.Ixdara.Vim.Api.Results.CardInfoFailureResult.Builder __ret;
 				// The terminal transaction ID is passed the same way as the ECR one: the handle
 				// goes straight through, with no reference to release.
 				if (GetType () == ThresholdType)
-					__ret = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.CardInfoFailureResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_terminalTransactionId_Lcom_verifone_vim_api_common_TransactionId_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+					__ret = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.CardInfoFailureResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_terminalTransactionId_Lcom_ixdara_vim_api_common_TransactionId_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 				else
-					__ret = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.CardInfoFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "terminalTransactionId", "(Lcom/verifone/vim/api/common/TransactionId;)Lcom/verifone/vim/api/results/CardInfoFailureResult$Builder;"), new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+					__ret = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.CardInfoFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "terminalTransactionId", "(Lcom/ixdara/vim/api/common/TransactionId;)Lcom/ixdara/vim/api/results/CardInfoFailureResult$Builder;"), new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 				return __ret;
 			}
 
-			static Delegate cb_terminalTransactionId_Lcom_verifone_vim_api_common_TransactionId_;
+			static Delegate cb_terminalTransactionId_Lcom_ixdara_vim_api_common_TransactionId_;
 #pragma warning disable 0169
-			static Delegate GetTerminalTransactionId_Lcom_verifone_vim_api_common_TransactionId_Handler ()
+			static Delegate GetTerminalTransactionId_Lcom_ixdara_vim_api_common_TransactionId_Handler ()
 			{
-				if (cb_terminalTransactionId_Lcom_verifone_vim_api_common_TransactionId_ == null)
-					cb_terminalTransactionId_Lcom_verifone_vim_api_common_TransactionId_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_TerminalTransactionId_Lcom_verifone_vim_api_common_TransactionId_);
-				return cb_terminalTransactionId_Lcom_verifone_vim_api_common_TransactionId_;
+				if (cb_terminalTransactionId_Lcom_ixdara_vim_api_common_TransactionId_ == null)
+					cb_terminalTransactionId_Lcom_ixdara_vim_api_common_TransactionId_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_TerminalTransactionId_Lcom_ixdara_vim_api_common_TransactionId_);
+				return cb_terminalTransactionId_Lcom_ixdara_vim_api_common_TransactionId_;
 			}
 
-			static IntPtr n_TerminalTransactionId_Lcom_verifone_vim_api_common_TransactionId_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			static IntPtr n_TerminalTransactionId_Lcom_ixdara_vim_api_common_TransactionId_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
 				CardInfoFailureResult.Builder __this = global::Java.Lang.Object.GetObject<CardInfoFailureResult.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Com.Ixdara.Vim.Api.Common.TransactionId p0 = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.TransactionId> (native_p0, JniHandleOwnership.DoNotTransfer);
@@ -645,7 +645,7 @@ namespace Com.Ixdara.Vim.Api.Results
 			}
 #pragma warning restore 0169
 
-			static IntPtr id_terminalTransactionId_Lcom_verifone_vim_api_common_TransactionId_;
+			static IntPtr id_terminalTransactionId_Lcom_ixdara_vim_api_common_TransactionId_;
 		}
 	}
 }

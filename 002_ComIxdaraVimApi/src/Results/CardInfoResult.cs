@@ -10,7 +10,7 @@ namespace Com.Ixdara.Vim.Api.Results {
 	/// wrapper is generated. The Register name must match the Java class path exactly, or FindClass
 	/// fails at runtime.
 	/// </summary>
-	[global::Android.Runtime.Register ("com/verifone/vim/api/results/CardInfoResult", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/ixdara/vim/api/results/CardInfoResult", DoNotGenerateAcw=true)]
 	public class CardInfoResult : global::Java.Lang.Object {
 
 		/// <summary>
@@ -22,7 +22,7 @@ namespace Com.Ixdara.Vim.Api.Results {
 			get {
 				// The first call resolves the class and stores it in java_class_handle. Later
 				// calls reuse that stored handle.
-				return JNIEnv.FindClass ("com/verifone/vim/api/results/CardInfoResult", ref java_class_handle);
+				return JNIEnv.FindClass ("com/ixdara/vim/api/results/CardInfoResult", ref java_class_handle);
 			}
 		}
 
@@ -68,7 +68,7 @@ namespace Com.Ixdara.Vim.Api.Results {
 		}
 
 		static IntPtr id_getEcrId;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='CardInfoResult']/method[@name='getEcrId' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='CardInfoResult']/method[@name='getEcrId' and count(parameter)=0]"
 		public virtual string EcrId {
 			[global::Android.Runtime.Register ("getEcrId", "()Ljava/lang/String;", "GetGetEcrIdHandler")]
 			get {
@@ -104,19 +104,19 @@ namespace Com.Ixdara.Vim.Api.Results {
 		}
 
 		static IntPtr id_getEcrTransactionId;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='CardInfoResult']/method[@name='getEcrTransactionId' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='CardInfoResult']/method[@name='getEcrTransactionId' and count(parameter)=0]"
 		public virtual global::Com.Ixdara.Vim.Api.Common.TransactionId EcrTransactionId {
-			[global::Android.Runtime.Register ("getEcrTransactionId", "()Lcom/verifone/vim/api/common/TransactionId;", "GetGetEcrTransactionIdHandler")]
+			[global::Android.Runtime.Register ("getEcrTransactionId", "()Lcom/ixdara/vim/api/common/TransactionId;", "GetGetEcrTransactionIdHandler")]
 			get {
 				if (id_getEcrTransactionId == IntPtr.Zero)
-					id_getEcrTransactionId = JNIEnv.GetMethodID (class_ref, "getEcrTransactionId", "()Lcom/verifone/vim/api/common/TransactionId;");
+					id_getEcrTransactionId = JNIEnv.GetMethodID (class_ref, "getEcrTransactionId", "()Lcom/ixdara/vim/api/common/TransactionId;");
 
 				// Same dispatch rule as EcrId. The TransferLocalRef return is owned and released
 				// by GetObject, so it must not be deleted here as well.
 				if (((object) this).GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.TransactionId> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getEcrTransactionId), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.TransactionId> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getEcrTransactionId", "()Lcom/verifone/vim/api/common/TransactionId;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.TransactionId> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getEcrTransactionId", "()Lcom/ixdara/vim/api/common/TransactionId;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -136,7 +136,7 @@ namespace Com.Ixdara.Vim.Api.Results {
 		}
 
 		static IntPtr id_getLoyaltyAccounts;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='CardInfoResult']/method[@name='getLoyaltyAccounts' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='CardInfoResult']/method[@name='getLoyaltyAccounts' and count(parameter)=0]"
 		public virtual global::System.Collections.Generic.IList<global::Com.Ixdara.Vim.Api.Common.Loyalty.LoyaltyAccount> LoyaltyAccounts {
 			[global::Android.Runtime.Register ("getLoyaltyAccounts", "()Ljava/util/List;", "GetGetLoyaltyAccountsHandler")]
 			get {
@@ -169,17 +169,17 @@ namespace Com.Ixdara.Vim.Api.Results {
 		}
 
 		static IntPtr id_getPaymentInstrumentData;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='CardInfoResult']/method[@name='getPaymentInstrumentData' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='CardInfoResult']/method[@name='getPaymentInstrumentData' and count(parameter)=0]"
 		public virtual global::Com.Ixdara.Vim.Api.Common.Payment_instrument_data.PaymentInstrumentData PaymentInstrumentData {
-			[global::Android.Runtime.Register ("getPaymentInstrumentData", "()Lcom/verifone/vim/api/common/payment_instrument_data/PaymentInstrumentData;", "GetGetPaymentInstrumentDataHandler")]
+			[global::Android.Runtime.Register ("getPaymentInstrumentData", "()Lcom/ixdara/vim/api/common/payment_instrument_data/PaymentInstrumentData;", "GetGetPaymentInstrumentDataHandler")]
 			get {
 				if (id_getPaymentInstrumentData == IntPtr.Zero)
-					id_getPaymentInstrumentData = JNIEnv.GetMethodID (class_ref, "getPaymentInstrumentData", "()Lcom/verifone/vim/api/common/payment_instrument_data/PaymentInstrumentData;");
+					id_getPaymentInstrumentData = JNIEnv.GetMethodID (class_ref, "getPaymentInstrumentData", "()Lcom/ixdara/vim/api/common/payment_instrument_data/PaymentInstrumentData;");
 
 				if (((object) this).GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.Payment_instrument_data.PaymentInstrumentData> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getPaymentInstrumentData), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.Payment_instrument_data.PaymentInstrumentData> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPaymentInstrumentData", "()Lcom/verifone/vim/api/common/payment_instrument_data/PaymentInstrumentData;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.Payment_instrument_data.PaymentInstrumentData> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPaymentInstrumentData", "()Lcom/ixdara/vim/api/common/payment_instrument_data/PaymentInstrumentData;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -199,7 +199,7 @@ namespace Com.Ixdara.Vim.Api.Results {
 		}
 
 		static IntPtr id_getServiceId;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='CardInfoResult']/method[@name='getServiceId' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='CardInfoResult']/method[@name='getServiceId' and count(parameter)=0]"
 		public virtual string ServiceId {
 			[global::Android.Runtime.Register ("getServiceId", "()Ljava/lang/String;", "GetGetServiceIdHandler")]
 			get {
@@ -229,7 +229,7 @@ namespace Com.Ixdara.Vim.Api.Results {
 		}
 
 		static IntPtr id_getTerminalId;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='CardInfoResult']/method[@name='getTerminalId' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='CardInfoResult']/method[@name='getTerminalId' and count(parameter)=0]"
 		public virtual string TerminalId {
 			[global::Android.Runtime.Register ("getTerminalId", "()Ljava/lang/String;", "GetGetTerminalIdHandler")]
 			get {
@@ -258,17 +258,17 @@ namespace Com.Ixdara.Vim.Api.Results {
 		}
 
 		static IntPtr id_getTerminalTransactionId;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='CardInfoResult']/method[@name='getTerminalTransactionId' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='CardInfoResult']/method[@name='getTerminalTransactionId' and count(parameter)=0]"
 		public virtual global::Com.Ixdara.Vim.Api.Common.TransactionId TerminalTransactionId {
-			[global::Android.Runtime.Register ("getTerminalTransactionId", "()Lcom/verifone/vim/api/common/TransactionId;", "GetGetTerminalTransactionIdHandler")]
+			[global::Android.Runtime.Register ("getTerminalTransactionId", "()Lcom/ixdara/vim/api/common/TransactionId;", "GetGetTerminalTransactionIdHandler")]
 			get {
 				if (id_getTerminalTransactionId == IntPtr.Zero)
-					id_getTerminalTransactionId = JNIEnv.GetMethodID (class_ref, "getTerminalTransactionId", "()Lcom/verifone/vim/api/common/TransactionId;");
+					id_getTerminalTransactionId = JNIEnv.GetMethodID (class_ref, "getTerminalTransactionId", "()Lcom/ixdara/vim/api/common/TransactionId;");
 
 				if (((object) this).GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.TransactionId> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getTerminalTransactionId), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.TransactionId> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTerminalTransactionId", "()Lcom/verifone/vim/api/common/TransactionId;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.TransactionId> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTerminalTransactionId", "()Lcom/ixdara/vim/api/common/TransactionId;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -288,7 +288,7 @@ namespace Com.Ixdara.Vim.Api.Results {
 		}
 
 		static IntPtr id_getTokens;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='CardInfoResult']/method[@name='getTokens' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='CardInfoResult']/method[@name='getTokens' and count(parameter)=0]"
 		public virtual global::System.Collections.Generic.IList<global::Com.Ixdara.Vim.Api.Common.Token.Token> Tokens {
 			[global::Android.Runtime.Register ("getTokens", "()Ljava/util/List;", "GetGetTokensHandler")]
 			get {
@@ -306,13 +306,13 @@ namespace Com.Ixdara.Vim.Api.Results {
 		/// Nested Java class, written with a '$' in the JNI name. Its handle is kept separately
 		/// from the outer class's handle.
 		/// </summary>
-		[global::Android.Runtime.Register ("com/verifone/vim/api/results/CardInfoResult$Builder", DoNotGenerateAcw=true)]
+		[global::Android.Runtime.Register ("com/ixdara/vim/api/results/CardInfoResult$Builder", DoNotGenerateAcw=true)]
 		public sealed class Builder : global::Java.Lang.Object {
 
 			internal static IntPtr java_class_handle;
 			internal static IntPtr class_ref {
 				get {
-					return JNIEnv.FindClass ("com/verifone/vim/api/results/CardInfoResult$Builder", ref java_class_handle);
+					return JNIEnv.FindClass ("com/ixdara/vim/api/results/CardInfoResult$Builder", ref java_class_handle);
 				}
 			}
 
@@ -366,11 +366,11 @@ namespace Com.Ixdara.Vim.Api.Results {
 			/// An empty connector means Build cannot be overridden from Java. The class is sealed,
 			/// so no managed override is possible either.
 			/// </summary>
-			[global::Android.Runtime.Register ("build", "()Lcom/verifone/vim/api/results/CardInfoResult;", "")]
+			[global::Android.Runtime.Register ("build", "()Lcom/ixdara/vim/api/results/CardInfoResult;", "")]
 			public global::Com.Ixdara.Vim.Api.Results.CardInfoResult Build ()
 			{
 				if (id_build == IntPtr.Zero)
-					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/verifone/vim/api/results/CardInfoResult;");
+					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/ixdara/vim/api/results/CardInfoResult;");
 				// Returns a new managed wrapper that takes ownership of the result's local
 				// reference.
 				return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.CardInfoResult> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_build), JniHandleOwnership.TransferLocalRef);
@@ -378,11 +378,11 @@ namespace Com.Ixdara.Vim.Api.Results {
 
 			static IntPtr id_ecrId_Ljava_lang_String_;
 			// Sets ecrId to CardInfoResult
-			[global::Android.Runtime.Register ("ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/CardInfoResult$Builder;", "")]
+			[global::Android.Runtime.Register ("ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/CardInfoResult$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Results.CardInfoResult.Builder EcrId (string p0)
 			{
 				if (id_ecrId_Ljava_lang_String_ == IntPtr.Zero)
-					id_ecrId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/CardInfoResult$Builder;");
+					id_ecrId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/CardInfoResult$Builder;");
 				// Creates a local jstring that this method owns. A null p0 gives a null reference,
 				// which is passed to Java as null.
 				IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -399,27 +399,27 @@ namespace Com.Ixdara.Vim.Api.Results {
 				}
 			}
 
-			static IntPtr id_ecrTransactionId_Lcom_verifone_vim_api_common_TransactionId_;
+			static IntPtr id_ecrTransactionId_Lcom_ixdara_vim_api_common_TransactionId_;
 			// Sets an ecr transaction id to a CardInfoResult.
-			[global::Android.Runtime.Register ("ecrTransactionId", "(Lcom/verifone/vim/api/common/TransactionId;)Lcom/verifone/vim/api/results/CardInfoResult$Builder;", "")]
+			[global::Android.Runtime.Register ("ecrTransactionId", "(Lcom/ixdara/vim/api/common/TransactionId;)Lcom/ixdara/vim/api/results/CardInfoResult$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Results.CardInfoResult.Builder EcrTransactionId (global::Com.Ixdara.Vim.Api.Common.TransactionId p0)
 			{
-				if (id_ecrTransactionId_Lcom_verifone_vim_api_common_TransactionId_ == IntPtr.Zero)
-					id_ecrTransactionId_Lcom_verifone_vim_api_common_TransactionId_ = JNIEnv.GetMethodID (class_ref, "ecrTransactionId", "(Lcom/verifone/vim/api/common/TransactionId;)Lcom/verifone/vim/api/results/CardInfoResult$Builder;");
+				if (id_ecrTransactionId_Lcom_ixdara_vim_api_common_TransactionId_ == IntPtr.Zero)
+					id_ecrTransactionId_Lcom_ixdara_vim_api_common_TransactionId_ = JNIEnv.GetMethodID (class_ref, "ecrTransactionId", "(Lcom/ixdara/vim/api/common/TransactionId;)Lcom/ixdara/vim/api/results/CardInfoResult$Builder;");
 				// The TransactionId peer keeps its own handle, so no local reference is created
 				// and there is nothing to delete afterwards.
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.CardInfoResult.Builder> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_ecrTransactionId_Lcom_verifone_vim_api_common_TransactionId_, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.CardInfoResult.Builder> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_ecrTransactionId_Lcom_ixdara_vim_api_common_TransactionId_, __args), JniHandleOwnership.TransferLocalRef);
 			}
 
 			static IntPtr id_loyaltyAccounts_Ljava_util_List_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='CardInfoResult.Builder']/method[@name='loyaltyAccounts' and count(parameter)=1 and parameter[1][@type='java.util.List[com.verifone.vim.api.common.loyalty.LoyaltyAccount]']]"
-			[global::Android.Runtime.Register ("loyaltyAccounts", "(Ljava/util/List;)Lcom/verifone/vim/api/results/CardInfoResult$Builder;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='CardInfoResult.Builder']/method[@name='loyaltyAccounts' and count(parameter)=1 and parameter[1][@type='java.util.List[com.ixdara.vim.api.common.loyalty.LoyaltyAccount]']]"
+			[global::Android.Runtime.Register ("loyaltyAccounts", "(Ljava/util/List;)Lcom/ixdara/vim/api/results/CardInfoResult$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Results.CardInfoResult.Builder LoyaltyAccounts (global::System.Collections.Generic.IList<global::Com.Ixdara.Vim.Api.Common.Loyalty.LoyaltyAccount> p0)
 			{
 				if (id_loyaltyAccounts_Ljava_util_List_ == IntPtr.Zero)
-					id_loyaltyAccounts_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "loyaltyAccounts", "(Ljava/util/List;)Lcom/verifone/vim/api/results/CardInfoResult$Builder;");
+					id_loyaltyAccounts_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "loyaltyAccounts", "(Ljava/util/List;)Lcom/ixdara/vim/api/results/CardInfoResult$Builder;");
 				// This creates a local reference to a java.util.List, which the finally block
 				// releases.
 				IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Ixdara.Vim.Api.Common.Loyalty.LoyaltyAccount>.ToLocalJniHandle (p0);
@@ -432,27 +432,27 @@ namespace Com.Ixdara.Vim.Api.Results {
 				}
 			}
 
-			static IntPtr id_paymentInstrumentData_Lcom_verifone_vim_api_common_payment_instrument_data_PaymentInstrumentData_;
+			static IntPtr id_paymentInstrumentData_Lcom_ixdara_vim_api_common_payment_instrument_data_PaymentInstrumentData_;
 			// Sets payment_instrument_data to a CardInfoResult.
-			[global::Android.Runtime.Register ("paymentInstrumentData", "(Lcom/verifone/vim/api/common/payment_instrument_data/PaymentInstrumentData;)Lcom/verifone/vim/api/results/CardInfoResult$Builder;", "")]
+			[global::Android.Runtime.Register ("paymentInstrumentData", "(Lcom/ixdara/vim/api/common/payment_instrument_data/PaymentInstrumentData;)Lcom/ixdara/vim/api/results/CardInfoResult$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Results.CardInfoResult.Builder PaymentInstrumentData (global::Com.Ixdara.Vim.Api.Common.Payment_instrument_data.PaymentInstrumentData p0)
 			{
-				if (id_paymentInstrumentData_Lcom_verifone_vim_api_common_payment_instrument_data_PaymentInstrumentData_ == IntPtr.Zero)
-					id_paymentInstrumentData_Lcom_verifone_vim_api_common_payment_instrument_data_PaymentInstrumentData_ = JNIEnv.GetMethodID (class_ref, "paymentInstrumentData", "(Lcom/verifone/vim/api/common/payment_instrument_data/PaymentInstrumentData;)Lcom/verifone/vim/api/results/CardInfoResult$Builder;");
+				if (id_paymentInstrumentData_Lcom_ixdara_vim_api_common_payment_instrument_data_PaymentInstrumentData_ == IntPtr.Zero)
+					id_paymentInstrumentData_Lcom_ixdara_vim_api_common_payment_instrument_data_PaymentInstrumentData_ = JNIEnv.GetMethodID (class_ref, "paymentInstrumentData", "(Lcom/ixdara/vim/api/common/payment_instrument_data/PaymentInstrumentData;)Lcom/ixdara/vim/api/results/CardInfoResult$Builder;");
 				// The wrapper's existing handle is passed as it is, so there is nothing to release
 				// here.
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.CardInfoResult.Builder> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_paymentInstrumentData_Lcom_verifone_vim_api_common_payment_instrument_data_PaymentInstrumentData_, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.CardInfoResult.Builder> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_paymentInstrumentData_Lcom_ixdara_vim_api_common_payment_instrument_data_PaymentInstrumentData_, __args), JniHandleOwnership.TransferLocalRef);
 			}
 
 			static IntPtr id_serviceId_Ljava_lang_String_;
 			// Sets serviceid to a CardInfoResult.
-			[global::Android.Runtime.Register ("serviceId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/CardInfoResult$Builder;", "")]
+			[global::Android.Runtime.Register ("serviceId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/CardInfoResult$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Results.CardInfoResult.Builder ServiceId (string p0)
 			{
 				if (id_serviceId_Ljava_lang_String_ == IntPtr.Zero)
-					id_serviceId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "serviceId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/CardInfoResult$Builder;");
+					id_serviceId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "serviceId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/CardInfoResult$Builder;");
 				// A new local jstring, released in the finally block below.
 				IntPtr native_p0 = JNIEnv.NewString (p0);
 				try {
@@ -465,12 +465,12 @@ namespace Com.Ixdara.Vim.Api.Results {
 			}
 
 			static IntPtr id_terminalId_Ljava_lang_String_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='CardInfoResult.Builder']/method[@name='terminalId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[global::Android.Runtime.Register ("terminalId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/CardInfoResult$Builder;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='CardInfoResult.Builder']/method[@name='terminalId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[global::Android.Runtime.Register ("terminalId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/CardInfoResult$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Results.CardInfoResult.Builder TerminalId (string p0)
 			{
 				if (id_terminalId_Ljava_lang_String_ == IntPtr.Zero)
-					id_terminalId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "terminalId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/CardInfoResult$Builder;");
+					id_terminalId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "terminalId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/CardInfoResult$Builder;");
 				// A new local jstring, released in the finally block below.
 				IntPtr native_p0 = JNIEnv.NewString (p0);
 				try {
@@ -482,26 +482,26 @@ namespace Com.Ixdara.Vim.Api.Results {
 				}
 			}
 
-			static IntPtr id_terminalTransactionId_Lcom_verifone_vim_api_common_TransactionId_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='CardInfoResult.Builder']/method[@name='terminalTransactionId' and count(parameter)=1 and parameter[1][@type='com.verifone.vim.api.common.TransactionId']]"
-			[global::Android.Runtime.Register ("terminalTransactionId", "(Lcom/verifone/vim/api/common/TransactionId;)Lcom/verifone/vim/api/results/CardInfoResult$Builder;", "")]
+			static IntPtr id_terminalTransactionId_Lcom_ixdara_vim_api_common_TransactionId_;
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='CardInfoResult.Builder']/method[@name='terminalTransactionId' and count(parameter)=1 and parameter[1][@type='com.ixdara.vim.api.common.TransactionId']]"
+			[global::Android.Runtime.Register ("terminalTransactionId", "(Lcom/ixdara/vim/api/common/TransactionId;)Lcom/ixdara/vim/api/results/CardInfoResult$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Results.CardInfoResult.Builder TerminalTransactionId (global::Com.Ixdara.Vim.Api.Common.TransactionId p0)
 			{
-				if (id_terminalTransactionId_Lcom_verifone_vim_api_common_TransactionId_ == IntPtr.Zero)
-					id_terminalTransactionId_Lcom_verifone_vim_api_common_TransactionId_ = JNIEnv.GetMethodID (class_ref, "terminalTransactionId", "(Lcom/verifone/vim/api/common/TransactionId;)Lcom/verifone/vim/api/results/CardInfoResult$Builder;");
+				if (id_terminalTransactionId_Lcom_ixdara_vim_api_common_TransactionId_ == IntPtr.Zero)
+					id_terminalTransactionId_Lcom_ixdara_vim_api_common_TransactionId_ = JNIEnv.GetMethodID (class_ref, "terminalTransactionId", "(Lcom/ixdara/vim/api/common/TransactionId;)Lcom/ixdara/vim/api/results/CardInfoResult$Builder;");
 				// The TransactionId handle is passed as it is, with no local reference to release.
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.CardInfoResult.Builder> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_terminalTransactionId_Lcom_verifone_vim_api_common_TransactionId_, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.CardInfoResult.Builder> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_terminalTransactionId_Lcom_ixdara_vim_api_common_TransactionId_, __args), JniHandleOwnership.TransferLocalRef);
 			}
 
 			static IntPtr id_tokens_Ljava_util_List_;
 			// Sets tokens to a CardInfoResult.
-			[global::Android.Runtime.Register ("tokens", "(Ljava/util/List;)Lcom/verifone/vim/api/results/CardInfoResult$Builder;", "")]
+			[global::Android.Runtime.Register ("tokens", "(Ljava/util/List;)Lcom/ixdara/vim/api/results/CardInfoResult$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Results.CardInfoResult.Builder Tokens (global::System.Collections.Generic.IList<global::Com.Ixdara.Vim.Api.Common.Token.Token> p0)
 			{
 				if (id_tokens_Ljava_util_List_ == IntPtr.Zero)
-					id_tokens_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "tokens", "(Ljava/util/List;)Lcom/verifone/vim/api/results/CardInfoResult$Builder;");
+					id_tokens_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "tokens", "(Ljava/util/List;)Lcom/ixdara/vim/api/results/CardInfoResult$Builder;");
 				// The list conversion gives a local reference, released in the finally block
 				// below.
 				IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Ixdara.Vim.Api.Common.Token.Token>.ToLocalJniHandle (p0);

@@ -4,18 +4,18 @@ using Android.Runtime;
 namespace Com.Ixdara.Vim.Api.Results
 {
 
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='LogoutFailureResult']"
-	[global::Android.Runtime.Register ("com/verifone/vim/api/results/LogoutFailureResult", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='LogoutFailureResult']"
+	[global::Android.Runtime.Register ("com/ixdara/vim/api/results/LogoutFailureResult", DoNotGenerateAcw=true)]
 	public class LogoutFailureResult : global::Java.Lang.Object {
 
 		/// <summary>
 		/// Builder for a failed logout result. Each setter returns a Builder wrapping the object
 		/// the Java call handed back, so setter calls can be chained before Build.
 		/// </summary>
-		[global::Android.Runtime.Register ("com/verifone/vim/api/results/LogoutFailureResult$Builder", DoNotGenerateAcw=true)]
+		[global::Android.Runtime.Register ("com/ixdara/vim/api/results/LogoutFailureResult$Builder", DoNotGenerateAcw=true)]
 		public sealed class Builder : global::Java.Lang.Object {
 
-			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='LogoutFailureResult.Builder']/constructor[@name='LogoutFailureResult.Builder' and count(parameter)=0]"
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='LogoutFailureResult.Builder']/constructor[@name='LogoutFailureResult.Builder' and count(parameter)=0]"
 			[Register (".ctor", "()V", "")]
 			public unsafe Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
@@ -62,7 +62,7 @@ namespace Com.Ixdara.Vim.Api.Results
 			/// </summary>
 			internal static IntPtr class_ref {
 				get {
-					return JNIEnv.FindClass ("com/verifone/vim/api/results/LogoutFailureResult$Builder", ref java_class_handle);
+					return JNIEnv.FindClass ("com/ixdara/vim/api/results/LogoutFailureResult$Builder", ref java_class_handle);
 				}
 			}
 
@@ -82,15 +82,15 @@ namespace Com.Ixdara.Vim.Api.Results
 			static IntPtr id_additionalReason_Ljava_lang_String_;
 			static IntPtr id_build;
 			static IntPtr id_ecrId_Ljava_lang_String_;
-			static IntPtr id_error_Lcom_verifone_vim_api_common_FailureErrorType_;
+			static IntPtr id_error_Lcom_ixdara_vim_api_common_FailureErrorType_;
 			static IntPtr id_terminalId_Ljava_lang_String_;
 
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='LogoutFailureResult.Builder']/method[@name='additionalReason' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("additionalReason", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/LogoutFailureResult$Builder;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='LogoutFailureResult.Builder']/method[@name='additionalReason' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("additionalReason", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/LogoutFailureResult$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Results.LogoutFailureResult.Builder AdditionalReason (string p0)
 			{
 				if (id_additionalReason_Ljava_lang_String_ == IntPtr.Zero)
-					id_additionalReason_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "additionalReason", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/LogoutFailureResult$Builder;");
+					id_additionalReason_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "additionalReason", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/LogoutFailureResult$Builder;");
 				// The managed string is copied into a new Java local reference, which is deleted
 				// in the finally block. Without that, every call would leak a local reference,
 				// even when the call throws.
@@ -108,23 +108,23 @@ namespace Com.Ixdara.Vim.Api.Results
 				return __ret;
 			}
 
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='LogoutFailureResult.Builder']/method[@name='build' and count(parameter)=0]"
-			[Register ("build", "()Lcom/verifone/vim/api/results/LogoutFailureResult;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='LogoutFailureResult.Builder']/method[@name='build' and count(parameter)=0]"
+			[Register ("build", "()Lcom/ixdara/vim/api/results/LogoutFailureResult;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Results.LogoutFailureResult Build ()
 			{
 				if (id_build == IntPtr.Zero)
-					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/verifone/vim/api/results/LogoutFailureResult;");
+					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/ixdara/vim/api/results/LogoutFailureResult;");
 				// Build returns whatever the Java side returns. Any checks on fields that were
 				// never set happen in Java, not here.
 				return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.LogoutFailureResult> (JNIEnv.CallObjectMethod  (Handle, id_build), JniHandleOwnership.TransferLocalRef);
 			}
 
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='LogoutFailureResult.Builder']/method[@name='ecrId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/LogoutFailureResult$Builder;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='LogoutFailureResult.Builder']/method[@name='ecrId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/LogoutFailureResult$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Results.LogoutFailureResult.Builder EcrId (string p0)
 			{
 				if (id_ecrId_Ljava_lang_String_ == IntPtr.Zero)
-					id_ecrId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/LogoutFailureResult$Builder;");
+					id_ecrId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/LogoutFailureResult$Builder;");
 				IntPtr native_p0 = JNIEnv.NewString (p0);
 				global::Com.Ixdara.Vim.Api.Results.LogoutFailureResult.Builder __ret;
 				try {
@@ -137,27 +137,27 @@ namespace Com.Ixdara.Vim.Api.Results
 				return __ret;
 			}
 
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='LogoutFailureResult.Builder']/method[@name='error' and count(parameter)=1 and parameter[1][@type='com.verifone.vim.api.common.FailureErrorType']]"
-			[Register ("error", "(Lcom/verifone/vim/api/common/FailureErrorType;)Lcom/verifone/vim/api/results/LogoutFailureResult$Builder;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='LogoutFailureResult.Builder']/method[@name='error' and count(parameter)=1 and parameter[1][@type='com.ixdara.vim.api.common.FailureErrorType']]"
+			[Register ("error", "(Lcom/ixdara/vim/api/common/FailureErrorType;)Lcom/ixdara/vim/api/results/LogoutFailureResult$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Results.LogoutFailureResult.Builder Error (global::Com.Ixdara.Vim.Api.Common.FailureErrorType p0)
 			{
 				// The enum value is passed as its existing Java object, so no string is created
 				// here and nothing has to be released afterwards.
-				if (id_error_Lcom_verifone_vim_api_common_FailureErrorType_ == IntPtr.Zero)
-					id_error_Lcom_verifone_vim_api_common_FailureErrorType_ = JNIEnv.GetMethodID (class_ref, "error", "(Lcom/verifone/vim/api/common/FailureErrorType;)Lcom/verifone/vim/api/results/LogoutFailureResult$Builder;");
+				if (id_error_Lcom_ixdara_vim_api_common_FailureErrorType_ == IntPtr.Zero)
+					id_error_Lcom_ixdara_vim_api_common_FailureErrorType_ = JNIEnv.GetMethodID (class_ref, "error", "(Lcom/ixdara/vim/api/common/FailureErrorType;)Lcom/ixdara/vim/api/results/LogoutFailureResult$Builder;");
 				global::Com.Ixdara.Vim.Api.Results.LogoutFailureResult.Builder __ret;
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.LogoutFailureResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_error_Lcom_verifone_vim_api_common_FailureErrorType_, __args), JniHandleOwnership.TransferLocalRef);
+				__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.LogoutFailureResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_error_Lcom_ixdara_vim_api_common_FailureErrorType_, __args), JniHandleOwnership.TransferLocalRef);
 				return __ret;
 			}
 
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='LogoutFailureResult.Builder']/method[@name='terminalId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("terminalId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/LogoutFailureResult$Builder;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='LogoutFailureResult.Builder']/method[@name='terminalId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("terminalId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/LogoutFailureResult$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Results.LogoutFailureResult.Builder TerminalId (string p0)
 			{
 				if (id_terminalId_Ljava_lang_String_ == IntPtr.Zero)
-					id_terminalId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "terminalId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/LogoutFailureResult$Builder;");
+					id_terminalId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "terminalId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/LogoutFailureResult$Builder;");
 				IntPtr native_p0 = JNIEnv.NewString (p0);
 				global::Com.Ixdara.Vim.Api.Results.LogoutFailureResult.Builder __ret;
 				try {
@@ -178,7 +178,7 @@ namespace Com.Ixdara.Vim.Api.Results
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/verifone/vim/api/results/LogoutFailureResult", ref java_class_handle);
+				return JNIEnv.FindClass ("com/ixdara/vim/api/results/LogoutFailureResult", ref java_class_handle);
 			}
 		}
 
@@ -224,7 +224,7 @@ namespace Com.Ixdara.Vim.Api.Results
 
 		static IntPtr id_getAdditionalReason;
 		public virtual unsafe string AdditionalReason {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='LogoutFailureResult']/method[@name='getAdditionalReason' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='LogoutFailureResult']/method[@name='getAdditionalReason' and count(parameter)=0]"
 			[Register ("getAdditionalReason", "()Ljava/lang/String;", "GetGetAdditionalReasonHandler")]
 			get {
 				if (id_getAdditionalReason == IntPtr.Zero)
@@ -257,7 +257,7 @@ namespace Com.Ixdara.Vim.Api.Results
 
 		static IntPtr id_getEcrId;
 		public virtual unsafe string EcrId {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='LogoutFailureResult']/method[@name='getEcrId' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='LogoutFailureResult']/method[@name='getEcrId' and count(parameter)=0]"
 			[Register ("getEcrId", "()Ljava/lang/String;", "GetGetEcrIdHandler")]
 			get {
 				if (id_getEcrId == IntPtr.Zero)
@@ -289,17 +289,17 @@ namespace Com.Ixdara.Vim.Api.Results
 
 		static IntPtr id_getError;
 		public virtual unsafe global::Com.Ixdara.Vim.Api.Common.FailureErrorType Error {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='LogoutFailureResult']/method[@name='getError' and count(parameter)=0]"
-			[Register ("getError", "()Lcom/verifone/vim/api/common/FailureErrorType;", "GetGetErrorHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='LogoutFailureResult']/method[@name='getError' and count(parameter)=0]"
+			[Register ("getError", "()Lcom/ixdara/vim/api/common/FailureErrorType;", "GetGetErrorHandler")]
 			get {
 				if (id_getError == IntPtr.Zero)
-					id_getError = JNIEnv.GetMethodID (class_ref, "getError", "()Lcom/verifone/vim/api/common/FailureErrorType;");
+					id_getError = JNIEnv.GetMethodID (class_ref, "getError", "()Lcom/ixdara/vim/api/common/FailureErrorType;");
 				// Same split as AdditionalReason. Here GetObject wraps the returned enum
 				// reference, not a string.
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.FailureErrorType> (JNIEnv.CallObjectMethod  (Handle, id_getError), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.FailureErrorType> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getError", "()Lcom/verifone/vim/api/common/FailureErrorType;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.FailureErrorType> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getError", "()Lcom/ixdara/vim/api/common/FailureErrorType;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -321,7 +321,7 @@ namespace Com.Ixdara.Vim.Api.Results
 
 		static IntPtr id_getTerminalId;
 		public virtual unsafe string TerminalId {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='LogoutFailureResult']/method[@name='getTerminalId' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='LogoutFailureResult']/method[@name='getTerminalId' and count(parameter)=0]"
 			[Register ("getTerminalId", "()Ljava/lang/String;", "GetGetTerminalIdHandler")]
 			get {
 				if (id_getTerminalId == IntPtr.Zero)

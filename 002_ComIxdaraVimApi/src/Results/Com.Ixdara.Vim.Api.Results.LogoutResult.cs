@@ -4,18 +4,18 @@ using Android.Runtime;
 namespace Com.Ixdara.Vim.Api.Results
 {
 
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='LogoutResult']"
-	[global::Android.Runtime.Register ("com/verifone/vim/api/results/LogoutResult", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='LogoutResult']"
+	[global::Android.Runtime.Register ("com/ixdara/vim/api/results/LogoutResult", DoNotGenerateAcw=true)]
 	public class LogoutResult : global::Java.Lang.Object {
 
 		/// <summary>
 		/// Builder for a successful logout result. It only sets the register and terminal
 		/// identifiers, and each setter returns a Builder to chain on.
 		/// </summary>
-		[global::Android.Runtime.Register ("com/verifone/vim/api/results/LogoutResult$Builder", DoNotGenerateAcw=true)]
+		[global::Android.Runtime.Register ("com/ixdara/vim/api/results/LogoutResult$Builder", DoNotGenerateAcw=true)]
 		public sealed class Builder : global::Java.Lang.Object {
 
-			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='LogoutResult.Builder']/constructor[@name='LogoutResult.Builder' and count(parameter)=0]"
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='LogoutResult.Builder']/constructor[@name='LogoutResult.Builder' and count(parameter)=0]"
 			[Register (".ctor", "()V", "")]
 			public unsafe Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
@@ -56,7 +56,7 @@ namespace Com.Ixdara.Vim.Api.Results
 			/// </summary>
 			internal static IntPtr class_ref {
 				get {
-					return JNIEnv.FindClass ("com/verifone/vim/api/results/LogoutResult$Builder", ref java_class_handle);
+					return JNIEnv.FindClass ("com/ixdara/vim/api/results/LogoutResult$Builder", ref java_class_handle);
 				}
 			}
 
@@ -73,23 +73,23 @@ namespace Com.Ixdara.Vim.Api.Results
 			static IntPtr id_ecrId_Ljava_lang_String_;
 			static IntPtr id_terminalId_Ljava_lang_String_;
 
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='LogoutResult.Builder']/method[@name='build' and count(parameter)=0]"
-			[Register ("build", "()Lcom/verifone/vim/api/results/LogoutResult;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='LogoutResult.Builder']/method[@name='build' and count(parameter)=0]"
+			[Register ("build", "()Lcom/ixdara/vim/api/results/LogoutResult;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Results.LogoutResult Build ()
 			{
 				if (id_build == IntPtr.Zero)
-					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/verifone/vim/api/results/LogoutResult;");
+					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/ixdara/vim/api/results/LogoutResult;");
 				// Build hands back the Java result wrapped as a managed object. Any rules about
 				// unset fields are the Java side's.
 				return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.LogoutResult> (JNIEnv.CallObjectMethod  (Handle, id_build), JniHandleOwnership.TransferLocalRef);
 			}
 
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='LogoutResult.Builder']/method[@name='ecrId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/LogoutResult$Builder;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='LogoutResult.Builder']/method[@name='ecrId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/LogoutResult$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Results.LogoutResult.Builder EcrId (string p0)
 			{
 				if (id_ecrId_Ljava_lang_String_ == IntPtr.Zero)
-					id_ecrId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/LogoutResult$Builder;");
+					id_ecrId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/LogoutResult$Builder;");
 				// The Java string is a local reference and is deleted in finally. Otherwise
 				// repeated calls would leak references, even when the call throws.
 				IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -106,12 +106,12 @@ namespace Com.Ixdara.Vim.Api.Results
 				return __ret;
 			}
 
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='LogoutResult.Builder']/method[@name='terminalId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("terminalId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/LogoutResult$Builder;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='LogoutResult.Builder']/method[@name='terminalId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("terminalId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/LogoutResult$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Results.LogoutResult.Builder TerminalId (string p0)
 			{
 				if (id_terminalId_Ljava_lang_String_ == IntPtr.Zero)
-					id_terminalId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "terminalId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/LogoutResult$Builder;");
+					id_terminalId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "terminalId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/LogoutResult$Builder;");
 				IntPtr native_p0 = JNIEnv.NewString (p0);
 				global::Com.Ixdara.Vim.Api.Results.LogoutResult.Builder __ret;
 				try {
@@ -128,7 +128,7 @@ namespace Com.Ixdara.Vim.Api.Results
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/verifone/vim/api/results/LogoutResult", ref java_class_handle);
+				return JNIEnv.FindClass ("com/ixdara/vim/api/results/LogoutResult", ref java_class_handle);
 			}
 		}
 
@@ -174,7 +174,7 @@ namespace Com.Ixdara.Vim.Api.Results
 
 		static IntPtr id_getEcrId;
 		public virtual unsafe string EcrId {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='LogoutResult']/method[@name='getEcrId' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='LogoutResult']/method[@name='getEcrId' and count(parameter)=0]"
 			[Register ("getEcrId", "()Ljava/lang/String;", "GetGetEcrIdHandler")]
 			get {
 				if (id_getEcrId == IntPtr.Zero)
@@ -209,7 +209,7 @@ namespace Com.Ixdara.Vim.Api.Results
 
 		static IntPtr id_getTerminalId;
 		public virtual unsafe string TerminalId {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='LogoutResult']/method[@name='getTerminalId' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='LogoutResult']/method[@name='getTerminalId' and count(parameter)=0]"
 			[Register ("getTerminalId", "()Ljava/lang/String;", "GetGetTerminalIdHandler")]
 			get {
 				if (id_getTerminalId == IntPtr.Zero)

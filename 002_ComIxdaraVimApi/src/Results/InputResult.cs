@@ -8,14 +8,14 @@ namespace Com.Ixdara.Vim.Api.Results {
 	/// Managed binding for the Java result class; DoNotGenerateAcw means no Java callable wrapper
 	/// is generated, so the Java class must already exist in the bound library.
 	/// </summary>
-	[global::Android.Runtime.Register ("com/verifone/vim/api/results/InputResult", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/ixdara/vim/api/results/InputResult", DoNotGenerateAcw=true)]
 	public class InputResult : global::Java.Lang.Object {
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
 				// FindClass caches the global class reference in java_class_handle, so the lookup
 				// by name happens only on first use.
-				return JNIEnv.FindClass ("com/verifone/vim/api/results/InputResult", ref java_class_handle);
+				return JNIEnv.FindClass ("com/ixdara/vim/api/results/InputResult", ref java_class_handle);
 			}
 		}
 
@@ -63,12 +63,12 @@ namespace Com.Ixdara.Vim.Api.Results {
 		}
 
 		public virtual Com.Ixdara.Vim.Api.Common.DeviceType Device {
-			[Register ("getDevice", "()Lcom/verifone/vim/api/common/DeviceType;", "GetGetDeviceHandler")]
+			[Register ("getDevice", "()Lcom/ixdara/vim/api/common/DeviceType;", "GetGetDeviceHandler")]
 			get {
 				// The method ID is looked up once and reused, keeping repeated reads to a single
 				// JNI call.
 				if (id_getDevice == IntPtr.Zero)
-					id_getDevice = JNIEnv.GetMethodID (class_ref, "getDevice", "()Lcom/verifone/vim/api/common/DeviceType;");
+					id_getDevice = JNIEnv.GetMethodID (class_ref, "getDevice", "()Lcom/ixdara/vim/api/common/DeviceType;");
 
 				// For an exact InputResult a virtual call is made; for a subclass a nonvirtual
 				// call is made so Java's getDevice runs directly instead of dispatching back into
@@ -76,7 +76,7 @@ namespace Com.Ixdara.Vim.Api.Results {
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.DeviceType> (JNIEnv.CallObjectMethod (Handle, id_getDevice), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.DeviceType> (JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDevice", "()Lcom/verifone/vim/api/common/DeviceType;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.DeviceType> (JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDevice", "()Lcom/ixdara/vim/api/common/DeviceType;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -131,15 +131,15 @@ namespace Com.Ixdara.Vim.Api.Results {
 		}
 
 		public virtual Com.Ixdara.Vim.Api.Common.Input Input {
-			[Register ("getInput", "()Lcom/verifone/vim/api/common/Input;", "GetGetInputHandler")]
+			[Register ("getInput", "()Lcom/ixdara/vim/api/common/Input;", "GetGetInputHandler")]
 			get {
 				if (id_getInput == IntPtr.Zero)
-					id_getInput = JNIEnv.GetMethodID (class_ref, "getInput", "()Lcom/verifone/vim/api/common/Input;");
+					id_getInput = JNIEnv.GetMethodID (class_ref, "getInput", "()Lcom/ixdara/vim/api/common/Input;");
 
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.Input> (JNIEnv.CallObjectMethod (Handle, id_getInput), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.Input> (JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getInput", "()Lcom/verifone/vim/api/common/Input;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.Input> (JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getInput", "()Lcom/ixdara/vim/api/common/Input;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -178,10 +178,10 @@ namespace Com.Ixdara.Vim.Api.Results {
 		/// Builder wraps the Java nested class InputResult$Builder; its setters return the builder
 		/// so calls can be chained before Build.
 		/// </summary>
-		[global::Android.Runtime.Register ("com/verifone/vim/api/results/InputResult$Builder", DoNotGenerateAcw=true)]
+		[global::Android.Runtime.Register ("com/ixdara/vim/api/results/InputResult$Builder", DoNotGenerateAcw=true)]
 		public sealed class Builder : global::Java.Lang.Object {
 
-			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='InputResult.Builder']/constructor[@name='InputResult.Builder' and count(parameter)=0]"
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='InputResult.Builder']/constructor[@name='InputResult.Builder' and count(parameter)=0]"
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
 			public Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
@@ -213,40 +213,40 @@ namespace Com.Ixdara.Vim.Api.Results {
 				}
 			}
 
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='InputResult.Builder']/method[@name='build' and count(parameter)=0]"
-			[Register ("build", "()Lcom/verifone/vim/api/results/InputResult;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='InputResult.Builder']/method[@name='build' and count(parameter)=0]"
+			[Register ("build", "()Lcom/ixdara/vim/api/results/InputResult;", "")]
 			public unsafe Com.Ixdara.Vim.Api.Results.InputResult Build ()
 			{
 				if (id_build == IntPtr.Zero)
-					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/verifone/vim/api/results/InputResult;");
+					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/ixdara/vim/api/results/InputResult;");
 				// Build returns a new managed wrapper over the Java result; TransferLocalRef hands
 				// the returned local reference to that wrapper.
 				return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.InputResult> (JNIEnv.CallObjectMethod  (Handle, id_build), JniHandleOwnership.TransferLocalRef);
 			}
 
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='InputResult.Builder']/method[@name='device' and count(parameter)=1 and parameter[1][@type='com.verifone.vim.api.common.DeviceType']]"
-			[Register ("device", "(Lcom/verifone/vim/api/common/DeviceType;)Lcom/verifone/vim/api/results/InputResult$Builder;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='InputResult.Builder']/method[@name='device' and count(parameter)=1 and parameter[1][@type='com.ixdara.vim.api.common.DeviceType']]"
+			[Register ("device", "(Lcom/ixdara/vim/api/common/DeviceType;)Lcom/ixdara/vim/api/results/InputResult$Builder;", "")]
 			public unsafe Com.Ixdara.Vim.Api.Results.InputResult.Builder Device (Com.Ixdara.Vim.Api.Common.DeviceType p0)
 			{
-				if (id_device_Lcom_verifone_vim_api_common_DeviceType_ == IntPtr.Zero)
-					id_device_Lcom_verifone_vim_api_common_DeviceType_ = JNIEnv.GetMethodID (class_ref, "device", "(Lcom/verifone/vim/api/common/DeviceType;)Lcom/verifone/vim/api/results/InputResult$Builder;");
+				if (id_device_Lcom_ixdara_vim_api_common_DeviceType_ == IntPtr.Zero)
+					id_device_Lcom_ixdara_vim_api_common_DeviceType_ = JNIEnv.GetMethodID (class_ref, "device", "(Lcom/ixdara/vim/api/common/DeviceType;)Lcom/ixdara/vim/api/results/InputResult$Builder;");
 				// The single argument sits in stack memory, which is only valid for the length of
 				// this call.
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
 				// The Java setter returns a builder reference, possibly the same Java object,
 				// which is wrapped again before returning.
-				return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.InputResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_device_Lcom_verifone_vim_api_common_DeviceType_, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.InputResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_device_Lcom_ixdara_vim_api_common_DeviceType_, __args), JniHandleOwnership.TransferLocalRef);
 			}
 
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='InputResult.Builder']/method[@name='ercId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("ercId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/InputResult$Builder;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='InputResult.Builder']/method[@name='ercId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("ercId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/InputResult$Builder;", "")]
 			public unsafe Com.Ixdara.Vim.Api.Results.InputResult.Builder ErcId (string p0)
 			{
 				// The Java method is named ercId, not ecrId, and the lookup must use that exact
 				// name or GetMethodID fails.
 				if (id_ercId_Ljava_lang_String_ == IntPtr.Zero)
-					id_ercId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "ercId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/InputResult$Builder;");
+					id_ercId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "ercId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/InputResult$Builder;");
 				// The Java string is created before the try block so the finally always frees a
 				// reference that exists.
 				IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -261,25 +261,25 @@ namespace Com.Ixdara.Vim.Api.Results {
 				}
 			}
 
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='InputResult.Builder']/method[@name='input' and count(parameter)=1 and parameter[1][@type='com.verifone.vim.api.common.Input']]"
-			[Register ("input", "(Lcom/verifone/vim/api/common/Input;)Lcom/verifone/vim/api/results/InputResult$Builder;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='InputResult.Builder']/method[@name='input' and count(parameter)=1 and parameter[1][@type='com.ixdara.vim.api.common.Input']]"
+			[Register ("input", "(Lcom/ixdara/vim/api/common/Input;)Lcom/ixdara/vim/api/results/InputResult$Builder;", "")]
 			public unsafe Com.Ixdara.Vim.Api.Results.InputResult.Builder Input (Com.Ixdara.Vim.Api.Common.Input p0)
 			{
-				if (id_input_Lcom_verifone_vim_api_common_Input_ == IntPtr.Zero)
-					id_input_Lcom_verifone_vim_api_common_Input_ = JNIEnv.GetMethodID (class_ref, "input", "(Lcom/verifone/vim/api/common/Input;)Lcom/verifone/vim/api/results/InputResult$Builder;");
+				if (id_input_Lcom_ixdara_vim_api_common_Input_ == IntPtr.Zero)
+					id_input_Lcom_ixdara_vim_api_common_Input_ = JNIEnv.GetMethodID (class_ref, "input", "(Lcom/ixdara/vim/api/common/Input;)Lcom/ixdara/vim/api/results/InputResult$Builder;");
 				JValue* __args = stackalloc JValue [1];
 				// A DeviceType or Input argument is passed by its existing handle, so nothing is
 				// created here that needs freeing.
 				__args [0] = new JValue (p0);
-				return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.InputResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_input_Lcom_verifone_vim_api_common_Input_, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.InputResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_input_Lcom_ixdara_vim_api_common_Input_, __args), JniHandleOwnership.TransferLocalRef);
 			}
 
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='InputResult.Builder']/method[@name='terminalId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("terminalId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/InputResult$Builder;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='InputResult.Builder']/method[@name='terminalId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("terminalId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/InputResult$Builder;", "")]
 			public unsafe Com.Ixdara.Vim.Api.Results.InputResult.Builder TerminalId (string p0)
 			{
 				if (id_terminalId_Ljava_lang_String_ == IntPtr.Zero)
-					id_terminalId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "terminalId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/InputResult$Builder;");
+					id_terminalId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "terminalId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/InputResult$Builder;");
 				IntPtr native_p0 = JNIEnv.NewString (p0);
 				try {
 					JValue* __args = stackalloc JValue [1];
@@ -297,7 +297,7 @@ namespace Com.Ixdara.Vim.Api.Results {
 			internal static IntPtr java_class_handle;
 			internal static IntPtr class_ref {
 				get {
-					return JNIEnv.FindClass ("com/verifone/vim/api/results/InputResult$Builder", ref java_class_handle);
+					return JNIEnv.FindClass ("com/ixdara/vim/api/results/InputResult$Builder", ref java_class_handle);
 				}
 			}
 
@@ -314,9 +314,9 @@ namespace Com.Ixdara.Vim.Api.Results {
 			/// </summary>
 			static IntPtr id_ctor;
 			static IntPtr id_build;
-			static IntPtr id_device_Lcom_verifone_vim_api_common_DeviceType_;
+			static IntPtr id_device_Lcom_ixdara_vim_api_common_DeviceType_;
 			static IntPtr id_ercId_Ljava_lang_String_;
-			static IntPtr id_input_Lcom_verifone_vim_api_common_Input_;
+			static IntPtr id_input_Lcom_ixdara_vim_api_common_Input_;
 			static IntPtr id_terminalId_Ljava_lang_String_;
 
 			/// <summary>

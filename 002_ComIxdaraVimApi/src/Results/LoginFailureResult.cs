@@ -8,14 +8,14 @@ namespace Com.Ixdara.Vim.Api.Results {
 	/// Managed binding for the Java login-failure result; as with InputResult, no Java wrapper is
 	/// generated.
 	/// </summary>
-	[global::Android.Runtime.Register ("com/verifone/vim/api/results/LoginFailureResult", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/ixdara/vim/api/results/LoginFailureResult", DoNotGenerateAcw=true)]
 	public class LoginFailureResult : global::Java.Lang.Object {
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
 				// The class reference is cached in java_class_handle after the first lookup by
 				// name.
-				return JNIEnv.FindClass ("com/verifone/vim/api/results/LoginFailureResult", ref java_class_handle);
+				return JNIEnv.FindClass ("com/ixdara/vim/api/results/LoginFailureResult", ref java_class_handle);
 			}
 		}
 
@@ -124,17 +124,17 @@ namespace Com.Ixdara.Vim.Api.Results {
 		}
 
 		public virtual Com.Ixdara.Vim.Api.Common.FailureErrorType Error {
-			[Register ("getError", "()Lcom/verifone/vim/api/common/FailureErrorType;", "GetGetErrorHandler")]
+			[Register ("getError", "()Lcom/ixdara/vim/api/common/FailureErrorType;", "GetGetErrorHandler")]
 			get {
 				if (id_getError == IntPtr.Zero)
-					id_getError = JNIEnv.GetMethodID (class_ref, "getError", "()Lcom/verifone/vim/api/common/FailureErrorType;");
+					id_getError = JNIEnv.GetMethodID (class_ref, "getError", "()Lcom/ixdara/vim/api/common/FailureErrorType;");
 
 				// The returned Java object is wrapped with TransferLocalRef, so the wrapper
 				// releases the local reference.
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.FailureErrorType> (JNIEnv.CallObjectMethod (Handle, id_getError), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.FailureErrorType> (JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getError", "()Lcom/verifone/vim/api/common/FailureErrorType;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.FailureErrorType> (JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getError", "()Lcom/ixdara/vim/api/common/FailureErrorType;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -171,10 +171,10 @@ namespace Com.Ixdara.Vim.Api.Results {
 		/// Builder for LoginFailureResult; every setter returns a builder to allow chaining, and
 		/// Build produces the result.
 		/// </summary>
-		[global::Android.Runtime.Register ("com/verifone/vim/api/results/LoginFailureResult$Builder", DoNotGenerateAcw=true)]
+		[global::Android.Runtime.Register ("com/ixdara/vim/api/results/LoginFailureResult$Builder", DoNotGenerateAcw=true)]
 		public sealed class Builder : global::Java.Lang.Object {
 
-			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='LoginFailureResult.Builder']/constructor[@name='LoginFailureResult.Builder' and count(parameter)=0]"
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='LoginFailureResult.Builder']/constructor[@name='LoginFailureResult.Builder' and count(parameter)=0]"
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
 			public Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
@@ -208,12 +208,12 @@ namespace Com.Ixdara.Vim.Api.Results {
 				}
 			}
 
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='LoginFailureResult.Builder']/method[@name='additionalReason' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("additionalReason", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/LoginFailureResult$Builder;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='LoginFailureResult.Builder']/method[@name='additionalReason' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("additionalReason", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/LoginFailureResult$Builder;", "")]
 			public unsafe Com.Ixdara.Vim.Api.Results.LoginFailureResult.Builder AdditionalReason (string p0)
 			{
 				if (id_additionalReason_Ljava_lang_String_ == IntPtr.Zero)
-					id_additionalReason_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "additionalReason", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/LoginFailureResult$Builder;");
+					id_additionalReason_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "additionalReason", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/LoginFailureResult$Builder;");
 				// The local Java string is created outside the try so the finally deletes only a
 				// reference that was actually made.
 				IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -228,24 +228,24 @@ namespace Com.Ixdara.Vim.Api.Results {
 				}
 			}
 
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='LoginFailureResult.Builder']/method[@name='build' and count(parameter)=0]"
-			[Register ("build", "()Lcom/verifone/vim/api/results/LoginFailureResult;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='LoginFailureResult.Builder']/method[@name='build' and count(parameter)=0]"
+			[Register ("build", "()Lcom/ixdara/vim/api/results/LoginFailureResult;", "")]
 			public unsafe Com.Ixdara.Vim.Api.Results.LoginFailureResult Build ()
 			{
 				if (id_build == IntPtr.Zero)
-					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/verifone/vim/api/results/LoginFailureResult;");
+					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/ixdara/vim/api/results/LoginFailureResult;");
 				// The built result is wrapped with TransferLocalRef, so the wrapper takes over the
 				// returned reference.
 				return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.LoginFailureResult> (JNIEnv.CallObjectMethod  (Handle, id_build), JniHandleOwnership.TransferLocalRef);
 			}
 
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='LoginFailureResult.Builder']/method[@name='ecrId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/LoginFailureResult$Builder;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='LoginFailureResult.Builder']/method[@name='ecrId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/LoginFailureResult$Builder;", "")]
 			public unsafe Com.Ixdara.Vim.Api.Results.LoginFailureResult.Builder EcrId (string p0)
 			{
 				// Unlike the InputResult builder's ercId, this Java method is named ecrId.
 				if (id_ecrId_Ljava_lang_String_ == IntPtr.Zero)
-					id_ecrId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/LoginFailureResult$Builder;");
+					id_ecrId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/LoginFailureResult$Builder;");
 				IntPtr native_p0 = JNIEnv.NewString (p0);
 				try {
 					JValue* __args = stackalloc JValue [1];
@@ -256,25 +256,25 @@ namespace Com.Ixdara.Vim.Api.Results {
 				}
 			}
 
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='LoginFailureResult.Builder']/method[@name='error' and count(parameter)=1 and parameter[1][@type='com.verifone.vim.api.common.FailureErrorType']]"
-			[Register ("error", "(Lcom/verifone/vim/api/common/FailureErrorType;)Lcom/verifone/vim/api/results/LoginFailureResult$Builder;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='LoginFailureResult.Builder']/method[@name='error' and count(parameter)=1 and parameter[1][@type='com.ixdara.vim.api.common.FailureErrorType']]"
+			[Register ("error", "(Lcom/ixdara/vim/api/common/FailureErrorType;)Lcom/ixdara/vim/api/results/LoginFailureResult$Builder;", "")]
 			public unsafe Com.Ixdara.Vim.Api.Results.LoginFailureResult.Builder Error (Com.Ixdara.Vim.Api.Common.FailureErrorType p0)
 			{
-				if (id_error_Lcom_verifone_vim_api_common_FailureErrorType_ == IntPtr.Zero)
-					id_error_Lcom_verifone_vim_api_common_FailureErrorType_ = JNIEnv.GetMethodID (class_ref, "error", "(Lcom/verifone/vim/api/common/FailureErrorType;)Lcom/verifone/vim/api/results/LoginFailureResult$Builder;");
+				if (id_error_Lcom_ixdara_vim_api_common_FailureErrorType_ == IntPtr.Zero)
+					id_error_Lcom_ixdara_vim_api_common_FailureErrorType_ = JNIEnv.GetMethodID (class_ref, "error", "(Lcom/ixdara/vim/api/common/FailureErrorType;)Lcom/ixdara/vim/api/results/LoginFailureResult$Builder;");
 				JValue* __args = stackalloc JValue [1];
 				// FailureErrorType is passed by its current handle; no local reference is made, so
 				// none is deleted.
 				__args [0] = new JValue (p0);
-				return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.LoginFailureResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_error_Lcom_verifone_vim_api_common_FailureErrorType_, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.LoginFailureResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_error_Lcom_ixdara_vim_api_common_FailureErrorType_, __args), JniHandleOwnership.TransferLocalRef);
 			}
 
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='LoginFailureResult.Builder']/method[@name='terminalId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("terminalId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/LoginFailureResult$Builder;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='LoginFailureResult.Builder']/method[@name='terminalId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("terminalId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/LoginFailureResult$Builder;", "")]
 			public unsafe Com.Ixdara.Vim.Api.Results.LoginFailureResult.Builder TerminalId (string p0)
 			{
 				if (id_terminalId_Ljava_lang_String_ == IntPtr.Zero)
-					id_terminalId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "terminalId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/LoginFailureResult$Builder;");
+					id_terminalId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "terminalId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/LoginFailureResult$Builder;");
 				IntPtr native_p0 = JNIEnv.NewString (p0);
 				try {
 					JValue* __args = stackalloc JValue [1];
@@ -291,7 +291,7 @@ namespace Com.Ixdara.Vim.Api.Results {
 			internal static IntPtr java_class_handle;
 			internal static IntPtr class_ref {
 				get {
-					return JNIEnv.FindClass ("com/verifone/vim/api/results/LoginFailureResult$Builder", ref java_class_handle);
+					return JNIEnv.FindClass ("com/ixdara/vim/api/results/LoginFailureResult$Builder", ref java_class_handle);
 				}
 			}
 
@@ -311,7 +311,7 @@ namespace Com.Ixdara.Vim.Api.Results {
 			static IntPtr id_additionalReason_Ljava_lang_String_;
 			static IntPtr id_build;
 			static IntPtr id_ecrId_Ljava_lang_String_;
-			static IntPtr id_error_Lcom_verifone_vim_api_common_FailureErrorType_;
+			static IntPtr id_error_Lcom_ixdara_vim_api_common_FailureErrorType_;
 			static IntPtr id_terminalId_Ljava_lang_String_;
 
 			/// <summary>

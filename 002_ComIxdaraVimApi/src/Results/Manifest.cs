@@ -1,11 +1,11 @@
 using System;
 using Android.Runtime;
 
-// Metadata.xml XPath class reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='InputFailureResult']"
+// Metadata.xml XPath class reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='InputFailureResult']"
 namespace Com.Ixdara.Vim.Api.Results
 {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='InputFailureResult']"
-	[global::Android.Runtime.Register ("com/verifone/vim/api/results/InputFailureResult", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='InputFailureResult']"
+	[global::Android.Runtime.Register ("com/ixdara/vim/api/results/InputFailureResult", DoNotGenerateAcw=true)]
 	public class InputFailureResult : global::Java.Lang.Object {
 		/// <summary>
 		/// Filled in on first use by FindClass, which caches the class reference here. Later
@@ -17,7 +17,7 @@ namespace Com.Ixdara.Vim.Api.Results
 			get {
 				// The string must match the Java class name exactly, with slashes as separators. A
 				// mismatch fails only at runtime, when the class is first used.
-				return JNIEnv.FindClass ("com/verifone/vim/api/results/InputFailureResult", ref java_class_handle);
+				return JNIEnv.FindClass ("com/ixdara/vim/api/results/InputFailureResult", ref java_class_handle);
 			}
 		}
 
@@ -42,7 +42,7 @@ namespace Com.Ixdara.Vim.Api.Results
 
 		static IntPtr id_getAdditionalReason;
 		public virtual unsafe string AdditionalReason {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='InputFailureResult']/method[@name='getAdditionalReason' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='InputFailureResult']/method[@name='getAdditionalReason' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getAdditionalReason", "()Ljava/lang/String;", "GetGetAdditionalReasonHandler")]
 			get {
 				// Method ids are looked up once and kept in a static field. Two threads racing
@@ -98,7 +98,7 @@ namespace Com.Ixdara.Vim.Api.Results
 
 		static IntPtr id_getEcrId;
 		public virtual unsafe string EcrId {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='InputFailureResult']/method[@name='getEcrId' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='InputFailureResult']/method[@name='getEcrId' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getEcrId", "()Ljava/lang/String;", "GetGetEcrIdHandler")]
 			get {
 				if (id_getEcrId == IntPtr.Zero)
@@ -131,16 +131,16 @@ namespace Com.Ixdara.Vim.Api.Results
 
 		static IntPtr id_getError;
 		public virtual global::Com.Ixdara.Vim.Api.Common.FailureErrorType Error {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='InputFailureResult']/method[@name='getError' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("getError", "()Lcom/verifone/vim/api/common/FailureErrorType;", "GetGetErrorHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='InputFailureResult']/method[@name='getError' and count(parameter)=0]"
+			[global::Android.Runtime.Register ("getError", "()Lcom/ixdara/vim/api/common/FailureErrorType;", "GetGetErrorHandler")]
 			get {
 				if (id_getError == IntPtr.Zero)
-					id_getError = JNIEnv.GetMethodID (class_ref, "getError", "()Lcom/verifone/vim/api/common/FailureErrorType;");
+					id_getError = JNIEnv.GetMethodID (class_ref, "getError", "()Lcom/ixdara/vim/api/common/FailureErrorType;");
 				try {
 					if (((object) this).GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Common.FailureErrorType> (JNIEnv.CallObjectMethod  (Handle, id_getError), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Common.FailureErrorType> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getError", "()Lcom/verifone/vim/api/common/FailureErrorType;")), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Common.FailureErrorType> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getError", "()Lcom/ixdara/vim/api/common/FailureErrorType;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -166,16 +166,16 @@ namespace Com.Ixdara.Vim.Api.Results
 
 		static IntPtr id_getInputType;
 		public virtual global::Com.Ixdara.Vim.Api.Common.InputType InputType {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='InputFailureResult']/method[@name='getInputType' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("getInputType", "()Lcom/verifone/vim/api/common/InputType;", "GetGetInputTypeHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='InputFailureResult']/method[@name='getInputType' and count(parameter)=0]"
+			[global::Android.Runtime.Register ("getInputType", "()Lcom/ixdara/vim/api/common/InputType;", "GetGetInputTypeHandler")]
 			get {
 				if (id_getInputType == IntPtr.Zero)
-					id_getInputType = JNIEnv.GetMethodID (class_ref, "getInputType", "()Lcom/verifone/vim/api/common/InputType;");
+					id_getInputType = JNIEnv.GetMethodID (class_ref, "getInputType", "()Lcom/ixdara/vim/api/common/InputType;");
 				try {
 					if (((object) this).GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Common.InputType> (JNIEnv.CallObjectMethod  (Handle, id_getInputType), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Common.InputType> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getInputType", "()Lcom/verifone/vim/api/common/InputType;")), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Common.InputType> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getInputType", "()Lcom/ixdara/vim/api/common/InputType;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -199,7 +199,7 @@ namespace Com.Ixdara.Vim.Api.Results
 
 		static IntPtr id_getTerminalId;
 		public virtual unsafe string TerminalId {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='InputFailureResult']/method[@name='getTerminalId' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='InputFailureResult']/method[@name='getTerminalId' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getTerminalId", "()Ljava/lang/String;", "GetGetTerminalIdHandler")]
 			get {
 				if (id_getTerminalId == IntPtr.Zero)
@@ -230,8 +230,8 @@ namespace Com.Ixdara.Vim.Api.Results
 		}
 #pragma warning restore 0169
 
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='InputFailureResult.Builder']"
-		[global::Android.Runtime.Register ("com/verifone/vim/api/results/InputFailureResult$Builder", DoNotGenerateAcw=true)]
+		// Metadata.xml XPath class reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='InputFailureResult.Builder']"
+		[global::Android.Runtime.Register ("com/ixdara/vim/api/results/InputFailureResult$Builder", DoNotGenerateAcw=true)]
 		public sealed class Builder : global::Java.Lang.Object {
 			/// <summary>
 			/// This is separate from the outer class's cache because the nested class is a distinct
@@ -242,7 +242,7 @@ namespace Com.Ixdara.Vim.Api.Results
 				get {
 					// The $ in the name marks a nested Java class. Using a dot here would not find
 					// it.
-					return JNIEnv.FindClass ("com/verifone/vim/api/results/InputFailureResult$Builder", ref java_class_handle);
+					return JNIEnv.FindClass ("com/ixdara/vim/api/results/InputFailureResult$Builder", ref java_class_handle);
 				}
 			}
 
@@ -261,7 +261,7 @@ namespace Com.Ixdara.Vim.Api.Results
 			internal Builder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 			static IntPtr id_ctor;
-			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='InputFailureResult.Builder']/constructor[@name='InputFailureResult.Builder' and count(parameter)=0]"
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='InputFailureResult.Builder']/constructor[@name='InputFailureResult.Builder' and count(parameter)=0]"
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
 			public unsafe Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
@@ -299,12 +299,12 @@ namespace Com.Ixdara.Vim.Api.Results
 			/// parameter types each keep their own cached id.
 			/// </summary>
 			static IntPtr id_additionalReason_Ljava_lang_String_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='InputFailureResult.Builder']/method[@name='additionalReason' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[global::Android.Runtime.Register ("additionalReason", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/InputFailureResult$Builder;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='InputFailureResult.Builder']/method[@name='additionalReason' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[global::Android.Runtime.Register ("additionalReason", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/InputFailureResult$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Results.InputFailureResult.Builder AdditionalReason (string p0)
 			{
 				if (id_additionalReason_Ljava_lang_String_ == IntPtr.Zero)
-					id_additionalReason_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "additionalReason", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/InputFailureResult$Builder;");
+					id_additionalReason_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "additionalReason", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/InputFailureResult$Builder;");
 				// The managed string is copied into a new JNI local reference. Local references
 				// are limited per native frame, so it must be released.
 				IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -325,12 +325,12 @@ namespace Com.Ixdara.Vim.Api.Results
 			}
 
 			static IntPtr id_build;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='InputFailureResult.Builder']/method[@name='build' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("build", "()Lcom/verifone/vim/api/results/InputFailureResult;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='InputFailureResult.Builder']/method[@name='build' and count(parameter)=0]"
+			[global::Android.Runtime.Register ("build", "()Lcom/ixdara/vim/api/results/InputFailureResult;", "")]
 			public global::Com.Ixdara.Vim.Api.Results.InputFailureResult Build ()
 			{
 				if (id_build == IntPtr.Zero)
-					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/verifone/vim/api/results/InputFailureResult;");
+					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/ixdara/vim/api/results/InputFailureResult;");
 				// Each call returns a wrapper for whatever Java object build produces. Any check
 				// that required fields were set happens on the Java side, and a Java exception
 				// surfaces as a managed exception.
@@ -338,12 +338,12 @@ namespace Com.Ixdara.Vim.Api.Results
 			}
 
 			static IntPtr id_ecrId_Ljava_lang_String_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='InputFailureResult.Builder']/method[@name='ecrId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[global::Android.Runtime.Register ("ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/InputFailureResult$Builder;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='InputFailureResult.Builder']/method[@name='ecrId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[global::Android.Runtime.Register ("ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/InputFailureResult$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Results.InputFailureResult.Builder EcrId (string p0)
 			{
 				if (id_ecrId_Ljava_lang_String_ == IntPtr.Zero)
-					id_ecrId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/InputFailureResult$Builder;");
+					id_ecrId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/InputFailureResult$Builder;");
 				IntPtr native_p0 = JNIEnv.NewString (p0);
 				try {
 					JValue* __args = stackalloc JValue [1];
@@ -354,42 +354,42 @@ namespace Com.Ixdara.Vim.Api.Results
 				}
 			}
 
-			static IntPtr id_error_Lcom_verifone_vim_api_common_FailureErrorType_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='InputFailureResult.Builder']/method[@name='error' and count(parameter)=1 and parameter[1][@type='com.verifone.vim.api.common.FailureErrorType']]"
-			[global::Android.Runtime.Register ("error", "(Lcom/verifone/vim/api/common/FailureErrorType;)Lcom/verifone/vim/api/results/InputFailureResult$Builder;", "")]
+			static IntPtr id_error_Lcom_ixdara_vim_api_common_FailureErrorType_;
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='InputFailureResult.Builder']/method[@name='error' and count(parameter)=1 and parameter[1][@type='com.ixdara.vim.api.common.FailureErrorType']]"
+			[global::Android.Runtime.Register ("error", "(Lcom/ixdara/vim/api/common/FailureErrorType;)Lcom/ixdara/vim/api/results/InputFailureResult$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Results.InputFailureResult.Builder Error (global::Com.Ixdara.Vim.Api.Common.FailureErrorType p0)
 			{
-				if (id_error_Lcom_verifone_vim_api_common_FailureErrorType_ == IntPtr.Zero)
-					id_error_Lcom_verifone_vim_api_common_FailureErrorType_ = JNIEnv.GetMethodID (class_ref, "error", "(Lcom/verifone/vim/api/common/FailureErrorType;)Lcom/verifone/vim/api/results/InputFailureResult$Builder;");
+				if (id_error_Lcom_ixdara_vim_api_common_FailureErrorType_ == IntPtr.Zero)
+					id_error_Lcom_ixdara_vim_api_common_FailureErrorType_ = JNIEnv.GetMethodID (class_ref, "error", "(Lcom/ixdara/vim/api/common/FailureErrorType;)Lcom/ixdara/vim/api/results/InputFailureResult$Builder;");
 				JValue* __args = stackalloc JValue [1];
 				// A JValue built from a Java object uses that object's existing handle. No new
 				// local reference is made, so unlike the string setters there is nothing to free
 				// afterwards. A null argument passes a zero handle.
 				__args [0] = new JValue (p0);
-				return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.InputFailureResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_error_Lcom_verifone_vim_api_common_FailureErrorType_, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.InputFailureResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_error_Lcom_ixdara_vim_api_common_FailureErrorType_, __args), JniHandleOwnership.TransferLocalRef);
 			}
 
-			static IntPtr id_inputType_Lcom_verifone_vim_api_common_InputType_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='InputFailureResult.Builder']/method[@name='inputType' and count(parameter)=1 and parameter[1][@type='com.verifone.vim.api.common.InputType']]"
-			[global::Android.Runtime.Register ("inputType", "(Lcom/verifone/vim/api/common/InputType;)Lcom/verifone/vim/api/results/InputFailureResult$Builder;", "")]
+			static IntPtr id_inputType_Lcom_ixdara_vim_api_common_InputType_;
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='InputFailureResult.Builder']/method[@name='inputType' and count(parameter)=1 and parameter[1][@type='com.ixdara.vim.api.common.InputType']]"
+			[global::Android.Runtime.Register ("inputType", "(Lcom/ixdara/vim/api/common/InputType;)Lcom/ixdara/vim/api/results/InputFailureResult$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Results.InputFailureResult.Builder InputType (global::Com.Ixdara.Vim.Api.Common.InputType p0)
 			{
-				if (id_inputType_Lcom_verifone_vim_api_common_InputType_ == IntPtr.Zero)
-					id_inputType_Lcom_verifone_vim_api_common_InputType_ = JNIEnv.GetMethodID (class_ref, "inputType", "(Lcom/verifone/vim/api/common/InputType;)Lcom/verifone/vim/api/results/InputFailureResult$Builder;");
+				if (id_inputType_Lcom_ixdara_vim_api_common_InputType_ == IntPtr.Zero)
+					id_inputType_Lcom_ixdara_vim_api_common_InputType_ = JNIEnv.GetMethodID (class_ref, "inputType", "(Lcom/ixdara/vim/api/common/InputType;)Lcom/ixdara/vim/api/results/InputFailureResult$Builder;");
 				JValue* __args = stackalloc JValue [1];
 				// As with the error setter, the argument's own handle is passed, so no local
 				// reference needs cleanup.
 				__args [0] = new JValue (p0);
-				return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.InputFailureResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_inputType_Lcom_verifone_vim_api_common_InputType_, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.InputFailureResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_inputType_Lcom_ixdara_vim_api_common_InputType_, __args), JniHandleOwnership.TransferLocalRef);
 			}
 
 			static IntPtr id_terminalId_Ljava_lang_String_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='InputFailureResult.Builder']/method[@name='terminalId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[global::Android.Runtime.Register ("terminalId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/InputFailureResult$Builder;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='InputFailureResult.Builder']/method[@name='terminalId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[global::Android.Runtime.Register ("terminalId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/InputFailureResult$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Results.InputFailureResult.Builder TerminalId (string p0)
 			{
 				if (id_terminalId_Ljava_lang_String_ == IntPtr.Zero)
-					id_terminalId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "terminalId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/InputFailureResult$Builder;");
+					id_terminalId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "terminalId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/InputFailureResult$Builder;");
 				IntPtr native_p0 = JNIEnv.NewString (p0);
 				try {
 					JValue* __args = stackalloc JValue [1];

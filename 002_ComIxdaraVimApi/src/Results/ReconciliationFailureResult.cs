@@ -9,7 +9,7 @@ namespace Com.Ixdara.Vim.Api.Results
     /// DoNotGenerateAcw is set because the Java class already ships in the SDK jar. The attribute
     /// only maps that existing type onto this wrapper.
     /// </summary>
-    [Register("com/verifone/vim/api/results/ReconciliationFailureResult", DoNotGenerateAcw = true)]
+    [Register("com/ixdara/vim/api/results/ReconciliationFailureResult", DoNotGenerateAcw = true)]
     public class ReconciliationFailureResult : Java.Lang.Object
     {
         internal static IntPtr java_class_handle;
@@ -18,7 +18,7 @@ namespace Com.Ixdara.Vim.Api.Results
             // FindClass fills java_class_handle through ref on the first call and reuses it
             // afterwards. Every cached method id in this class is resolved against this one class
             // reference.
-            get { return JNIEnv.FindClass("com/verifone/vim/api/results/ReconciliationFailureResult", ref java_class_handle); }
+            get { return JNIEnv.FindClass("com/ixdara/vim/api/results/ReconciliationFailureResult", ref java_class_handle); }
         }
 
         /// <summary>
@@ -80,32 +80,32 @@ namespace Com.Ixdara.Vim.Api.Results
 
         public virtual unsafe FailureErrorType Error
         {
-            [Register("getError", "()Lcom/verifone/vim/api/common/FailureErrorType;", "GetGetErrorHandler")]
+            [Register("getError", "()Lcom/ixdara/vim/api/common/FailureErrorType;", "GetGetErrorHandler")]
             get
             {
                 if (id_getError == IntPtr.Zero)
-                    id_getError = JNIEnv.GetMethodID(class_ref, "getError", "()Lcom/verifone/vim/api/common/FailureErrorType;");
+                    id_getError = JNIEnv.GetMethodID(class_ref, "getError", "()Lcom/ixdara/vim/api/common/FailureErrorType;");
                 // GetObject returns the wrapper already registered for that Java instance if there
                 // is one. Otherwise it creates a new FailureErrorType wrapper around the
                 // reference.
                 if (GetType() == ThresholdType)
                     return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.FailureErrorType> (JNIEnv.CallObjectMethod(Handle, id_getError), JniHandleOwnership.TransferLocalRef);
                 else
-                    return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.FailureErrorType> (JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getError", "()Lcom/verifone/vim/api/common/FailureErrorType;")), JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.FailureErrorType> (JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getError", "()Lcom/ixdara/vim/api/common/FailureErrorType;")), JniHandleOwnership.TransferLocalRef);
             }
         }
 
         public virtual unsafe global::Com.Ixdara.Vim.Api.Common.ReconciliationType ReconciliationType
         {
-            [Register("getReconciliationType", "()Lcom/verifone/vim/api/common/ReconciliationType;", "GetGetReconciliationTypeHandler")]
+            [Register("getReconciliationType", "()Lcom/ixdara/vim/api/common/ReconciliationType;", "GetGetReconciliationTypeHandler")]
             get
             {
                 if (id_getReconciliationType == IntPtr.Zero)
-                    id_getReconciliationType = JNIEnv.GetMethodID(class_ref, "getReconciliationType", "()Lcom/verifone/vim/api/common/ReconciliationType;");
+                    id_getReconciliationType = JNIEnv.GetMethodID(class_ref, "getReconciliationType", "()Lcom/ixdara/vim/api/common/ReconciliationType;");
                 if (GetType() == ThresholdType)
                     return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.ReconciliationType> (JNIEnv.CallObjectMethod(Handle, id_getReconciliationType), JniHandleOwnership.TransferLocalRef);
                 else
-                    return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.ReconciliationType> (JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getReconciliationType", "()Lcom/verifone/vim/api/common/ReconciliationType;")), JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.ReconciliationType> (JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getReconciliationType", "()Lcom/ixdara/vim/api/common/ReconciliationType;")), JniHandleOwnership.TransferLocalRef);
             }
         }
 
@@ -141,13 +141,13 @@ namespace Com.Ixdara.Vim.Api.Results
         /// Chained builder for the result. Each setter returns the builder that Java returns,
         /// rewrapped, and callers should continue the chain with that returned object.
         /// </summary>
-        [Register("com/verifone/vim/api/results/ReconciliationFailureResult$Builder", DoNotGenerateAcw = true)]
+        [Register("com/ixdara/vim/api/results/ReconciliationFailureResult$Builder", DoNotGenerateAcw = true)]
         public class Builder : Java.Lang.Object
         {
             internal static IntPtr java_class_handle;
             internal static IntPtr class_ref
             {
-                get { return JNIEnv.FindClass("com/verifone/vim/api/results/ReconciliationFailureResult$Builder", ref java_class_handle); }
+                get { return JNIEnv.FindClass("com/ixdara/vim/api/results/ReconciliationFailureResult$Builder", ref java_class_handle); }
             }
 
             protected override IntPtr ThresholdClass
@@ -201,11 +201,11 @@ namespace Com.Ixdara.Vim.Api.Results
                 JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
             }
 
-            [Register("additionalReason", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/ReconciliationFailureResult$Builder;", "GetAdditionalReason_Ljava_lang_String_Handler")]
+            [Register("additionalReason", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/ReconciliationFailureResult$Builder;", "GetAdditionalReason_Ljava_lang_String_Handler")]
             public virtual unsafe Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult.Builder AdditionalReason(string p0)
             {
                 if (id_additionalReason_Ljava_lang_String_ == IntPtr.Zero)
-                    id_additionalReason_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "additionalReason", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/ReconciliationFailureResult$Builder;");
+                    id_additionalReason_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "additionalReason", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/ReconciliationFailureResult$Builder;");
                 // The Java string is a local reference made only for this call. It has to be freed
                 // whatever happens, because local references are limited per native frame.
                 IntPtr intPtr = JNIEnv.NewString (p0);
@@ -219,7 +219,7 @@ namespace Com.Ixdara.Vim.Api.Results
                     if (GetType() == ThresholdType)
                         result = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult.Builder> (JNIEnv.CallObjectMethod (Handle, id_additionalReason_Ljava_lang_String_, new JValue (intPtr)), JniHandleOwnership.TransferLocalRef);
                     else
-                        result = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "additionalReason", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/ReconciliationFailureResult$Builder;"), new JValue (intPtr)), JniHandleOwnership.TransferLocalRef);
+                        result = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "additionalReason", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/ReconciliationFailureResult$Builder;"), new JValue (intPtr)), JniHandleOwnership.TransferLocalRef);
                     return result;
                 }
                 finally
@@ -231,25 +231,25 @@ namespace Com.Ixdara.Vim.Api.Results
                 }
             }
 
-            [Register("build", "()Lcom/verifone/vim/api/results/ReconciliationFailureResult;", "GetBuildHandler")]
+            [Register("build", "()Lcom/ixdara/vim/api/results/ReconciliationFailureResult;", "GetBuildHandler")]
             public virtual unsafe Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult Build()
             {
                 if (id_build == IntPtr.Zero)
-                    id_build = JNIEnv.GetMethodID(class_ref, "build", "()Lcom/verifone/vim/api/results/ReconciliationFailureResult;");
+                    id_build = JNIEnv.GetMethodID(class_ref, "build", "()Lcom/ixdara/vim/api/results/ReconciliationFailureResult;");
 
                 // Build returns a new result wrapper each time it is called. Whether the Java side
                 // copies the builder's state is decided there.
                 if (GetType() == ThresholdType)
                     return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult> (JNIEnv.CallObjectMethod (Handle, id_build), JniHandleOwnership.TransferLocalRef);
                 else
-                    return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "build", "()Lcom/verifone/vim/api/results/ReconciliationFailureResult;")), JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "build", "()Lcom/ixdara/vim/api/results/ReconciliationFailureResult;")), JniHandleOwnership.TransferLocalRef);
             }
 
-            [Register("ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/ReconciliationFailureResult$Builder;", "GetEcrId_Ljava_lang_String_Handler")]
+            [Register("ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/ReconciliationFailureResult$Builder;", "GetEcrId_Ljava_lang_String_Handler")]
             public virtual unsafe Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult.Builder EcrId(string p0)
             {
                 if (id_ecrId_Ljava_lang_String_ == IntPtr.Zero)
-                    id_ecrId_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/ReconciliationFailureResult$Builder;");
+                    id_ecrId_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/ReconciliationFailureResult$Builder;");
                 IntPtr intPtr = JNIEnv.NewString (p0);
                 try
                 {
@@ -257,7 +257,7 @@ namespace Com.Ixdara.Vim.Api.Results
                     if (GetType() == ThresholdType)
                         result = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult.Builder> (JNIEnv.CallObjectMethod (Handle, id_ecrId_Ljava_lang_String_, new JValue (intPtr)), JniHandleOwnership.TransferLocalRef);
                     else
-                        result = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/ReconciliationFailureResult$Builder;"), new JValue (intPtr)), JniHandleOwnership.TransferLocalRef);
+                        result = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/ReconciliationFailureResult$Builder;"), new JValue (intPtr)), JniHandleOwnership.TransferLocalRef);
                     return result;
                 }
                 finally
@@ -266,36 +266,36 @@ namespace Com.Ixdara.Vim.Api.Results
                 }
             }
 
-            [Register("error", "(Lcom/verifone/vim/api/common/FailureErrorType;)Lcom/verifone/vim/api/results/ReconciliationFailureResult$Builder;", "GetError_Lcom_verifone_vim_api_common_FailureErrorType_Handler")]
+            [Register("error", "(Lcom/ixdara/vim/api/common/FailureErrorType;)Lcom/ixdara/vim/api/results/ReconciliationFailureResult$Builder;", "GetError_Lcom_ixdara_vim_api_common_FailureErrorType_Handler")]
             public virtual unsafe Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult.Builder Error(Com.Ixdara.Vim.Api.Common.FailureErrorType p0)
             {
-                if (id_error_Lcom_verifone_vim_api_common_FailureErrorType_ == IntPtr.Zero)
-                    id_error_Lcom_verifone_vim_api_common_FailureErrorType_ = JNIEnv.GetMethodID(class_ref, "error", "(Lcom/verifone/vim/api/common/FailureErrorType;)Lcom/verifone/vim/api/results/ReconciliationFailureResult$Builder;");
+                if (id_error_Lcom_ixdara_vim_api_common_FailureErrorType_ == IntPtr.Zero)
+                    id_error_Lcom_ixdara_vim_api_common_FailureErrorType_ = JNIEnv.GetMethodID(class_ref, "error", "(Lcom/ixdara/vim/api/common/FailureErrorType;)Lcom/ixdara/vim/api/results/ReconciliationFailureResult$Builder;");
                 // The enum-like argument is passed as an object reference taken from the wrapper's
                 // handle, so no temporary reference is created and there is nothing to free
                 // afterwards.
                 if (GetType() == ThresholdType)
-                    return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult.Builder> (JNIEnv.CallObjectMethod (Handle, id_error_Lcom_verifone_vim_api_common_FailureErrorType_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult.Builder> (JNIEnv.CallObjectMethod (Handle, id_error_Lcom_ixdara_vim_api_common_FailureErrorType_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
                 else
-                    return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "error", "(Lcom/verifone/vim/api/common/FailureErrorType;)Lcom/verifone/vim/api/results/ReconciliationFailureResult$Builder;"), new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "error", "(Lcom/ixdara/vim/api/common/FailureErrorType;)Lcom/ixdara/vim/api/results/ReconciliationFailureResult$Builder;"), new JValue (p0)), JniHandleOwnership.TransferLocalRef);
             }
 
-            [Register("reconciliationType", "(Lcom/verifone/vim/api/common/ReconciliationType;)Lcom/verifone/vim/api/results/ReconciliationFailureResult$Builder;", "GetReconciliationType_Lcom_verifone_vim_api_common_ReconciliationType_Handler")]
+            [Register("reconciliationType", "(Lcom/ixdara/vim/api/common/ReconciliationType;)Lcom/ixdara/vim/api/results/ReconciliationFailureResult$Builder;", "GetReconciliationType_Lcom_ixdara_vim_api_common_ReconciliationType_Handler")]
             public virtual unsafe Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult.Builder ReconciliationType(Com.Ixdara.Vim.Api.Common.ReconciliationType p0)
             {
-                if (id_reconciliationType_Lcom_verifone_vim_api_common_ReconciliationType_ == IntPtr.Zero)
-                    id_reconciliationType_Lcom_verifone_vim_api_common_ReconciliationType_ = JNIEnv.GetMethodID(class_ref, "reconciliationType", "(Lcom/verifone/vim/api/common/ReconciliationType;)Lcom/verifone/vim/api/results/ReconciliationFailureResult$Builder;");
+                if (id_reconciliationType_Lcom_ixdara_vim_api_common_ReconciliationType_ == IntPtr.Zero)
+                    id_reconciliationType_Lcom_ixdara_vim_api_common_ReconciliationType_ = JNIEnv.GetMethodID(class_ref, "reconciliationType", "(Lcom/ixdara/vim/api/common/ReconciliationType;)Lcom/ixdara/vim/api/results/ReconciliationFailureResult$Builder;");
                 if (GetType() == ThresholdType)
-                    return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult.Builder> (JNIEnv.CallObjectMethod (Handle, id_reconciliationType_Lcom_verifone_vim_api_common_ReconciliationType_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult.Builder> (JNIEnv.CallObjectMethod (Handle, id_reconciliationType_Lcom_ixdara_vim_api_common_ReconciliationType_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
                 else
-                    return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "reconciliationType", "(Lcom/verifone/vim/api/common/ReconciliationType;)Lcom/verifone/vim/api/results/ReconciliationFailureResult$Builder;"), new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "reconciliationType", "(Lcom/ixdara/vim/api/common/ReconciliationType;)Lcom/ixdara/vim/api/results/ReconciliationFailureResult$Builder;"), new JValue (p0)), JniHandleOwnership.TransferLocalRef);
             }
 
-            [Register("serviceId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/ReconciliationFailureResult$Builder;", "GetServiceId_Ljava_lang_String_Handler")]
+            [Register("serviceId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/ReconciliationFailureResult$Builder;", "GetServiceId_Ljava_lang_String_Handler")]
             public virtual unsafe Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult.Builder ServiceId(string p0)
             {
                 if (id_serviceId_Ljava_lang_String_ == IntPtr.Zero)
-                    id_serviceId_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "serviceId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/ReconciliationFailureResult$Builder;");
+                    id_serviceId_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "serviceId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/ReconciliationFailureResult$Builder;");
                 IntPtr intPtr = JNIEnv.NewString (p0);
                 try
                 {
@@ -303,7 +303,7 @@ namespace Com.Ixdara.Vim.Api.Results
                     if (GetType() == ThresholdType)
                         result = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult.Builder> (JNIEnv.CallObjectMethod (Handle, id_serviceId_Ljava_lang_String_, new JValue (intPtr)), JniHandleOwnership.TransferLocalRef);
                     else
-                        result = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "serviceId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/ReconciliationFailureResult$Builder;"), new JValue (intPtr)), JniHandleOwnership.TransferLocalRef);
+                        result = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "serviceId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/ReconciliationFailureResult$Builder;"), new JValue (intPtr)), JniHandleOwnership.TransferLocalRef);
                     return result;
                 }
                 finally
@@ -312,11 +312,11 @@ namespace Com.Ixdara.Vim.Api.Results
                 }
             }
 
-            [Register("terminalId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/ReconciliationFailureResult$Builder;", "GetTerminalId_Ljava_lang_String_Handler")]
+            [Register("terminalId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/ReconciliationFailureResult$Builder;", "GetTerminalId_Ljava_lang_String_Handler")]
             public virtual unsafe Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult.Builder TerminalId(string p0)
             {
                 if (id_terminalId_Ljava_lang_String_ == IntPtr.Zero)
-                    id_terminalId_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "terminalId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/ReconciliationFailureResult$Builder;");
+                    id_terminalId_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "terminalId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/ReconciliationFailureResult$Builder;");
                 IntPtr intPtr = JNIEnv.NewString (p0);
                 try
                 {
@@ -324,7 +324,7 @@ namespace Com.Ixdara.Vim.Api.Results
                     if (GetType() == ThresholdType)
                         result = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult.Builder> (JNIEnv.CallObjectMethod (Handle, id_terminalId_Ljava_lang_String_, new JValue (intPtr)), JniHandleOwnership.TransferLocalRef);
                     else
-                        result = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "terminalId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/ReconciliationFailureResult$Builder;"), new JValue (intPtr)), JniHandleOwnership.TransferLocalRef);
+                        result = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "terminalId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/ReconciliationFailureResult$Builder;"), new JValue (intPtr)), JniHandleOwnership.TransferLocalRef);
                     return result;
                 }
                 finally
@@ -400,16 +400,16 @@ namespace Com.Ixdara.Vim.Api.Results
             }
             #pragma warning restore 0169
 
-            static Delegate cb_error_Lcom_verifone_vim_api_common_FailureErrorType_;
+            static Delegate cb_error_Lcom_ixdara_vim_api_common_FailureErrorType_;
             #pragma warning disable 0169
-            static Delegate GetError_Lcom_verifone_vim_api_common_FailureErrorType_Handler ()
+            static Delegate GetError_Lcom_ixdara_vim_api_common_FailureErrorType_Handler ()
             {
-                if (cb_error_Lcom_verifone_vim_api_common_FailureErrorType_ == null)
-                    cb_error_Lcom_verifone_vim_api_common_FailureErrorType_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_Error_Lcom_verifone_vim_api_common_FailureErrorType_);
-                return cb_error_Lcom_verifone_vim_api_common_FailureErrorType_;
+                if (cb_error_Lcom_ixdara_vim_api_common_FailureErrorType_ == null)
+                    cb_error_Lcom_ixdara_vim_api_common_FailureErrorType_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_Error_Lcom_ixdara_vim_api_common_FailureErrorType_);
+                return cb_error_Lcom_ixdara_vim_api_common_FailureErrorType_;
             }
 
-            static IntPtr n_Error_Lcom_verifone_vim_api_common_FailureErrorType_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+            static IntPtr n_Error_Lcom_ixdara_vim_api_common_FailureErrorType_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
             {
                 global::Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
                 // The argument is wrapped without taking ownership, for the same reason as the
@@ -420,16 +420,16 @@ namespace Com.Ixdara.Vim.Api.Results
             }
             #pragma warning restore 0169
 
-            static Delegate cb_reconciliationType_Lcom_verifone_vim_api_common_ReconciliationType_;
+            static Delegate cb_reconciliationType_Lcom_ixdara_vim_api_common_ReconciliationType_;
             #pragma warning disable 0169
-            static Delegate GetReconciliationType_Lcom_verifone_vim_api_common_ReconciliationType_Handler ()
+            static Delegate GetReconciliationType_Lcom_ixdara_vim_api_common_ReconciliationType_Handler ()
             {
-                if (cb_reconciliationType_Lcom_verifone_vim_api_common_ReconciliationType_ == null)
-                    cb_reconciliationType_Lcom_verifone_vim_api_common_ReconciliationType_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_ReconciliationType_Lcom_verifone_vim_api_common_ReconciliationType_);
-                return cb_reconciliationType_Lcom_verifone_vim_api_common_ReconciliationType_;
+                if (cb_reconciliationType_Lcom_ixdara_vim_api_common_ReconciliationType_ == null)
+                    cb_reconciliationType_Lcom_ixdara_vim_api_common_ReconciliationType_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_ReconciliationType_Lcom_ixdara_vim_api_common_ReconciliationType_);
+                return cb_reconciliationType_Lcom_ixdara_vim_api_common_ReconciliationType_;
             }
 
-            static IntPtr n_ReconciliationType_Lcom_verifone_vim_api_common_ReconciliationType_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+            static IntPtr n_ReconciliationType_Lcom_ixdara_vim_api_common_ReconciliationType_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
             {
                 global::Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
                 var p0 = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.ReconciliationType> (native_p0, JniHandleOwnership.DoNotTransfer);
@@ -482,8 +482,8 @@ namespace Com.Ixdara.Vim.Api.Results
             static IntPtr id_additionalReason_Ljava_lang_String_;
             static IntPtr id_build;
             static IntPtr id_ecrId_Ljava_lang_String_;
-            static IntPtr id_error_Lcom_verifone_vim_api_common_FailureErrorType_;
-            static IntPtr id_reconciliationType_Lcom_verifone_vim_api_common_ReconciliationType_;
+            static IntPtr id_error_Lcom_ixdara_vim_api_common_FailureErrorType_;
+            static IntPtr id_reconciliationType_Lcom_ixdara_vim_api_common_ReconciliationType_;
             static IntPtr id_serviceId_Ljava_lang_String_;
             static IntPtr id_terminalId_Ljava_lang_String_;
         }

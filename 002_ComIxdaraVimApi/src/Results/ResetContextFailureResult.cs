@@ -9,7 +9,7 @@ namespace Com.Ixdara.Vim.Api.Results
 	/// this type only wraps an existing Java instance. It is never instantiated from managed code
 	/// except through the runtime or Builder.Build.
 	/// </summary>
-	[Register("com/verifone/vim/api/results/ResetContextFailureResult", DoNotGenerateAcw = true)]
+	[Register("com/ixdara/vim/api/results/ResetContextFailureResult", DoNotGenerateAcw = true)]
 	public class ResetContextFailureResult : Java.Lang.Object
 	{
 		internal static IntPtr java_class_handle;
@@ -21,7 +21,7 @@ namespace Com.Ixdara.Vim.Api.Results
 		{
 			get
 			{
-				return JNIEnv.FindClass("com/verifone/vim/api/results/ResetContextFailureResult", ref java_class_handle);
+				return JNIEnv.FindClass("com/ixdara/vim/api/results/ResetContextFailureResult", ref java_class_handle);
 			}
 		}
 
@@ -118,17 +118,17 @@ namespace Com.Ixdara.Vim.Api.Results
 
 		public virtual unsafe Com.Ixdara.Vim.Api.Common.FailureErrorType Error
 		{
-			[Register("getError", "()Lcom/verifone/vim/api/common/FailureErrorType;", "GetGetErrorHandler")]
+			[Register("getError", "()Lcom/ixdara/vim/api/common/FailureErrorType;", "GetGetErrorHandler")]
 			get
 			{
 				// Same lazy id lookup as the string getters. Here the Java result is wrapped as a
 				// FailureErrorType object instead of converted to a string.
 				if (id_getError == IntPtr.Zero)
-					id_getError = JNIEnv.GetMethodID(class_ref, "getError", "()Lcom/verifone/vim/api/common/FailureErrorType;");
+					id_getError = JNIEnv.GetMethodID(class_ref, "getError", "()Lcom/ixdara/vim/api/common/FailureErrorType;");
 				if (GetType() == ThresholdType)
 					return GetObject<Com.Ixdara.Vim.Api.Common.FailureErrorType>(JNIEnv.CallObjectMethod(Handle, id_getError), JniHandleOwnership.TransferLocalRef);
 				else
-					return GetObject<Com.Ixdara.Vim.Api.Common.FailureErrorType>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getError", "()Lcom/verifone/vim/api/common/FailureErrorType;")), JniHandleOwnership.TransferLocalRef);
+					return GetObject<Com.Ixdara.Vim.Api.Common.FailureErrorType>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getError", "()Lcom/ixdara/vim/api/common/FailureErrorType;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		static Delegate cb_getError;
@@ -194,7 +194,7 @@ namespace Com.Ixdara.Vim.Api.Results
 		/// Java builder that assembles a ResetContextFailureResult. Each setter returns the builder
 		/// from the Java call, so calls can be chained before Build.
 		/// </summary>
-		[Register("com/verifone/vim/api/results/ResetContextFailureResult$Builder", DoNotGenerateAcw = true)]
+		[Register("com/ixdara/vim/api/results/ResetContextFailureResult$Builder", DoNotGenerateAcw = true)]
 		public sealed class Builder : Java.Lang.Object
 		{
 			internal static IntPtr java_class_handle;
@@ -202,7 +202,7 @@ namespace Com.Ixdara.Vim.Api.Results
 			{
 				get
 				{
-					return JNIEnv.FindClass("com/verifone/vim/api/results/ResetContextFailureResult$Builder", ref java_class_handle);
+					return JNIEnv.FindClass("com/ixdara/vim/api/results/ResetContextFailureResult$Builder", ref java_class_handle);
 				}
 			}
 
@@ -256,11 +256,11 @@ namespace Com.Ixdara.Vim.Api.Results
 
 			static IntPtr id_additionalReason_Ljava_lang_String_;
 
-			[Register("additionalReason", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/ResetContextFailureResult$Builder;", "")]
+			[Register("additionalReason", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/ResetContextFailureResult$Builder;", "")]
 			public unsafe ResetContextFailureResult.Builder AdditionalReason(string p0)
 			{
 				if (id_additionalReason_Ljava_lang_String_ == IntPtr.Zero)
-					id_additionalReason_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "additionalReason", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/ResetContextFailureResult$Builder;");
+					id_additionalReason_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "additionalReason", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/ResetContextFailureResult$Builder;");
 				// The Java string is a local reference owned here. The finally block frees it even
 				// if the Java call throws, so repeated calls do not exhaust local reference slots.
 				IntPtr native_p0 = JNIEnv.NewString(p0);
@@ -280,11 +280,11 @@ namespace Com.Ixdara.Vim.Api.Results
 
 			static IntPtr id_build;
 
-			[Register("build", "()Lcom/verifone/vim/api/results/ResetContextFailureResult;", "")]
+			[Register("build", "()Lcom/ixdara/vim/api/results/ResetContextFailureResult;", "")]
 			public unsafe ResetContextFailureResult Build()
 			{
 				if (id_build == IntPtr.Zero)
-					id_build = JNIEnv.GetMethodID(class_ref, "build", "()Lcom/verifone/vim/api/results/ResetContextFailureResult;");
+					id_build = JNIEnv.GetMethodID(class_ref, "build", "()Lcom/ixdara/vim/api/results/ResetContextFailureResult;");
 				// Build returns a new managed wrapper around the Java result. TransferLocalRef
 				// lets the wrapper take ownership of the local reference.
 				return GetObject<ResetContextFailureResult>(JNIEnv.CallObjectMethod(Handle, id_build), JniHandleOwnership.TransferLocalRef);
@@ -292,11 +292,11 @@ namespace Com.Ixdara.Vim.Api.Results
 
 			static IntPtr id_ecrId_Ljava_lang_String_;
 
-			[Register("ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/ResetContextFailureResult$Builder;", "")]
+			[Register("ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/ResetContextFailureResult$Builder;", "")]
 			public unsafe ResetContextFailureResult.Builder EcrId(string p0)
 			{
 				if (id_ecrId_Ljava_lang_String_ == IntPtr.Zero)
-					id_ecrId_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/ResetContextFailureResult$Builder;");
+					id_ecrId_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/ResetContextFailureResult$Builder;");
 				IntPtr native_p0 = JNIEnv.NewString(p0);
 				try
 				{
@@ -310,27 +310,27 @@ namespace Com.Ixdara.Vim.Api.Results
 				}
 			}
 
-			static IntPtr id_error_Lcom_verifone_vim_api_common_FailureErrorType_;
+			static IntPtr id_error_Lcom_ixdara_vim_api_common_FailureErrorType_;
 
-			[Register("error", "(Lcom/verifone/vim/api/common/FailureErrorType;)Lcom/verifone/vim/api/results/ResetContextFailureResult$Builder;", "")]
+			[Register("error", "(Lcom/ixdara/vim/api/common/FailureErrorType;)Lcom/ixdara/vim/api/results/ResetContextFailureResult$Builder;", "")]
 			public unsafe ResetContextFailureResult.Builder Error(Com.Ixdara.Vim.Api.Common.FailureErrorType p0)
 			{
-				if (id_error_Lcom_verifone_vim_api_common_FailureErrorType_ == IntPtr.Zero)
-					id_error_Lcom_verifone_vim_api_common_FailureErrorType_ = JNIEnv.GetMethodID(class_ref, "error", "(Lcom/verifone/vim/api/common/FailureErrorType;)Lcom/verifone/vim/api/results/ResetContextFailureResult$Builder;");
+				if (id_error_Lcom_ixdara_vim_api_common_FailureErrorType_ == IntPtr.Zero)
+					id_error_Lcom_ixdara_vim_api_common_FailureErrorType_ = JNIEnv.GetMethodID(class_ref, "error", "(Lcom/ixdara/vim/api/common/FailureErrorType;)Lcom/ixdara/vim/api/results/ResetContextFailureResult$Builder;");
 				// The error object is passed by its existing handle. No new local reference is
 				// created, so no cleanup is needed here.
 				JValue* __args = stackalloc JValue[1];
 				__args[0] = new JValue(p0);
-				return GetObject<ResetContextFailureResult.Builder>(JNIEnv.CallObjectMethod(Handle, id_error_Lcom_verifone_vim_api_common_FailureErrorType_, __args), JniHandleOwnership.TransferLocalRef);
+				return GetObject<ResetContextFailureResult.Builder>(JNIEnv.CallObjectMethod(Handle, id_error_Lcom_ixdara_vim_api_common_FailureErrorType_, __args), JniHandleOwnership.TransferLocalRef);
 			}
 
 			static IntPtr id_terminalId_Ljava_lang_String_;
 
-			[Register("terminalId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/ResetContextFailureResult$Builder;", "")]
+			[Register("terminalId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/ResetContextFailureResult$Builder;", "")]
 			public unsafe ResetContextFailureResult.Builder TerminalId(string p0)
 			{
 				if (id_terminalId_Ljava_lang_String_ == IntPtr.Zero)
-					id_terminalId_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "terminalId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/ResetContextFailureResult$Builder;");
+					id_terminalId_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "terminalId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/ResetContextFailureResult$Builder;");
 				IntPtr native_p0 = JNIEnv.NewString(p0);
 				try
 				{

@@ -9,7 +9,7 @@ namespace Com.Ixdara.Vim.Api.Results
 	/// terminal ids. Instances wrap Java objects and are normally obtained from the SDK or from
 	/// Builder.Build.
 	/// </summary>
-	[Register("com/verifone/vim/api/results/ResetContextResult", DoNotGenerateAcw = true)]
+	[Register("com/ixdara/vim/api/results/ResetContextResult", DoNotGenerateAcw = true)]
 	public class ResetContextResult : Java.Lang.Object
 	{
 		internal static IntPtr java_class_handle;
@@ -20,7 +20,7 @@ namespace Com.Ixdara.Vim.Api.Results
 		{
 			get
 			{
-				return JNIEnv.FindClass("com/verifone/vim/api/results/ResetContextResult", ref java_class_handle);
+				return JNIEnv.FindClass("com/ixdara/vim/api/results/ResetContextResult", ref java_class_handle);
 			}
 		}
 
@@ -151,7 +151,7 @@ namespace Com.Ixdara.Vim.Api.Results
 		/// <summary>
 		/// Java builder for ResetContextResult. Set the ids by chaining setters, then call Build.
 		/// </summary>
-		[Register("com/verifone/vim/api/results/ResetContextResult$Builder", DoNotGenerateAcw = true)]
+		[Register("com/ixdara/vim/api/results/ResetContextResult$Builder", DoNotGenerateAcw = true)]
 		public sealed class Builder : Java.Lang.Object
 		{
 			internal static IntPtr java_class_handle;
@@ -159,7 +159,7 @@ namespace Com.Ixdara.Vim.Api.Results
 			{
 				get
 				{
-					return JNIEnv.FindClass("com/verifone/vim/api/results/ResetContextResult$Builder", ref java_class_handle);
+					return JNIEnv.FindClass("com/ixdara/vim/api/results/ResetContextResult$Builder", ref java_class_handle);
 				}
 			}
 
@@ -209,11 +209,11 @@ namespace Com.Ixdara.Vim.Api.Results
 
 			static IntPtr id_build;
 
-			[Register("build", "()Lcom/verifone/vim/api/results/ResetContextResult;", "")]
+			[Register("build", "()Lcom/ixdara/vim/api/results/ResetContextResult;", "")]
 			public unsafe ResetContextResult Build()
 			{
 				if (id_build == IntPtr.Zero)
-					id_build = JNIEnv.GetMethodID(class_ref, "build", "()Lcom/verifone/vim/api/results/ResetContextResult;");
+					id_build = JNIEnv.GetMethodID(class_ref, "build", "()Lcom/ixdara/vim/api/results/ResetContextResult;");
 				// Build hands the returned local reference to the new wrapper through
 				// TransferLocalRef.
 				return GetObject<ResetContextResult>(JNIEnv.CallObjectMethod(Handle, id_build), JniHandleOwnership.TransferLocalRef);
@@ -221,11 +221,11 @@ namespace Com.Ixdara.Vim.Api.Results
 
 			static IntPtr id_ecrId_Ljava_lang_String_;
 
-			[Register("ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/ResetContextResult$Builder;", "")]
+			[Register("ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/ResetContextResult$Builder;", "")]
 			public unsafe ResetContextResult.Builder EcrId(string p0)
 			{
 				if (id_ecrId_Ljava_lang_String_ == IntPtr.Zero)
-					id_ecrId_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/ResetContextResult$Builder;");
+					id_ecrId_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/ResetContextResult$Builder;");
 				// The string's local reference is released in finally on both the success and
 				// exception paths.
 				IntPtr native_p0 = JNIEnv.NewString(p0);
@@ -243,11 +243,11 @@ namespace Com.Ixdara.Vim.Api.Results
 
 			static IntPtr id_serviceId_Ljava_lang_String_;
 
-			[Register("serviceId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/ResetContextResult$Builder;", "")]
+			[Register("serviceId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/ResetContextResult$Builder;", "")]
 			public unsafe ResetContextResult.Builder ServiceId(string p0)
 			{
 				if (id_serviceId_Ljava_lang_String_ == IntPtr.Zero)
-					id_serviceId_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "serviceId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/ResetContextResult$Builder;");
+					id_serviceId_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "serviceId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/ResetContextResult$Builder;");
 				IntPtr native_p0 = JNIEnv.NewString(p0);
 				try
 				{
@@ -263,11 +263,11 @@ namespace Com.Ixdara.Vim.Api.Results
 
 			static IntPtr id_terminalId_Ljava_lang_String_;
 
-			[Register("terminalId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/ResetContextResult$Builder;", "")]
+			[Register("terminalId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/ResetContextResult$Builder;", "")]
 			public unsafe ResetContextResult.Builder TerminalId(string p0)
 			{
 				if (id_terminalId_Ljava_lang_String_ == IntPtr.Zero)
-					id_terminalId_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "terminalId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/ResetContextResult$Builder;");
+					id_terminalId_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "terminalId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/ResetContextResult$Builder;");
 				IntPtr native_p0 = JNIEnv.NewString(p0);
 				try
 				{

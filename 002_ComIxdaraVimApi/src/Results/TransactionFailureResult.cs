@@ -4,8 +4,8 @@ using Android.Runtime;
 
 namespace Com.Ixdara.Vim.Api.Results {
 
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='TransactionFailureResult']"
-	[global::Android.Runtime.Register ("com/verifone/vim/api/results/TransactionFailureResult", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='TransactionFailureResult']"
+	[global::Android.Runtime.Register ("com/ixdara/vim/api/results/TransactionFailureResult", DoNotGenerateAcw=true)]
 	public class TransactionFailureResult : global::Java.Lang.Object {
 		/// <summary>
 		/// Filled on first access by JNIEnv.FindClass through the ref parameter, so the class
@@ -18,7 +18,7 @@ namespace Com.Ixdara.Vim.Api.Results {
 		/// </summary>
 		internal static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/verifone/vim/api/results/TransactionFailureResult", ref java_class_handle);
+				return JNIEnv.FindClass ("com/ixdara/vim/api/results/TransactionFailureResult", ref java_class_handle);
 			}
 		}
 
@@ -75,13 +75,13 @@ namespace Com.Ixdara.Vim.Api.Results {
 
 		static IntPtr id_getAcquirerTransactionId;
 		public virtual unsafe global::Com.Ixdara.Vim.Api.Common.TransactionId AcquirerTransactionId {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='TransactionFailureResult']/method[@name='getAcquirerTransactionId' and count(parameter)=0]"
-			[Register ("getAcquirerTransactionId", "()Lcom/verifone/vim/api/common/TransactionId;", "GetGetAcquirerTransactionIdHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='TransactionFailureResult']/method[@name='getAcquirerTransactionId' and count(parameter)=0]"
+			[Register ("getAcquirerTransactionId", "()Lcom/ixdara/vim/api/common/TransactionId;", "GetGetAcquirerTransactionIdHandler")]
 			get {
 				// The method ID is looked up lazily and cached. Two threads may both store it,
 				// which is harmless because both store the same ID.
 				if (id_getAcquirerTransactionId == IntPtr.Zero)
-					id_getAcquirerTransactionId = JNIEnv.GetMethodID (class_ref, "getAcquirerTransactionId", "()Lcom/verifone/vim/api/common/TransactionId;");
+					id_getAcquirerTransactionId = JNIEnv.GetMethodID (class_ref, "getAcquirerTransactionId", "()Lcom/ixdara/vim/api/common/TransactionId;");
 				// Only an exact TransactionFailureResult calls through the virtual method ID. A
 				// managed subclass takes the nonvirtual branch. If it called virtually, Java would
 				// dispatch to the subclass's registered override, which calls back into this
@@ -89,7 +89,7 @@ namespace Com.Ixdara.Vim.Api.Results {
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.TransactionId> (JNIEnv.CallObjectMethod  (Handle, id_getAcquirerTransactionId), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.TransactionId> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAcquirerTransactionId", "()Lcom/verifone/vim/api/common/TransactionId;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.TransactionId> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAcquirerTransactionId", "()Lcom/ixdara/vim/api/common/TransactionId;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -115,7 +115,7 @@ namespace Com.Ixdara.Vim.Api.Results {
 
 		static IntPtr id_getAdditionalReason;
 		public virtual unsafe string AdditionalReason {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='TransactionFailureResult']/method[@name='getAdditionalReason' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='TransactionFailureResult']/method[@name='getAdditionalReason' and count(parameter)=0]"
 			[Register ("getAdditionalReason", "()Ljava/lang/String;", "GetGetAdditionalReasonHandler")]
 			get {
 				if (id_getAdditionalReason == IntPtr.Zero)
@@ -151,7 +151,7 @@ namespace Com.Ixdara.Vim.Api.Results {
 
 		static IntPtr id_getEcrId;
 		public virtual unsafe string EcrId {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='TransactionFailureResult']/method[@name='getEcrId' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='TransactionFailureResult']/method[@name='getEcrId' and count(parameter)=0]"
 			[Register ("getEcrId", "()Ljava/lang/String;", "GetGetEcrIdHandler")]
 			get {
 				// The ID is cached lazily, so the first read on a given class pays the lookup
@@ -187,17 +187,17 @@ namespace Com.Ixdara.Vim.Api.Results {
 
 		static IntPtr id_getEcrTransactionId;
 		public virtual unsafe global::Com.Ixdara.Vim.Api.Common.TransactionId EcrTransactionId {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='TransactionFailureResult']/method[@name='getEcrTransactionId' and count(parameter)=0]"
-			[Register ("getEcrTransactionId", "()Lcom/verifone/vim/api/common/TransactionId;", "GetGetEcrTransactionIdHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='TransactionFailureResult']/method[@name='getEcrTransactionId' and count(parameter)=0]"
+			[Register ("getEcrTransactionId", "()Lcom/ixdara/vim/api/common/TransactionId;", "GetGetEcrTransactionIdHandler")]
 			get {
 				// The same lazy caching as the other getters. The nonvirtual branch below does not
 				// use this cache.
 				if (id_getEcrTransactionId == IntPtr.Zero)
-					id_getEcrTransactionId = JNIEnv.GetMethodID (class_ref, "getEcrTransactionId", "()Lcom/verifone/vim/api/common/TransactionId;");
+					id_getEcrTransactionId = JNIEnv.GetMethodID (class_ref, "getEcrTransactionId", "()Lcom/ixdara/vim/api/common/TransactionId;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.TransactionId> (JNIEnv.CallObjectMethod  (Handle, id_getEcrTransactionId), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.TransactionId> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getEcrTransactionId", "()Lcom/verifone/vim/api/common/TransactionId;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.TransactionId> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getEcrTransactionId", "()Lcom/ixdara/vim/api/common/TransactionId;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -227,17 +227,17 @@ namespace Com.Ixdara.Vim.Api.Results {
 		/// possible when Java returns null.
 		/// </summary>
 		public virtual unsafe global::Com.Ixdara.Vim.Api.Common.FailureErrorType Error {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='TransactionFailureResult']/method[@name='getError' and count(parameter)=0]"
-			[Register ("getError", "()Lcom/verifone/vim/api/common/FailureErrorType;", "GetGetErrorHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='TransactionFailureResult']/method[@name='getError' and count(parameter)=0]"
+			[Register ("getError", "()Lcom/ixdara/vim/api/common/FailureErrorType;", "GetGetErrorHandler")]
 			get {
 				// The cached ID is shared by all instances, because method IDs belong to the
 				// class, not to an object.
 				if (id_getError == IntPtr.Zero)
-					id_getError = JNIEnv.GetMethodID (class_ref, "getError", "()Lcom/verifone/vim/api/common/FailureErrorType;");
+					id_getError = JNIEnv.GetMethodID (class_ref, "getError", "()Lcom/ixdara/vim/api/common/FailureErrorType;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.FailureErrorType> (JNIEnv.CallObjectMethod  (Handle, id_getError), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.FailureErrorType> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getError", "()Lcom/verifone/vim/api/common/FailureErrorType;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.FailureErrorType> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getError", "()Lcom/ixdara/vim/api/common/FailureErrorType;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -267,7 +267,7 @@ namespace Com.Ixdara.Vim.Api.Results {
 		/// of the Java name, not added by the binding.
 		/// </summary>
 		public virtual unsafe bool IsOnline {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='TransactionFailureResult']/method[@name='isOnline' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='TransactionFailureResult']/method[@name='isOnline' and count(parameter)=0]"
 			[Register ("isOnline", "()Z", "GetIsOnlineHandler")]
 			get {
 				// Cached on first use, like the object getters.
@@ -303,16 +303,16 @@ namespace Com.Ixdara.Vim.Api.Results {
 
 		static IntPtr id_getOriginalAcquirerTransactionId;
 		public virtual unsafe global::Com.Ixdara.Vim.Api.Common.TransactionId OriginalAcquirerTransactionId {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='TransactionFailureResult']/method[@name='getOriginalAcquirerTransactionId' and count(parameter)=0]"
-			[Register ("getOriginalAcquirerTransactionId", "()Lcom/verifone/vim/api/common/TransactionId;", "GetGetOriginalAcquirerTransactionIdHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='TransactionFailureResult']/method[@name='getOriginalAcquirerTransactionId' and count(parameter)=0]"
+			[Register ("getOriginalAcquirerTransactionId", "()Lcom/ixdara/vim/api/common/TransactionId;", "GetGetOriginalAcquirerTransactionIdHandler")]
 			get {
 				// Lazy ID lookup, as in the other TransactionId getters.
 				if (id_getOriginalAcquirerTransactionId == IntPtr.Zero)
-					id_getOriginalAcquirerTransactionId = JNIEnv.GetMethodID (class_ref, "getOriginalAcquirerTransactionId", "()Lcom/verifone/vim/api/common/TransactionId;");
+					id_getOriginalAcquirerTransactionId = JNIEnv.GetMethodID (class_ref, "getOriginalAcquirerTransactionId", "()Lcom/ixdara/vim/api/common/TransactionId;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.TransactionId> (JNIEnv.CallObjectMethod  (Handle, id_getOriginalAcquirerTransactionId), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.TransactionId> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getOriginalAcquirerTransactionId", "()Lcom/verifone/vim/api/common/TransactionId;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.TransactionId> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getOriginalAcquirerTransactionId", "()Lcom/ixdara/vim/api/common/TransactionId;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -337,17 +337,17 @@ namespace Com.Ixdara.Vim.Api.Results {
 
 		static IntPtr id_getPaymentInstrumentData;
 		public virtual unsafe global::Com.Ixdara.Vim.Api.Common.Payment_instrument_data.PaymentInstrumentData PaymentInstrumentData {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='TransactionFailureResult']/method[@name='getPaymentInstrumentData' and count(parameter)=0]"
-			[Register ("getPaymentInstrumentData", "()Lcom/verifone/vim/api/common/payment_instrument_data/PaymentInstrumentData;", "GetGetPaymentInstrumentDataHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='TransactionFailureResult']/method[@name='getPaymentInstrumentData' and count(parameter)=0]"
+			[Register ("getPaymentInstrumentData", "()Lcom/ixdara/vim/api/common/payment_instrument_data/PaymentInstrumentData;", "GetGetPaymentInstrumentDataHandler")]
 			get {
 				// The signature names the payment_instrument_data package. It must match the Java
 				// class exactly or GetMethodID fails.
 				if (id_getPaymentInstrumentData == IntPtr.Zero)
-					id_getPaymentInstrumentData = JNIEnv.GetMethodID (class_ref, "getPaymentInstrumentData", "()Lcom/verifone/vim/api/common/payment_instrument_data/PaymentInstrumentData;");
+					id_getPaymentInstrumentData = JNIEnv.GetMethodID (class_ref, "getPaymentInstrumentData", "()Lcom/ixdara/vim/api/common/payment_instrument_data/PaymentInstrumentData;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.Payment_instrument_data.PaymentInstrumentData> (JNIEnv.CallObjectMethod  (Handle, id_getPaymentInstrumentData), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.Payment_instrument_data.PaymentInstrumentData> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPaymentInstrumentData", "()Lcom/verifone/vim/api/common/payment_instrument_data/PaymentInstrumentData;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.Payment_instrument_data.PaymentInstrumentData> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPaymentInstrumentData", "()Lcom/ixdara/vim/api/common/payment_instrument_data/PaymentInstrumentData;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -376,7 +376,7 @@ namespace Com.Ixdara.Vim.Api.Results {
 		/// The getter returns an IList built from the Java list handle.
 		/// </summary>
 		public virtual unsafe global::System.Collections.Generic.IList<global::Com.Ixdara.Vim.Api.Common.Receipt.Receipt> Receipts {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='TransactionFailureResult']/method[@name='getReceipts' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='TransactionFailureResult']/method[@name='getReceipts' and count(parameter)=0]"
 			[Register ("getReceipts", "()Ljava/util/List;", "GetGetReceiptsHandler")]
 			get {
 				// The Java signature returns a raw java.util.List. The element type Receipt is
@@ -413,7 +413,7 @@ namespace Com.Ixdara.Vim.Api.Results {
 
 		static IntPtr id_getServiceId;
 		public virtual unsafe string ServiceId {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='TransactionFailureResult']/method[@name='getServiceId' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='TransactionFailureResult']/method[@name='getServiceId' and count(parameter)=0]"
 			[Register ("getServiceId", "()Ljava/lang/String;", "GetGetServiceIdHandler")]
 			get {
 				// Cached the same way as the other string getters.
@@ -447,7 +447,7 @@ namespace Com.Ixdara.Vim.Api.Results {
 
 		static IntPtr id_getTerminalId;
 		public virtual unsafe string TerminalId {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='TransactionFailureResult']/method[@name='getTerminalId' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='TransactionFailureResult']/method[@name='getTerminalId' and count(parameter)=0]"
 			[Register ("getTerminalId", "()Ljava/lang/String;", "GetGetTerminalIdHandler")]
 			get {
 				// Lazy lookup of the getTerminalId ID.
@@ -481,16 +481,16 @@ namespace Com.Ixdara.Vim.Api.Results {
 
 		static IntPtr id_getTerminalTransactionId;
 		public virtual unsafe global::Com.Ixdara.Vim.Api.Common.TransactionId TerminalTransactionId {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='TransactionFailureResult']/method[@name='getTerminalTransactionId' and count(parameter)=0]"
-			[Register ("getTerminalTransactionId", "()Lcom/verifone/vim/api/common/TransactionId;", "GetGetTerminalTransactionIdHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='TransactionFailureResult']/method[@name='getTerminalTransactionId' and count(parameter)=0]"
+			[Register ("getTerminalTransactionId", "()Lcom/ixdara/vim/api/common/TransactionId;", "GetGetTerminalTransactionIdHandler")]
 			get {
 				// Lazy lookup of the getTerminalTransactionId ID.
 				if (id_getTerminalTransactionId == IntPtr.Zero)
-					id_getTerminalTransactionId = JNIEnv.GetMethodID (class_ref, "getTerminalTransactionId", "()Lcom/verifone/vim/api/common/TransactionId;");
+					id_getTerminalTransactionId = JNIEnv.GetMethodID (class_ref, "getTerminalTransactionId", "()Lcom/ixdara/vim/api/common/TransactionId;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.TransactionId> (JNIEnv.CallObjectMethod  (Handle, id_getTerminalTransactionId), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.TransactionId> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTerminalTransactionId", "()Lcom/verifone/vim/api/common/TransactionId;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.TransactionId> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTerminalTransactionId", "()Lcom/ixdara/vim/api/common/TransactionId;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -515,7 +515,7 @@ namespace Com.Ixdara.Vim.Api.Results {
 
 		static IntPtr id_getTokens;
 		public virtual unsafe global::System.Collections.Generic.IList<global::Com.Ixdara.Vim.Api.Common.Token.Token> Tokens {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='TransactionFailureResult']/method[@name='getTokens' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='TransactionFailureResult']/method[@name='getTokens' and count(parameter)=0]"
 			[Register ("getTokens", "()Ljava/util/List;", "GetGetTokensHandler")]
 			get {
 				// Like getReceipts, the Java side returns a raw List, and the Token element type
@@ -551,21 +551,21 @@ namespace Com.Ixdara.Vim.Api.Results {
 
 		static IntPtr id_getTransactionType;
 		public virtual unsafe global::Com.Ixdara.Vim.Api.Common.TransactionType TransactionType {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='TransactionFailureResult']/method[@name='getTransactionType' and count(parameter)=0]"
-			[Register ("getTransactionType", "()Lcom/verifone/vim/api/common/TransactionType;", "GetGetTransactionTypeHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='TransactionFailureResult']/method[@name='getTransactionType' and count(parameter)=0]"
+			[Register ("getTransactionType", "()Lcom/ixdara/vim/api/common/TransactionType;", "GetGetTransactionTypeHandler")]
 			get {
 				// Lazy lookup of the getTransactionType ID.
 				if (id_getTransactionType == IntPtr.Zero)
-					id_getTransactionType = JNIEnv.GetMethodID (class_ref, "getTransactionType", "()Lcom/verifone/vim/api/common/TransactionType;");
+					id_getTransactionType = JNIEnv.GetMethodID (class_ref, "getTransactionType", "()Lcom/ixdara/vim/api/common/TransactionType;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.TransactionType> (JNIEnv.CallObjectMethod  (Handle, id_getTransactionType), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.TransactionType> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTransactionType", "()Lcom/verifone/vim/api/common/TransactionType;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.TransactionType> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTransactionType", "()Lcom/ixdara/vim/api/common/TransactionType;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='TransactionFailureResult']/class[@name='Builder']"
-		[global::Android.Runtime.Register ("com/verifone/vim/api/results/TransactionFailureResult$Builder", DoNotGenerateAcw=true)]
+		// Metadata.xml XPath class reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='TransactionFailureResult']/class[@name='Builder']"
+		[global::Android.Runtime.Register ("com/ixdara/vim/api/results/TransactionFailureResult$Builder", DoNotGenerateAcw=true)]
 		public class Builder : global::Java.Lang.Object {
 			/// <summary>
 			/// The Builder keeps its own class handle. Its members look up IDs on the nested class
@@ -576,7 +576,7 @@ namespace Com.Ixdara.Vim.Api.Results {
 				get {
 					// The "$" marks a nested class in the JNI class name. Writing it with "."
 					// would make FindClass fail.
-					return JNIEnv.FindClass ("com/verifone/vim/api/results/TransactionFailureResult$Builder", ref java_class_handle);
+					return JNIEnv.FindClass ("com/ixdara/vim/api/results/TransactionFailureResult$Builder", ref java_class_handle);
 				}
 			}
 
@@ -601,7 +601,7 @@ namespace Com.Ixdara.Vim.Api.Results {
 			/// Cached only for the exact-Builder constructor path.
 			/// </summary>
 			static IntPtr id_ctor;
-			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='TransactionFailureResult']/class[@name='Builder']/constructor[@name='TransactionFailureResult.Builder' and count(parameter)=0]"
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='TransactionFailureResult']/class[@name='Builder']/constructor[@name='TransactionFailureResult.Builder' and count(parameter)=0]"
 			[Register (".ctor", "()V", "")]
 			public unsafe Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
@@ -639,13 +639,13 @@ namespace Com.Ixdara.Vim.Api.Results {
 				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
 			}
 
-			static Delegate cb_acquirerTransactionId_Lcom_verifone_vim_api_common_TransactionId_;
+			static Delegate cb_acquirerTransactionId_Lcom_ixdara_vim_api_common_TransactionId_;
 #pragma warning disable 0169
-			static Delegate GetAcquirerTransactionId_Lcom_verifone_vim_api_common_TransactionId_Handler ()
+			static Delegate GetAcquirerTransactionId_Lcom_ixdara_vim_api_common_TransactionId_Handler ()
 			{
-				if (cb_acquirerTransactionId_Lcom_verifone_vim_api_common_TransactionId_ == null)
-					cb_acquirerTransactionId_Lcom_verifone_vim_api_common_TransactionId_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_AcquirerTransactionId_Lcom_verifone_vim_api_common_TransactionId_);
-				return cb_acquirerTransactionId_Lcom_verifone_vim_api_common_TransactionId_;
+				if (cb_acquirerTransactionId_Lcom_ixdara_vim_api_common_TransactionId_ == null)
+					cb_acquirerTransactionId_Lcom_ixdara_vim_api_common_TransactionId_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_AcquirerTransactionId_Lcom_ixdara_vim_api_common_TransactionId_);
+				return cb_acquirerTransactionId_Lcom_ixdara_vim_api_common_TransactionId_;
 			}
 
 			/// <summary>
@@ -653,7 +653,7 @@ namespace Com.Ixdara.Vim.Api.Results {
 			/// The argument is wrapped without taking ownership, because the JNI frame still owns
 			/// it.
 			/// </summary>
-			static IntPtr n_AcquirerTransactionId_Lcom_verifone_vim_api_common_TransactionId_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			static IntPtr n_AcquirerTransactionId_Lcom_ixdara_vim_api_common_TransactionId_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
 				global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Com.Ixdara.Vim.Api.Common.TransactionId p0 = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.TransactionId> (native_p0, JniHandleOwnership.DoNotTransfer);
@@ -663,15 +663,15 @@ namespace Com.Ixdara.Vim.Api.Results {
 			}
 #pragma warning restore 0169
 
-			static IntPtr id_acquirerTransactionId_Lcom_verifone_vim_api_common_TransactionId_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='TransactionFailureResult']/class[@name='Builder']/method[@name='acquirerTransactionId' and count(parameter)=1 and parameter[1][@type='com.verifone.vim.api.common.TransactionId']]"
-			[Register ("acquirerTransactionId", "(Lcom/verifone/vim/api/common/TransactionId;)Lcom/verifone/vim/api/results/TransactionFailureResult$Builder;", "GetAcquirerTransactionId_Lcom_verifone_vim_api_common_TransactionId_Handler")]
+			static IntPtr id_acquirerTransactionId_Lcom_ixdara_vim_api_common_TransactionId_;
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='TransactionFailureResult']/class[@name='Builder']/method[@name='acquirerTransactionId' and count(parameter)=1 and parameter[1][@type='com.ixdara.vim.api.common.TransactionId']]"
+			[Register ("acquirerTransactionId", "(Lcom/ixdara/vim/api/common/TransactionId;)Lcom/ixdara/vim/api/results/TransactionFailureResult$Builder;", "GetAcquirerTransactionId_Lcom_ixdara_vim_api_common_TransactionId_Handler")]
 			public virtual unsafe global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder AcquirerTransactionId (global::Com.Ixdara.Vim.Api.Common.TransactionId p0)
 			{
 				// Each setter caches its ID under a field named after the full Java signature, so
 				// overloads with different parameter types would not share an ID.
-				if (id_acquirerTransactionId_Lcom_verifone_vim_api_common_TransactionId_ == IntPtr.Zero)
-					id_acquirerTransactionId_Lcom_verifone_vim_api_common_TransactionId_ = JNIEnv.GetMethodID (class_ref, "acquirerTransactionId", "(Lcom/verifone/vim/api/common/TransactionId;)Lcom/verifone/vim/api/results/TransactionFailureResult$Builder;");
+				if (id_acquirerTransactionId_Lcom_ixdara_vim_api_common_TransactionId_ == IntPtr.Zero)
+					id_acquirerTransactionId_Lcom_ixdara_vim_api_common_TransactionId_ = JNIEnv.GetMethodID (class_ref, "acquirerTransactionId", "(Lcom/ixdara/vim/api/common/TransactionId;)Lcom/ixdara/vim/api/results/TransactionFailureResult$Builder;");
 				// One JValue matches the one-parameter signature. The stack buffer lasts only for
 				// this call, and Java does not keep the array.
 				JValue* __args = stackalloc JValue [1];
@@ -682,9 +682,9 @@ namespace Com.Ixdara.Vim.Api.Results {
 				// Virtual only for an exact Builder. A subclass uses the nonvirtual call to avoid
 				// calling its own override again.
 				if (GetType () == ThresholdType)
-					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_acquirerTransactionId_Lcom_verifone_vim_api_common_TransactionId_, __args), JniHandleOwnership.TransferLocalRef);
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_acquirerTransactionId_Lcom_ixdara_vim_api_common_TransactionId_, __args), JniHandleOwnership.TransferLocalRef);
 				else
-					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "acquirerTransactionId", "(Lcom/verifone/vim/api/common/TransactionId;)Lcom/verifone/vim/api/results/TransactionFailureResult$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "acquirerTransactionId", "(Lcom/ixdara/vim/api/common/TransactionId;)Lcom/ixdara/vim/api/results/TransactionFailureResult$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 				return __ret;
 			}
 
@@ -710,12 +710,12 @@ namespace Com.Ixdara.Vim.Api.Results {
 #pragma warning restore 0169
 
 			static IntPtr id_additionalReason_Ljava_lang_String_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='TransactionFailureResult']/class[@name='Builder']/method[@name='additionalReason' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("additionalReason", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/TransactionFailureResult$Builder;", "GetAdditionalReason_Ljava_lang_String_Handler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='TransactionFailureResult']/class[@name='Builder']/method[@name='additionalReason' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("additionalReason", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/TransactionFailureResult$Builder;", "GetAdditionalReason_Ljava_lang_String_Handler")]
 			public virtual unsafe global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder AdditionalReason (string p0)
 			{
 				if (id_additionalReason_Ljava_lang_String_ == IntPtr.Zero)
-					id_additionalReason_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "additionalReason", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/TransactionFailureResult$Builder;");
+					id_additionalReason_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "additionalReason", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/TransactionFailureResult$Builder;");
 				// NewString makes a local reference that this method owns. The finally block below
 				// releases it.
 				IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -727,7 +727,7 @@ namespace Com.Ixdara.Vim.Api.Results {
 					if (GetType () == ThresholdType)
 						__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_additionalReason_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 					else
-						__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "additionalReason", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/TransactionFailureResult$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+						__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "additionalReason", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/TransactionFailureResult$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 					return __ret;
 				} finally {
 					// This runs in finally so the local string reference is freed even when the
@@ -758,19 +758,19 @@ namespace Com.Ixdara.Vim.Api.Results {
 #pragma warning restore 0169
 
 			static IntPtr id_build;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='TransactionFailureResult']/class[@name='Builder']/method[@name='build' and count(parameter)=0]"
-			[Register ("build", "()Lcom/verifone/vim/api/results/TransactionFailureResult;", "GetBuildHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='TransactionFailureResult']/class[@name='Builder']/method[@name='build' and count(parameter)=0]"
+			[Register ("build", "()Lcom/ixdara/vim/api/results/TransactionFailureResult;", "GetBuildHandler")]
 			public virtual unsafe global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult Build ()
 			{
 				// Lazy lookup of the build ID. The signature returns the outer result class, not
 				// the Builder.
 				if (id_build == IntPtr.Zero)
-					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/verifone/vim/api/results/TransactionFailureResult;");
+					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/ixdara/vim/api/results/TransactionFailureResult;");
 				// build takes no arguments, so no JValue buffer is needed.
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult> (JNIEnv.CallObjectMethod  (Handle, id_build), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "build", "()Lcom/verifone/vim/api/results/TransactionFailureResult;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "build", "()Lcom/ixdara/vim/api/results/TransactionFailureResult;")), JniHandleOwnership.TransferLocalRef);
 			}
 
 			static Delegate cb_ecrId_Ljava_lang_String_;
@@ -794,12 +794,12 @@ namespace Com.Ixdara.Vim.Api.Results {
 #pragma warning restore 0169
 
 			static IntPtr id_ecrId_Ljava_lang_String_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='TransactionFailureResult']/class[@name='Builder']/method[@name='ecrId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/TransactionFailureResult$Builder;", "GetEcrId_Ljava_lang_String_Handler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='TransactionFailureResult']/class[@name='Builder']/method[@name='ecrId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/TransactionFailureResult$Builder;", "GetEcrId_Ljava_lang_String_Handler")]
 			public virtual unsafe global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder EcrId (string p0)
 			{
 				if (id_ecrId_Ljava_lang_String_ == IntPtr.Zero)
-					id_ecrId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/TransactionFailureResult$Builder;");
+					id_ecrId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/TransactionFailureResult$Builder;");
 				// A local reference owned here and freed in the finally block.
 				IntPtr native_p0 = JNIEnv.NewString (p0);
 				try {
@@ -809,7 +809,7 @@ namespace Com.Ixdara.Vim.Api.Results {
 					if (GetType () == ThresholdType)
 						__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_ecrId_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 					else
-						__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/TransactionFailureResult$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+						__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/TransactionFailureResult$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 					return __ret;
 				} finally {
 					// The local string reference is freed whether the call returns or throws.
@@ -817,19 +817,19 @@ namespace Com.Ixdara.Vim.Api.Results {
 				}
 			}
 
-			static Delegate cb_ecrTransactionId_Lcom_verifone_vim_api_common_TransactionId_;
+			static Delegate cb_ecrTransactionId_Lcom_ixdara_vim_api_common_TransactionId_;
 #pragma warning disable 0169
-			static Delegate GetEcrTransactionId_Lcom_verifone_vim_api_common_TransactionId_Handler ()
+			static Delegate GetEcrTransactionId_Lcom_ixdara_vim_api_common_TransactionId_Handler ()
 			{
-				if (cb_ecrTransactionId_Lcom_verifone_vim_api_common_TransactionId_ == null)
-					cb_ecrTransactionId_Lcom_verifone_vim_api_common_TransactionId_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_EcrTransactionId_Lcom_verifone_vim_api_common_TransactionId_);
-				return cb_ecrTransactionId_Lcom_verifone_vim_api_common_TransactionId_;
+				if (cb_ecrTransactionId_Lcom_ixdara_vim_api_common_TransactionId_ == null)
+					cb_ecrTransactionId_Lcom_ixdara_vim_api_common_TransactionId_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_EcrTransactionId_Lcom_ixdara_vim_api_common_TransactionId_);
+				return cb_ecrTransactionId_Lcom_ixdara_vim_api_common_TransactionId_;
 			}
 
 			/// <summary>
 			/// Callback for ecrTransactionId overrides.
 			/// </summary>
-			static IntPtr n_EcrTransactionId_Lcom_verifone_vim_api_common_TransactionId_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			static IntPtr n_EcrTransactionId_Lcom_ixdara_vim_api_common_TransactionId_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
 				global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Com.Ixdara.Vim.Api.Common.TransactionId p0 = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.TransactionId> (native_p0, JniHandleOwnership.DoNotTransfer);
@@ -837,39 +837,39 @@ namespace Com.Ixdara.Vim.Api.Results {
 			}
 #pragma warning restore 0169
 
-			static IntPtr id_ecrTransactionId_Lcom_verifone_vim_api_common_TransactionId_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='TransactionFailureResult']/class[@name='Builder']/method[@name='ecrTransactionId' and count(parameter)=1 and parameter[1][@type='com.verifone.vim.api.common.TransactionId']]"
-			[Register ("ecrTransactionId", "(Lcom/verifone/vim/api/common/TransactionId;)Lcom/verifone/vim/api/results/TransactionFailureResult$Builder;", "GetEcrTransactionId_Lcom_verifone_vim_api_common_TransactionId_Handler")]
+			static IntPtr id_ecrTransactionId_Lcom_ixdara_vim_api_common_TransactionId_;
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='TransactionFailureResult']/class[@name='Builder']/method[@name='ecrTransactionId' and count(parameter)=1 and parameter[1][@type='com.ixdara.vim.api.common.TransactionId']]"
+			[Register ("ecrTransactionId", "(Lcom/ixdara/vim/api/common/TransactionId;)Lcom/ixdara/vim/api/results/TransactionFailureResult$Builder;", "GetEcrTransactionId_Lcom_ixdara_vim_api_common_TransactionId_Handler")]
 			public virtual unsafe global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder EcrTransactionId (global::Com.Ixdara.Vim.Api.Common.TransactionId p0)
 			{
 				// Lazy lookup of the ecrTransactionId ID.
-				if (id_ecrTransactionId_Lcom_verifone_vim_api_common_TransactionId_ == IntPtr.Zero)
-					id_ecrTransactionId_Lcom_verifone_vim_api_common_TransactionId_ = JNIEnv.GetMethodID (class_ref, "ecrTransactionId", "(Lcom/verifone/vim/api/common/TransactionId;)Lcom/verifone/vim/api/results/TransactionFailureResult$Builder;");
+				if (id_ecrTransactionId_Lcom_ixdara_vim_api_common_TransactionId_ == IntPtr.Zero)
+					id_ecrTransactionId_Lcom_ixdara_vim_api_common_TransactionId_ = JNIEnv.GetMethodID (class_ref, "ecrTransactionId", "(Lcom/ixdara/vim/api/common/TransactionId;)Lcom/ixdara/vim/api/results/TransactionFailureResult$Builder;");
 				// The wrapper handle is passed directly, with no temporary reference to clean up.
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
 				global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder __ret;
 				if (GetType () == ThresholdType)
-					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_ecrTransactionId_Lcom_verifone_vim_api_common_TransactionId_, __args), JniHandleOwnership.TransferLocalRef);
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_ecrTransactionId_Lcom_ixdara_vim_api_common_TransactionId_, __args), JniHandleOwnership.TransferLocalRef);
 				else
-					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ecrTransactionId", "(Lcom/verifone/vim/api/common/TransactionId;)Lcom/verifone/vim/api/results/TransactionFailureResult$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ecrTransactionId", "(Lcom/ixdara/vim/api/common/TransactionId;)Lcom/ixdara/vim/api/results/TransactionFailureResult$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 				return __ret;
 			}
 
-			static Delegate cb_error_Lcom_verifone_vim_api_common_FailureErrorType_;
+			static Delegate cb_error_Lcom_ixdara_vim_api_common_FailureErrorType_;
 #pragma warning disable 0169
-			static Delegate GetError_Lcom_verifone_vim_api_common_FailureErrorType_Handler ()
+			static Delegate GetError_Lcom_ixdara_vim_api_common_FailureErrorType_Handler ()
 			{
-				if (cb_error_Lcom_verifone_vim_api_common_FailureErrorType_ == null)
-					cb_error_Lcom_verifone_vim_api_common_FailureErrorType_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_Error_Lcom_verifone_vim_api_common_FailureErrorType_);
-				return cb_error_Lcom_verifone_vim_api_common_FailureErrorType_;
+				if (cb_error_Lcom_ixdara_vim_api_common_FailureErrorType_ == null)
+					cb_error_Lcom_ixdara_vim_api_common_FailureErrorType_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_Error_Lcom_ixdara_vim_api_common_FailureErrorType_);
+				return cb_error_Lcom_ixdara_vim_api_common_FailureErrorType_;
 			}
 
 			/// <summary>
 			/// Callback for error overrides. The incoming error object is wrapped without taking
 			/// ownership.
 			/// </summary>
-			static IntPtr n_Error_Lcom_verifone_vim_api_common_FailureErrorType_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			static IntPtr n_Error_Lcom_ixdara_vim_api_common_FailureErrorType_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
 				global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Com.Ixdara.Vim.Api.Common.FailureErrorType p0 = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.FailureErrorType> (native_p0, JniHandleOwnership.DoNotTransfer);
@@ -877,22 +877,22 @@ namespace Com.Ixdara.Vim.Api.Results {
 			}
 #pragma warning restore 0169
 
-			static IntPtr id_error_Lcom_verifone_vim_api_common_FailureErrorType_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='TransactionFailureResult']/class[@name='Builder']/method[@name='error' and count(parameter)=1 and parameter[1][@type='com.verifone.vim.api.common.FailureErrorType']]"
-			[Register ("error", "(Lcom/verifone/vim/api/common/FailureErrorType;)Lcom/verifone/vim/api/results/TransactionFailureResult$Builder;", "GetError_Lcom_verifone_vim_api_common_FailureErrorType_Handler")]
+			static IntPtr id_error_Lcom_ixdara_vim_api_common_FailureErrorType_;
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='TransactionFailureResult']/class[@name='Builder']/method[@name='error' and count(parameter)=1 and parameter[1][@type='com.ixdara.vim.api.common.FailureErrorType']]"
+			[Register ("error", "(Lcom/ixdara/vim/api/common/FailureErrorType;)Lcom/ixdara/vim/api/results/TransactionFailureResult$Builder;", "GetError_Lcom_ixdara_vim_api_common_FailureErrorType_Handler")]
 			public virtual unsafe global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder Error (global::Com.Ixdara.Vim.Api.Common.FailureErrorType p0)
 			{
 				// Lazy lookup of the error setter ID.
-				if (id_error_Lcom_verifone_vim_api_common_FailureErrorType_ == IntPtr.Zero)
-					id_error_Lcom_verifone_vim_api_common_FailureErrorType_ = JNIEnv.GetMethodID (class_ref, "error", "(Lcom/verifone/vim/api/common/FailureErrorType;)Lcom/verifone/vim/api/results/TransactionFailureResult$Builder;");
+				if (id_error_Lcom_ixdara_vim_api_common_FailureErrorType_ == IntPtr.Zero)
+					id_error_Lcom_ixdara_vim_api_common_FailureErrorType_ = JNIEnv.GetMethodID (class_ref, "error", "(Lcom/ixdara/vim/api/common/FailureErrorType;)Lcom/ixdara/vim/api/results/TransactionFailureResult$Builder;");
 				// The error wrapper's handle is passed through unchanged.
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
 				global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder __ret;
 				if (GetType () == ThresholdType)
-					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_error_Lcom_verifone_vim_api_common_FailureErrorType_, __args), JniHandleOwnership.TransferLocalRef);
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_error_Lcom_ixdara_vim_api_common_FailureErrorType_, __args), JniHandleOwnership.TransferLocalRef);
 				else
-					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "error", "(Lcom/verifone/vim/api/common/FailureErrorType;)Lcom/verifone/vim/api/results/TransactionFailureResult$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "error", "(Lcom/ixdara/vim/api/common/FailureErrorType;)Lcom/ixdara/vim/api/results/TransactionFailureResult$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 				return __ret;
 			}
 
@@ -917,13 +917,13 @@ namespace Com.Ixdara.Vim.Api.Results {
 #pragma warning restore 0169
 
 			static IntPtr id_online_Z;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='TransactionFailureResult']/class[@name='Builder']/method[@name='online' and count(parameter)=1 and parameter[1][@type='boolean']]"
-			[Register ("online", "(Z)Lcom/verifone/vim/api/results/TransactionFailureResult$Builder;", "GetOnline_ZHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='TransactionFailureResult']/class[@name='Builder']/method[@name='online' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			[Register ("online", "(Z)Lcom/ixdara/vim/api/results/TransactionFailureResult$Builder;", "GetOnline_ZHandler")]
 			public virtual unsafe global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder Online (bool p0)
 			{
 				// Lazy lookup of the "(Z)" overload of online.
 				if (id_online_Z == IntPtr.Zero)
-					id_online_Z = JNIEnv.GetMethodID (class_ref, "online", "(Z)Lcom/verifone/vim/api/results/TransactionFailureResult$Builder;");
+					id_online_Z = JNIEnv.GetMethodID (class_ref, "online", "(Z)Lcom/ixdara/vim/api/results/TransactionFailureResult$Builder;");
 				// A bool JValue carries the primitive itself, so there is no reference to free.
 				// That is also why this setter has no try/finally.
 				JValue* __args = stackalloc JValue [1];
@@ -933,22 +933,22 @@ namespace Com.Ixdara.Vim.Api.Results {
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_online_Z, __args), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "online", "(Z)Lcom/verifone/vim/api/results/TransactionFailureResult$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "online", "(Z)Lcom/ixdara/vim/api/results/TransactionFailureResult$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 			}
 
-			static Delegate cb_originalAcquirerTransactionId_Lcom_verifone_vim_api_common_TransactionId_;
+			static Delegate cb_originalAcquirerTransactionId_Lcom_ixdara_vim_api_common_TransactionId_;
 #pragma warning disable 0169
-			static Delegate GetOriginalAcquirerTransactionId_Lcom_verifone_vim_api_common_TransactionId_Handler ()
+			static Delegate GetOriginalAcquirerTransactionId_Lcom_ixdara_vim_api_common_TransactionId_Handler ()
 			{
-				if (cb_originalAcquirerTransactionId_Lcom_verifone_vim_api_common_TransactionId_ == null)
-					cb_originalAcquirerTransactionId_Lcom_verifone_vim_api_common_TransactionId_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_OriginalAcquirerTransactionId_Lcom_verifone_vim_api_common_TransactionId_);
-				return cb_originalAcquirerTransactionId_Lcom_verifone_vim_api_common_TransactionId_;
+				if (cb_originalAcquirerTransactionId_Lcom_ixdara_vim_api_common_TransactionId_ == null)
+					cb_originalAcquirerTransactionId_Lcom_ixdara_vim_api_common_TransactionId_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_OriginalAcquirerTransactionId_Lcom_ixdara_vim_api_common_TransactionId_);
+				return cb_originalAcquirerTransactionId_Lcom_ixdara_vim_api_common_TransactionId_;
 			}
 
 			/// <summary>
 			/// Callback for originalAcquirerTransactionId overrides.
 			/// </summary>
-			static IntPtr n_OriginalAcquirerTransactionId_Lcom_verifone_vim_api_common_TransactionId_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			static IntPtr n_OriginalAcquirerTransactionId_Lcom_ixdara_vim_api_common_TransactionId_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
 				global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Com.Ixdara.Vim.Api.Common.TransactionId p0 = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.TransactionId> (native_p0, JniHandleOwnership.DoNotTransfer);
@@ -956,37 +956,37 @@ namespace Com.Ixdara.Vim.Api.Results {
 			}
 #pragma warning restore 0169
 
-			static IntPtr id_originalAcquirerTransactionId_Lcom_verifone_vim_api_common_TransactionId_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='TransactionFailureResult']/class[@name='Builder']/method[@name='originalAcquirerTransactionId' and count(parameter)=1 and parameter[1][@type='com.verifone.vim.api.common.TransactionId']]"
-			[Register ("originalAcquirerTransactionId", "(Lcom/verifone/vim/api/common/TransactionId;)Lcom/verifone/vim/api/results/TransactionFailureResult$Builder;", "GetOriginalAcquirerTransactionId_Lcom_verifone_vim_api_common_TransactionId_Handler")]
+			static IntPtr id_originalAcquirerTransactionId_Lcom_ixdara_vim_api_common_TransactionId_;
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='TransactionFailureResult']/class[@name='Builder']/method[@name='originalAcquirerTransactionId' and count(parameter)=1 and parameter[1][@type='com.ixdara.vim.api.common.TransactionId']]"
+			[Register ("originalAcquirerTransactionId", "(Lcom/ixdara/vim/api/common/TransactionId;)Lcom/ixdara/vim/api/results/TransactionFailureResult$Builder;", "GetOriginalAcquirerTransactionId_Lcom_ixdara_vim_api_common_TransactionId_Handler")]
 			public virtual unsafe global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder OriginalAcquirerTransactionId (global::Com.Ixdara.Vim.Api.Common.TransactionId p0)
 			{
 				// Lazy lookup of the originalAcquirerTransactionId ID.
-				if (id_originalAcquirerTransactionId_Lcom_verifone_vim_api_common_TransactionId_ == IntPtr.Zero)
-					id_originalAcquirerTransactionId_Lcom_verifone_vim_api_common_TransactionId_ = JNIEnv.GetMethodID (class_ref, "originalAcquirerTransactionId", "(Lcom/verifone/vim/api/common/TransactionId;)Lcom/verifone/vim/api/results/TransactionFailureResult$Builder;");
+				if (id_originalAcquirerTransactionId_Lcom_ixdara_vim_api_common_TransactionId_ == IntPtr.Zero)
+					id_originalAcquirerTransactionId_Lcom_ixdara_vim_api_common_TransactionId_ = JNIEnv.GetMethodID (class_ref, "originalAcquirerTransactionId", "(Lcom/ixdara/vim/api/common/TransactionId;)Lcom/ixdara/vim/api/results/TransactionFailureResult$Builder;");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
 				global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder __ret;
 				if (GetType () == ThresholdType)
-					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_originalAcquirerTransactionId_Lcom_verifone_vim_api_common_TransactionId_, __args), JniHandleOwnership.TransferLocalRef);
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_originalAcquirerTransactionId_Lcom_ixdara_vim_api_common_TransactionId_, __args), JniHandleOwnership.TransferLocalRef);
 				else
-					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "originalAcquirerTransactionId", "(Lcom/verifone/vim/api/common/TransactionId;)Lcom/verifone/vim/api/results/TransactionFailureResult$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "originalAcquirerTransactionId", "(Lcom/ixdara/vim/api/common/TransactionId;)Lcom/ixdara/vim/api/results/TransactionFailureResult$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 				return __ret;
 			}
 
-			static Delegate cb_paymentInstrumentData_Lcom_verifone_vim_api_common_payment_instrument_data_PaymentInstrumentData_;
+			static Delegate cb_paymentInstrumentData_Lcom_ixdara_vim_api_common_payment_instrument_data_PaymentInstrumentData_;
 #pragma warning disable 0169
-			static Delegate GetPaymentInstrumentData_Lcom_verifone_vim_api_common_payment_instrument_data_PaymentInstrumentData_Handler ()
+			static Delegate GetPaymentInstrumentData_Lcom_ixdara_vim_api_common_payment_instrument_data_PaymentInstrumentData_Handler ()
 			{
-				if (cb_paymentInstrumentData_Lcom_verifone_vim_api_common_payment_instrument_data_PaymentInstrumentData_ == null)
-					cb_paymentInstrumentData_Lcom_verifone_vim_api_common_payment_instrument_data_PaymentInstrumentData_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_PaymentInstrumentData_Lcom_verifone_vim_api_common_payment_instrument_data_PaymentInstrumentData_);
-				return cb_paymentInstrumentData_Lcom_verifone_vim_api_common_payment_instrument_data_PaymentInstrumentData_;
+				if (cb_paymentInstrumentData_Lcom_ixdara_vim_api_common_payment_instrument_data_PaymentInstrumentData_ == null)
+					cb_paymentInstrumentData_Lcom_ixdara_vim_api_common_payment_instrument_data_PaymentInstrumentData_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_PaymentInstrumentData_Lcom_ixdara_vim_api_common_payment_instrument_data_PaymentInstrumentData_);
+				return cb_paymentInstrumentData_Lcom_ixdara_vim_api_common_payment_instrument_data_PaymentInstrumentData_;
 			}
 
 			/// <summary>
 			/// Callback for paymentInstrumentData overrides.
 			/// </summary>
-			static IntPtr n_PaymentInstrumentData_Lcom_verifone_vim_api_common_payment_instrument_data_PaymentInstrumentData_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			static IntPtr n_PaymentInstrumentData_Lcom_ixdara_vim_api_common_payment_instrument_data_PaymentInstrumentData_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
 				global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Com.Ixdara.Vim.Api.Common.Payment_instrument_data.PaymentInstrumentData p0 = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.Payment_instrument_data.PaymentInstrumentData> (native_p0, JniHandleOwnership.DoNotTransfer);
@@ -994,22 +994,22 @@ namespace Com.Ixdara.Vim.Api.Results {
 			}
 #pragma warning restore 0169
 
-			static IntPtr id_paymentInstrumentData_Lcom_verifone_vim_api_common_payment_instrument_data_PaymentInstrumentData_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='TransactionFailureResult']/class[@name='Builder']/method[@name='paymentInstrumentData' and count(parameter)=1 and parameter[1][@type='com.verifone.vim.api.common.payment_instrument_data.PaymentInstrumentData']]"
-			[Register ("paymentInstrumentData", "(Lcom/verifone/vim/api/common/payment_instrument_data/PaymentInstrumentData;)Lcom/verifone/vim/api/results/TransactionFailureResult$Builder;", "GetPaymentInstrumentData_Lcom_verifone_vim_api_common_payment_instrument_data_PaymentInstrumentData_Handler")]
+			static IntPtr id_paymentInstrumentData_Lcom_ixdara_vim_api_common_payment_instrument_data_PaymentInstrumentData_;
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='TransactionFailureResult']/class[@name='Builder']/method[@name='paymentInstrumentData' and count(parameter)=1 and parameter[1][@type='com.ixdara.vim.api.common.payment_instrument_data.PaymentInstrumentData']]"
+			[Register ("paymentInstrumentData", "(Lcom/ixdara/vim/api/common/payment_instrument_data/PaymentInstrumentData;)Lcom/ixdara/vim/api/results/TransactionFailureResult$Builder;", "GetPaymentInstrumentData_Lcom_ixdara_vim_api_common_payment_instrument_data_PaymentInstrumentData_Handler")]
 			public virtual unsafe global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder PaymentInstrumentData (global::Com.Ixdara.Vim.Api.Common.Payment_instrument_data.PaymentInstrumentData p0)
 			{
 				// Lazy lookup. The signature must name the payment_instrument_data package
 				// exactly.
-				if (id_paymentInstrumentData_Lcom_verifone_vim_api_common_payment_instrument_data_PaymentInstrumentData_ == IntPtr.Zero)
-					id_paymentInstrumentData_Lcom_verifone_vim_api_common_payment_instrument_data_PaymentInstrumentData_ = JNIEnv.GetMethodID (class_ref, "paymentInstrumentData", "(Lcom/verifone/vim/api/common/payment_instrument_data/PaymentInstrumentData;)Lcom/verifone/vim/api/results/TransactionFailureResult$Builder;");
+				if (id_paymentInstrumentData_Lcom_ixdara_vim_api_common_payment_instrument_data_PaymentInstrumentData_ == IntPtr.Zero)
+					id_paymentInstrumentData_Lcom_ixdara_vim_api_common_payment_instrument_data_PaymentInstrumentData_ = JNIEnv.GetMethodID (class_ref, "paymentInstrumentData", "(Lcom/ixdara/vim/api/common/payment_instrument_data/PaymentInstrumentData;)Lcom/ixdara/vim/api/results/TransactionFailureResult$Builder;");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
 				global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder __ret;
 				if (GetType () == ThresholdType)
-					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_paymentInstrumentData_Lcom_verifone_vim_api_common_payment_instrument_data_PaymentInstrumentData_, __args), JniHandleOwnership.TransferLocalRef);
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_paymentInstrumentData_Lcom_ixdara_vim_api_common_payment_instrument_data_PaymentInstrumentData_, __args), JniHandleOwnership.TransferLocalRef);
 				else
-					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "paymentInstrumentData", "(Lcom/verifone/vim/api/common/payment_instrument_data/PaymentInstrumentData;)Lcom/verifone/vim/api/results/TransactionFailureResult$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "paymentInstrumentData", "(Lcom/ixdara/vim/api/common/payment_instrument_data/PaymentInstrumentData;)Lcom/ixdara/vim/api/results/TransactionFailureResult$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 				return __ret;
 			}
 
@@ -1035,13 +1035,13 @@ namespace Com.Ixdara.Vim.Api.Results {
 #pragma warning restore 0169
 
 			static IntPtr id_receipts_Ljava_util_List_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='TransactionFailureResult']/class[@name='Builder']/method[@name='receipts' and count(parameter)=1 and parameter[1][@type='java.util.List']]"
-			[Register ("receipts", "(Ljava/util/List;)Lcom/verifone/vim/api/results/TransactionFailureResult$Builder;", "GetReceipts_Ljava_util_List_Handler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='TransactionFailureResult']/class[@name='Builder']/method[@name='receipts' and count(parameter)=1 and parameter[1][@type='java.util.List']]"
+			[Register ("receipts", "(Ljava/util/List;)Lcom/ixdara/vim/api/results/TransactionFailureResult$Builder;", "GetReceipts_Ljava_util_List_Handler")]
 			public virtual unsafe global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder Receipts (global::System.Collections.Generic.IList<global::Com.Ixdara.Vim.Api.Common.Receipt.Receipt> p0)
 			{
 				// Lazy lookup of the receipts setter, which takes a raw java.util.List.
 				if (id_receipts_Ljava_util_List_ == IntPtr.Zero)
-					id_receipts_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "receipts", "(Ljava/util/List;)Lcom/verifone/vim/api/results/TransactionFailureResult$Builder;");
+					id_receipts_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "receipts", "(Ljava/util/List;)Lcom/ixdara/vim/api/results/TransactionFailureResult$Builder;");
 				// ToLocalJniHandle produces a Java list reference that this method owns. The
 				// finally block below frees it.
 				IntPtr native_p0 = JavaList<global::Com.Ixdara.Vim.Api.Common.Receipt.Receipt>.ToLocalJniHandle (p0);
@@ -1052,7 +1052,7 @@ namespace Com.Ixdara.Vim.Api.Results {
 					if (GetType () == ThresholdType)
 						__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_receipts_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
 					else
-						__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "receipts", "(Ljava/util/List;)Lcom/verifone/vim/api/results/TransactionFailureResult$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+						__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "receipts", "(Ljava/util/List;)Lcom/ixdara/vim/api/results/TransactionFailureResult$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 					return __ret;
 				} finally {
 					// Frees the list's local reference even if the call throws.
@@ -1081,12 +1081,12 @@ namespace Com.Ixdara.Vim.Api.Results {
 #pragma warning restore 0169
 
 			static IntPtr id_serviceId_Ljava_lang_String_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='TransactionFailureResult']/class[@name='Builder']/method[@name='serviceId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("serviceId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/TransactionFailureResult$Builder;", "GetServiceId_Ljava_lang_String_Handler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='TransactionFailureResult']/class[@name='Builder']/method[@name='serviceId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("serviceId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/TransactionFailureResult$Builder;", "GetServiceId_Ljava_lang_String_Handler")]
 			public virtual unsafe global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder ServiceId (string p0)
 			{
 				if (id_serviceId_Ljava_lang_String_ == IntPtr.Zero)
-					id_serviceId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "serviceId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/TransactionFailureResult$Builder;");
+					id_serviceId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "serviceId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/TransactionFailureResult$Builder;");
 				// String local reference owned here.
 				IntPtr native_p0 = JNIEnv.NewString (p0);
 				try {
@@ -1096,7 +1096,7 @@ namespace Com.Ixdara.Vim.Api.Results {
 					if (GetType () == ThresholdType)
 						__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_serviceId_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 					else
-						__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "serviceId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/TransactionFailureResult$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+						__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "serviceId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/TransactionFailureResult$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 					return __ret;
 				} finally {
 					// Freed in finally, as in the other string setters.
@@ -1125,12 +1125,12 @@ namespace Com.Ixdara.Vim.Api.Results {
 #pragma warning restore 0169
 
 			static IntPtr id_terminalId_Ljava_lang_String_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='TransactionFailureResult']/class[@name='Builder']/method[@name='terminalId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("terminalId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/TransactionFailureResult$Builder;", "GetTerminalId_Ljava_lang_String_Handler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='TransactionFailureResult']/class[@name='Builder']/method[@name='terminalId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("terminalId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/TransactionFailureResult$Builder;", "GetTerminalId_Ljava_lang_String_Handler")]
 			public virtual unsafe global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder TerminalId (string p0)
 			{
 				if (id_terminalId_Ljava_lang_String_ == IntPtr.Zero)
-					id_terminalId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "terminalId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/TransactionFailureResult$Builder;");
+					id_terminalId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "terminalId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/TransactionFailureResult$Builder;");
 				// String local reference owned here.
 				IntPtr native_p0 = JNIEnv.NewString (p0);
 				try {
@@ -1140,7 +1140,7 @@ namespace Com.Ixdara.Vim.Api.Results {
 					if (GetType () == ThresholdType)
 						__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_terminalId_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 					else
-						__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "terminalId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/TransactionFailureResult$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+						__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "terminalId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/TransactionFailureResult$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 					return __ret;
 				} finally {
 					// Freed in finally, even when the Java call fails.
@@ -1148,19 +1148,19 @@ namespace Com.Ixdara.Vim.Api.Results {
 				}
 			}
 
-			static Delegate cb_terminalTransactionId_Lcom_verifone_vim_api_common_TransactionId_;
+			static Delegate cb_terminalTransactionId_Lcom_ixdara_vim_api_common_TransactionId_;
 #pragma warning disable 0169
-			static Delegate GetTerminalTransactionId_Lcom_verifone_vim_api_common_TransactionId_Handler ()
+			static Delegate GetTerminalTransactionId_Lcom_ixdara_vim_api_common_TransactionId_Handler ()
 			{
-				if (cb_terminalTransactionId_Lcom_verifone_vim_api_common_TransactionId_ == null)
-					cb_terminalTransactionId_Lcom_verifone_vim_api_common_TransactionId_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_TerminalTransactionId_Lcom_verifone_vim_api_common_TransactionId_);
-				return cb_terminalTransactionId_Lcom_verifone_vim_api_common_TransactionId_;
+				if (cb_terminalTransactionId_Lcom_ixdara_vim_api_common_TransactionId_ == null)
+					cb_terminalTransactionId_Lcom_ixdara_vim_api_common_TransactionId_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_TerminalTransactionId_Lcom_ixdara_vim_api_common_TransactionId_);
+				return cb_terminalTransactionId_Lcom_ixdara_vim_api_common_TransactionId_;
 			}
 
 			/// <summary>
 			/// Callback for terminalTransactionId overrides.
 			/// </summary>
-			static IntPtr n_TerminalTransactionId_Lcom_verifone_vim_api_common_TransactionId_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			static IntPtr n_TerminalTransactionId_Lcom_ixdara_vim_api_common_TransactionId_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
 				global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Com.Ixdara.Vim.Api.Common.TransactionId p0 = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.TransactionId> (native_p0, JniHandleOwnership.DoNotTransfer);
@@ -1168,21 +1168,21 @@ namespace Com.Ixdara.Vim.Api.Results {
 			}
 #pragma warning restore 0169
 
-			static IntPtr id_terminalTransactionId_Lcom_verifone_vim_api_common_TransactionId_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='TransactionFailureResult']/class[@name='Builder']/method[@name='terminalTransactionId' and count(parameter)=1 and parameter[1][@type='com.verifone.vim.api.common.TransactionId']]"
-			[Register ("terminalTransactionId", "(Lcom/verifone/vim/api/common/TransactionId;)Lcom/verifone/vim/api/results/TransactionFailureResult$Builder;", "GetTerminalTransactionId_Lcom_verifone_vim_api_common_TransactionId_Handler")]
+			static IntPtr id_terminalTransactionId_Lcom_ixdara_vim_api_common_TransactionId_;
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='TransactionFailureResult']/class[@name='Builder']/method[@name='terminalTransactionId' and count(parameter)=1 and parameter[1][@type='com.ixdara.vim.api.common.TransactionId']]"
+			[Register ("terminalTransactionId", "(Lcom/ixdara/vim/api/common/TransactionId;)Lcom/ixdara/vim/api/results/TransactionFailureResult$Builder;", "GetTerminalTransactionId_Lcom_ixdara_vim_api_common_TransactionId_Handler")]
 			public virtual unsafe global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder TerminalTransactionId (global::Com.Ixdara.Vim.Api.Common.TransactionId p0)
 			{
 				// Lazy lookup of the terminalTransactionId ID.
-				if (id_terminalTransactionId_Lcom_verifone_vim_api_common_TransactionId_ == IntPtr.Zero)
-					id_terminalTransactionId_Lcom_verifone_vim_api_common_TransactionId_ = JNIEnv.GetMethodID (class_ref, "terminalTransactionId", "(Lcom/verifone/vim/api/common/TransactionId;)Lcom/verifone/vim/api/results/TransactionFailureResult$Builder;");
+				if (id_terminalTransactionId_Lcom_ixdara_vim_api_common_TransactionId_ == IntPtr.Zero)
+					id_terminalTransactionId_Lcom_ixdara_vim_api_common_TransactionId_ = JNIEnv.GetMethodID (class_ref, "terminalTransactionId", "(Lcom/ixdara/vim/api/common/TransactionId;)Lcom/ixdara/vim/api/results/TransactionFailureResult$Builder;");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
 				global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder __ret;
 				if (GetType () == ThresholdType)
-					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_terminalTransactionId_Lcom_verifone_vim_api_common_TransactionId_, __args), JniHandleOwnership.TransferLocalRef);
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_terminalTransactionId_Lcom_ixdara_vim_api_common_TransactionId_, __args), JniHandleOwnership.TransferLocalRef);
 				else
-					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "terminalTransactionId", "(Lcom/verifone/vim/api/common/TransactionId;)Lcom/verifone/vim/api/results/TransactionFailureResult$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "terminalTransactionId", "(Lcom/ixdara/vim/api/common/TransactionId;)Lcom/ixdara/vim/api/results/TransactionFailureResult$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 				return __ret;
 			}
 
@@ -1207,13 +1207,13 @@ namespace Com.Ixdara.Vim.Api.Results {
 #pragma warning restore 0169
 
 			static IntPtr id_tokens_Ljava_util_List_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='TransactionFailureResult']/class[@name='Builder']/method[@name='tokens' and count(parameter)=1 and parameter[1][@type='java.util.List']]"
-			[Register ("tokens", "(Ljava/util/List;)Lcom/verifone/vim/api/results/TransactionFailureResult$Builder;", "GetTokens_Ljava_util_List_Handler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='TransactionFailureResult']/class[@name='Builder']/method[@name='tokens' and count(parameter)=1 and parameter[1][@type='java.util.List']]"
+			[Register ("tokens", "(Ljava/util/List;)Lcom/ixdara/vim/api/results/TransactionFailureResult$Builder;", "GetTokens_Ljava_util_List_Handler")]
 			public virtual unsafe global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder Tokens (global::System.Collections.Generic.IList<global::Com.Ixdara.Vim.Api.Common.Token.Token> p0)
 			{
 				// Lazy lookup of the tokens setter, which takes a raw java.util.List.
 				if (id_tokens_Ljava_util_List_ == IntPtr.Zero)
-					id_tokens_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "tokens", "(Ljava/util/List;)Lcom/verifone/vim/api/results/TransactionFailureResult$Builder;");
+					id_tokens_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "tokens", "(Ljava/util/List;)Lcom/ixdara/vim/api/results/TransactionFailureResult$Builder;");
 				// The list reference is owned here and freed below.
 				IntPtr native_p0 = JavaList<global::Com.Ixdara.Vim.Api.Common.Token.Token>.ToLocalJniHandle (p0);
 				try {
@@ -1223,7 +1223,7 @@ namespace Com.Ixdara.Vim.Api.Results {
 					if (GetType () == ThresholdType)
 						__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_tokens_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
 					else
-						__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "tokens", "(Ljava/util/List;)Lcom/verifone/vim/api/results/TransactionFailureResult$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+						__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "tokens", "(Ljava/util/List;)Lcom/ixdara/vim/api/results/TransactionFailureResult$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 					return __ret;
 				} finally {
 					// Freed in finally so a throwing call does not leak the list reference.
@@ -1231,19 +1231,19 @@ namespace Com.Ixdara.Vim.Api.Results {
 				}
 			}
 
-			static Delegate cb_transactionType_Lcom_verifone_vim_api_common_TransactionType_;
+			static Delegate cb_transactionType_Lcom_ixdara_vim_api_common_TransactionType_;
 #pragma warning disable 0169
-			static Delegate GetTransactionType_Lcom_verifone_vim_api_common_TransactionType_Handler ()
+			static Delegate GetTransactionType_Lcom_ixdara_vim_api_common_TransactionType_Handler ()
 			{
-				if (cb_transactionType_Lcom_verifone_vim_api_common_TransactionType_ == null)
-					cb_transactionType_Lcom_verifone_vim_api_common_TransactionType_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_TransactionType_Lcom_verifone_vim_api_common_TransactionType_);
-				return cb_transactionType_Lcom_verifone_vim_api_common_TransactionType_;
+				if (cb_transactionType_Lcom_ixdara_vim_api_common_TransactionType_ == null)
+					cb_transactionType_Lcom_ixdara_vim_api_common_TransactionType_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_TransactionType_Lcom_ixdara_vim_api_common_TransactionType_);
+				return cb_transactionType_Lcom_ixdara_vim_api_common_TransactionType_;
 			}
 
 			/// <summary>
 			/// Callback for transactionType overrides.
 			/// </summary>
-			static IntPtr n_TransactionType_Lcom_verifone_vim_api_common_TransactionType_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			static IntPtr n_TransactionType_Lcom_ixdara_vim_api_common_TransactionType_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
 				global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Com.Ixdara.Vim.Api.Common.TransactionType p0 = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.TransactionType> (native_p0, JniHandleOwnership.DoNotTransfer);
@@ -1251,22 +1251,22 @@ namespace Com.Ixdara.Vim.Api.Results {
 			}
 #pragma warning restore 0169
 
-			static IntPtr id_transactionType_Lcom_verifone_vim_api_common_TransactionType_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='TransactionFailureResult']/class[@name='Builder']/method[@name='transactionType' and count(parameter)=1 and parameter[1][@type='com.verifone.vim.api.common.TransactionType']]"
-			[Register ("transactionType", "(Lcom/verifone/vim/api/common/TransactionType;)Lcom/verifone/vim/api/results/TransactionFailureResult$Builder;", "GetTransactionType_Lcom_verifone_vim_api_common_TransactionType_Handler")]
+			static IntPtr id_transactionType_Lcom_ixdara_vim_api_common_TransactionType_;
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='TransactionFailureResult']/class[@name='Builder']/method[@name='transactionType' and count(parameter)=1 and parameter[1][@type='com.ixdara.vim.api.common.TransactionType']]"
+			[Register ("transactionType", "(Lcom/ixdara/vim/api/common/TransactionType;)Lcom/ixdara/vim/api/results/TransactionFailureResult$Builder;", "GetTransactionType_Lcom_ixdara_vim_api_common_TransactionType_Handler")]
 			public virtual unsafe global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder TransactionType (global::Com.Ixdara.Vim.Api.Common.TransactionType p0)
 			{
 				// Lazy lookup of the transactionType ID.
-				if (id_transactionType_Lcom_verifone_vim_api_common_TransactionType_ == IntPtr.Zero)
-					id_transactionType_Lcom_verifone_vim_api_common_TransactionType_ = JNIEnv.GetMethodID (class_ref, "transactionType", "(Lcom/verifone/vim/api/common/TransactionType;)Lcom/verifone/vim/api/results/TransactionFailureResult$Builder;");
+				if (id_transactionType_Lcom_ixdara_vim_api_common_TransactionType_ == IntPtr.Zero)
+					id_transactionType_Lcom_ixdara_vim_api_common_TransactionType_ = JNIEnv.GetMethodID (class_ref, "transactionType", "(Lcom/ixdara/vim/api/common/TransactionType;)Lcom/ixdara/vim/api/results/TransactionFailureResult$Builder;");
 				// A single argument slot for the TransactionType wrapper.
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
 				global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder __ret;
 				if (GetType () == ThresholdType)
-					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_transactionType_Lcom_verifone_vim_api_common_TransactionType_, __args), JniHandleOwnership.TransferLocalRef);
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_transactionType_Lcom_ixdara_vim_api_common_TransactionType_, __args), JniHandleOwnership.TransferLocalRef);
 				else
-					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "transactionType", "(Lcom/verifone/vim/api/common/TransactionType;)Lcom/verifone/vim/api/results/TransactionFailureResult$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "transactionType", "(Lcom/ixdara/vim/api/common/TransactionType;)Lcom/ixdara/vim/api/results/TransactionFailureResult$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
 				return __ret;
 			}
 

@@ -8,7 +8,7 @@ namespace Com.Ixdara.Vim.Api.Results
     /// DoNotGenerateAcw: the Java class already exists in the bound library, so no Android callable
     /// wrapper is generated and the type name must match the Java class exactly.
     /// </summary>
-    [global::Android.Runtime.Register("com/verifone/vim/api/results/TransactionStatusFailureResult", DoNotGenerateAcw = true)]
+    [global::Android.Runtime.Register("com/ixdara/vim/api/results/TransactionStatusFailureResult", DoNotGenerateAcw = true)]
     public class TransactionStatusFailureResult : global::Java.Lang.Object
     {
         /// <summary>
@@ -32,7 +32,7 @@ namespace Com.Ixdara.Vim.Api.Results
 
         internal static IntPtr class_ref
         {
-            get { return JNIEnv.FindClass("com/verifone/vim/api/results/TransactionStatusFailureResult", ref java_class_handle); }
+            get { return JNIEnv.FindClass("com/ixdara/vim/api/results/TransactionStatusFailureResult", ref java_class_handle); }
         }
 
         protected override IntPtr ThresholdClass
@@ -129,14 +129,14 @@ namespace Com.Ixdara.Vim.Api.Results
 
         public virtual global::Com.Ixdara.Vim.Api.Common.FailureErrorType Error
         {
-            [Register("getError", "()Lcom/verifone/vim/api/common/FailureErrorType;", "GetGetErrorHandler")]
+            [Register("getError", "()Lcom/ixdara/vim/api/common/FailureErrorType;", "GetGetErrorHandler")]
             get
             {
                 if (id_getError == IntPtr.Zero)
-                    id_getError = JNIEnv.GetMethodID(class_ref, "getError", "()Lcom/verifone/vim/api/common/FailureErrorType;");
+                    id_getError = JNIEnv.GetMethodID(class_ref, "getError", "()Lcom/ixdara/vim/api/common/FailureErrorType;");
                 if (GetType() == ThresholdType)
                     return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.FailureErrorType>(JNIEnv.CallObjectMethod(Handle, id_getError), JniHandleOwnership.TransferLocalRef);
-                return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.FailureErrorType>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getError", "()Lcom/verifone/vim/api/common/FailureErrorType;")), JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.FailureErrorType>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getError", "()Lcom/ixdara/vim/api/common/FailureErrorType;")), JniHandleOwnership.TransferLocalRef);
             }
         }
 
@@ -170,7 +170,7 @@ namespace Com.Ixdara.Vim.Api.Results
         /// Mirrors the nested Java class Builder; the "$" in the JNI name marks it as a nested
         /// class.
         /// </summary>
-        [global::Android.Runtime.Register("com/verifone/vim/api/results/TransactionStatusFailureResult$Builder", DoNotGenerateAcw = true)]
+        [global::Android.Runtime.Register("com/ixdara/vim/api/results/TransactionStatusFailureResult$Builder", DoNotGenerateAcw = true)]
         public sealed class Builder : global::Java.Lang.Object
         {
             internal static IntPtr java_class_handle;
@@ -179,12 +179,12 @@ namespace Com.Ixdara.Vim.Api.Results
             static IntPtr id_additionalReason_Ljava_lang_String_;
             static IntPtr id_build;
             static IntPtr id_ecrId_Ljava_lang_String_;
-            static IntPtr id_error_Lcom_verifone_vim_api_common_FailureErrorType_;
+            static IntPtr id_error_Lcom_ixdara_vim_api_common_FailureErrorType_;
             static IntPtr id_terminalId_Ljava_lang_String_;
 
             internal static IntPtr class_ref
             {
-                get { return JNIEnv.FindClass("com/verifone/vim/api/results/TransactionStatusFailureResult$Builder", ref java_class_handle); }
+                get { return JNIEnv.FindClass("com/ixdara/vim/api/results/TransactionStatusFailureResult$Builder", ref java_class_handle); }
             }
 
             protected override IntPtr ThresholdClass
@@ -232,11 +232,11 @@ namespace Com.Ixdara.Vim.Api.Results
                 JNIEnv.FinishCreateInstance(Handle, class_ref, id_ctor);
             }
 
-            [Register("additionalReason", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/TransactionStatusFailureResult$Builder;", "")]
+            [Register("additionalReason", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/TransactionStatusFailureResult$Builder;", "")]
             public unsafe Builder AdditionalReason(string p0)
             {
                 if (id_additionalReason_Ljava_lang_String_ == IntPtr.Zero)
-                    id_additionalReason_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "additionalReason", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/TransactionStatusFailureResult$Builder;");
+                    id_additionalReason_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "additionalReason", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/TransactionStatusFailureResult$Builder;");
                 // The Java string is a local reference owned here, so the finally block frees it
                 // whether the call returns or throws.
                 IntPtr native_p0 = JNIEnv.NewString(p0);
@@ -257,21 +257,21 @@ namespace Com.Ixdara.Vim.Api.Results
                 }
             }
 
-            [Register("build", "()Lcom/verifone/vim/api/results/TransactionStatusFailureResult;", "")]
+            [Register("build", "()Lcom/ixdara/vim/api/results/TransactionStatusFailureResult;", "")]
             public TransactionStatusFailureResult Build()
             {
                 if (id_build == IntPtr.Zero)
-                    id_build = JNIEnv.GetMethodID(class_ref, "build", "()Lcom/verifone/vim/api/results/TransactionStatusFailureResult;");
+                    id_build = JNIEnv.GetMethodID(class_ref, "build", "()Lcom/ixdara/vim/api/results/TransactionStatusFailureResult;");
                 // Each Build call returns a new managed wrapper around the Java result, taking
                 // ownership of the local reference that build returned.
                 return global::Java.Lang.Object.GetObject<TransactionStatusFailureResult>(JNIEnv.CallObjectMethod(Handle, id_build), JniHandleOwnership.TransferLocalRef);
             }
 
-            [Register("ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/TransactionStatusFailureResult$Builder;", "")]
+            [Register("ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/TransactionStatusFailureResult$Builder;", "")]
             public unsafe Builder EcrId(string p0)
             {
                 if (id_ecrId_Ljava_lang_String_ == IntPtr.Zero)
-                    id_ecrId_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/TransactionStatusFailureResult$Builder;");
+                    id_ecrId_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/TransactionStatusFailureResult$Builder;");
                 IntPtr native_p0 = JNIEnv.NewString(p0);
                 try
                 {
@@ -285,23 +285,23 @@ namespace Com.Ixdara.Vim.Api.Results
                 }
             }
 
-            [Register("error", "(Lcom/verifone/vim/api/common/FailureErrorType;)Lcom/verifone/vim/api/results/TransactionStatusFailureResult$Builder;", "")]
+            [Register("error", "(Lcom/ixdara/vim/api/common/FailureErrorType;)Lcom/ixdara/vim/api/results/TransactionStatusFailureResult$Builder;", "")]
             public unsafe Builder Error(global::Com.Ixdara.Vim.Api.Common.FailureErrorType p0)
             {
-                if (id_error_Lcom_verifone_vim_api_common_FailureErrorType_ == IntPtr.Zero)
-                    id_error_Lcom_verifone_vim_api_common_FailureErrorType_ = JNIEnv.GetMethodID(class_ref, "error", "(Lcom/verifone/vim/api/common/FailureErrorType;)Lcom/verifone/vim/api/results/TransactionStatusFailureResult$Builder;");
+                if (id_error_Lcom_ixdara_vim_api_common_FailureErrorType_ == IntPtr.Zero)
+                    id_error_Lcom_ixdara_vim_api_common_FailureErrorType_ = JNIEnv.GetMethodID(class_ref, "error", "(Lcom/ixdara/vim/api/common/FailureErrorType;)Lcom/ixdara/vim/api/results/TransactionStatusFailureResult$Builder;");
                 // No local reference is created for the error object because the managed wrapper
                 // already owns a handle, so nothing is freed here.
                 JValue* __args = stackalloc JValue[1];
                 __args[0] = new JValue(p0);
-                return global::Java.Lang.Object.GetObject<Builder>(JNIEnv.CallObjectMethod(Handle, id_error_Lcom_verifone_vim_api_common_FailureErrorType_, __args), JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<Builder>(JNIEnv.CallObjectMethod(Handle, id_error_Lcom_ixdara_vim_api_common_FailureErrorType_, __args), JniHandleOwnership.TransferLocalRef);
             }
 
-            [Register("terminalId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/TransactionStatusFailureResult$Builder;", "")]
+            [Register("terminalId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/TransactionStatusFailureResult$Builder;", "")]
             public unsafe Builder TerminalId(string p0)
             {
                 if (id_terminalId_Ljava_lang_String_ == IntPtr.Zero)
-                    id_terminalId_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "terminalId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/TransactionStatusFailureResult$Builder;");
+                    id_terminalId_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "terminalId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/TransactionStatusFailureResult$Builder;");
                 IntPtr native_p0 = JNIEnv.NewString(p0);
                 try
                 {

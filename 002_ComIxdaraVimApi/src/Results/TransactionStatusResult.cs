@@ -7,8 +7,8 @@ using Java.Interop;
 using Java.Lang;
 
 namespace Com.Ixdara.Vim.Api.Results {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='TransactionStatusResult']"
-	[global::Android.Runtime.Register ("com/verifone/vim/api/results/TransactionStatusResult", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='TransactionStatusResult']"
+	[global::Android.Runtime.Register ("com/ixdara/vim/api/results/TransactionStatusResult", DoNotGenerateAcw=true)]
 	public class TransactionStatusResult : global::Java.Lang.Object {
 		/// <summary>
 		/// This holds the JNI class reference, which FindClass fills in on first use and reuses
@@ -20,7 +20,7 @@ namespace Com.Ixdara.Vim.Api.Results {
 			get {
 				// FindClass looks up the class only while the handle is still zero, and after that
 				// it returns the cached reference.
-				return JNIEnv.FindClass ("com/verifone/vim/api/results/TransactionStatusResult", ref java_class_handle);
+				return JNIEnv.FindClass ("com/ixdara/vim/api/results/TransactionStatusResult", ref java_class_handle);
 			}
 		}
 
@@ -74,7 +74,7 @@ namespace Com.Ixdara.Vim.Api.Results {
 
 		static IntPtr id_getEcrId;
 		public virtual unsafe string EcrId {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='TransactionStatusResult']/method[@name='getEcrId' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='TransactionStatusResult']/method[@name='getEcrId' and count(parameter)=0]"
 			[Register ("getEcrId", "()Ljava/lang/String;", "GetGetEcrIdHandler")]
 			get {
 				// The method ID lookup is done once and cached. The method ID stays valid for as
@@ -112,7 +112,7 @@ namespace Com.Ixdara.Vim.Api.Results {
 
 		static IntPtr id_isTransactionSuccess;
 		public virtual unsafe bool IsTransactionSuccess {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='TransactionStatusResult']/method[@name='isTransactionSuccess' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='TransactionStatusResult']/method[@name='isTransactionSuccess' and count(parameter)=0]"
 			[Register ("isTransactionSuccess", "()Z", "GetIsTransactionSuccessHandler")]
 			get {
 				if (id_isTransactionSuccess == IntPtr.Zero)
@@ -145,7 +145,7 @@ namespace Com.Ixdara.Vim.Api.Results {
 
 		static IntPtr id_getServiceId;
 		public virtual unsafe string ServiceId {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='TransactionStatusResult']/method[@name='getServiceId' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='TransactionStatusResult']/method[@name='getServiceId' and count(parameter)=0]"
 			[Register ("getServiceId", "()Ljava/lang/String;", "GetGetServiceIdHandler")]
 			get {
 				if (id_getServiceId == IntPtr.Zero)
@@ -176,7 +176,7 @@ namespace Com.Ixdara.Vim.Api.Results {
 
 		static IntPtr id_getTerminalId;
 		public virtual unsafe string TerminalId {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='TransactionStatusResult']/method[@name='getTerminalId' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='TransactionStatusResult']/method[@name='getTerminalId' and count(parameter)=0]"
 			[Register ("getTerminalId", "()Ljava/lang/String;", "GetGetTerminalIdHandler")]
 			get {
 				if (id_getTerminalId == IntPtr.Zero)
@@ -209,16 +209,16 @@ namespace Com.Ixdara.Vim.Api.Results {
 
 		static IntPtr id_getTransactionFailureResult;
 		public virtual unsafe TransactionFailureResult TransactionFailureResult {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='TransactionStatusResult']/method[@name='getTransactionFailureResult' and count(parameter)=0]"
-			[Register ("getTransactionFailureResult", "()Lcom/verifone/vim/api/results/TransactionFailureResult;", "GetGetTransactionFailureResultHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='TransactionStatusResult']/method[@name='getTransactionFailureResult' and count(parameter)=0]"
+			[Register ("getTransactionFailureResult", "()Lcom/ixdara/vim/api/results/TransactionFailureResult;", "GetGetTransactionFailureResultHandler")]
 			get {
 				if (id_getTransactionFailureResult == IntPtr.Zero)
-					id_getTransactionFailureResult = JNIEnv.GetMethodID (class_ref, "getTransactionFailureResult", "()Lcom/verifone/vim/api/results/TransactionFailureResult;");
+					id_getTransactionFailureResult = JNIEnv.GetMethodID (class_ref, "getTransactionFailureResult", "()Lcom/ixdara/vim/api/results/TransactionFailureResult;");
 
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<TransactionFailureResult> (JNIEnv.CallObjectMethod  (Handle, id_getTransactionFailureResult), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<TransactionFailureResult> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTransactionFailureResult", "()Lcom/verifone/vim/api/results/TransactionFailureResult;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<TransactionFailureResult> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTransactionFailureResult", "()Lcom/ixdara/vim/api/results/TransactionFailureResult;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -240,16 +240,16 @@ namespace Com.Ixdara.Vim.Api.Results {
 
 		static IntPtr id_getTransactionResult;
 		public virtual unsafe TransactionResult TransactionResult {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='TransactionStatusResult']/method[@name='getTransactionResult' and count(parameter)=0]"
-			[Register ("getTransactionResult", "()Lcom/verifone/vim/api/results/TransactionResult;", "GetGetTransactionResultHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='TransactionStatusResult']/method[@name='getTransactionResult' and count(parameter)=0]"
+			[Register ("getTransactionResult", "()Lcom/ixdara/vim/api/results/TransactionResult;", "GetGetTransactionResultHandler")]
 			get {
 				if (id_getTransactionResult == IntPtr.Zero)
-					id_getTransactionResult = JNIEnv.GetMethodID (class_ref, "getTransactionResult", "()Lcom/verifone/vim/api/results/TransactionResult;");
+					id_getTransactionResult = JNIEnv.GetMethodID (class_ref, "getTransactionResult", "()Lcom/ixdara/vim/api/results/TransactionResult;");
 
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<TransactionResult> (JNIEnv.CallObjectMethod  (Handle, id_getTransactionResult), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<TransactionResult> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTransactionResult", "()Lcom/verifone/vim/api/results/TransactionResult;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<TransactionResult> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTransactionResult", "()Lcom/ixdara/vim/api/results/TransactionResult;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -273,21 +273,21 @@ namespace Com.Ixdara.Vim.Api.Results {
 
 		static IntPtr id_getTransactionStatusType;
 		public virtual unsafe TransactionStatusType TransactionStatusType {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='TransactionStatusResult']/method[@name='getTransactionStatusType' and count(parameter)=0]"
-			[Register ("getTransactionStatusType", "()Lcom/verifone/vim/api/common/TransactionStatusType;", "GetGetTransactionStatusTypeHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='TransactionStatusResult']/method[@name='getTransactionStatusType' and count(parameter)=0]"
+			[Register ("getTransactionStatusType", "()Lcom/ixdara/vim/api/common/TransactionStatusType;", "GetGetTransactionStatusTypeHandler")]
 			get {
 				if (id_getTransactionStatusType == IntPtr.Zero)
-					id_getTransactionStatusType = JNIEnv.GetMethodID (class_ref, "getTransactionStatusType", "()Lcom/verifone/vim/api/common/TransactionStatusType;");
+					id_getTransactionStatusType = JNIEnv.GetMethodID (class_ref, "getTransactionStatusType", "()Lcom/ixdara/vim/api/common/TransactionStatusType;");
 
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<TransactionStatusType> (JNIEnv.CallObjectMethod  (Handle, id_getTransactionStatusType), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<TransactionStatusType> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTransactionStatusType", "()Lcom/verifone/vim/api/common/TransactionStatusType;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<TransactionStatusType> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTransactionStatusType", "()Lcom/ixdara/vim/api/common/TransactionStatusType;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='TransactionStatusResult.Builder']"
-		[global::Android.Runtime.Register ("com/verifone/vim/api/results/TransactionStatusResult$Builder", DoNotGenerateAcw=true)]
+		// Metadata.xml XPath class reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='TransactionStatusResult.Builder']"
+		[global::Android.Runtime.Register ("com/ixdara/vim/api/results/TransactionStatusResult$Builder", DoNotGenerateAcw=true)]
 		public class Builder : global::Java.Lang.Object {
 			internal static new IntPtr java_class_handle;
 			/// <summary>
@@ -296,7 +296,7 @@ namespace Com.Ixdara.Vim.Api.Results {
 			/// </summary>
 			internal static new IntPtr class_ref {
 				get {
-					return JNIEnv.FindClass ("com/verifone/vim/api/results/TransactionStatusResult$Builder", ref java_class_handle);
+					return JNIEnv.FindClass ("com/ixdara/vim/api/results/TransactionStatusResult$Builder", ref java_class_handle);
 				}
 			}
 
@@ -315,7 +315,7 @@ namespace Com.Ixdara.Vim.Api.Results {
 			protected Builder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 			static IntPtr id_ctor;
-			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='TransactionStatusResult.Builder']/constructor[@name='TransactionStatusResult.Builder' and count(parameter)=0]"
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='TransactionStatusResult.Builder']/constructor[@name='TransactionStatusResult.Builder' and count(parameter)=0]"
 			[Register (".ctor", "()V", "")]
 			public unsafe Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
@@ -370,19 +370,19 @@ namespace Com.Ixdara.Vim.Api.Results {
 #pragma warning restore 0169
 
 			static IntPtr id_build;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='TransactionStatusResult.Builder']/method[@name='build' and count(parameter)=0]"
-			[Register ("build", "()Lcom/verifone/vim/api/results/TransactionStatusResult;", "GetBuildHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='TransactionStatusResult.Builder']/method[@name='build' and count(parameter)=0]"
+			[Register ("build", "()Lcom/ixdara/vim/api/results/TransactionStatusResult;", "GetBuildHandler")]
 			public virtual unsafe global::Com.Ixdara.Vim.Api.Results.TransactionStatusResult Build ()
 			{
 				if (id_build == IntPtr.Zero)
-					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/verifone/vim/api/results/TransactionStatusResult;");
+					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/ixdara/vim/api/results/TransactionStatusResult;");
 
 				// For subclasses the nonvirtual call is used so that an overridden Build in
 				// managed code does not re-enter itself through n_Build.
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionStatusResult> (JNIEnv.CallObjectMethod  (Handle, id_build), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionStatusResult> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "build", "()Lcom/verifone/vim/api/results/TransactionStatusResult;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionStatusResult> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "build", "()Lcom/ixdara/vim/api/results/TransactionStatusResult;")), JniHandleOwnership.TransferLocalRef);
 			}
 
 			static Delegate cb_ecrId_Ljava_lang_String_;
@@ -411,12 +411,12 @@ namespace Com.Ixdara.Vim.Api.Results {
 #pragma warning restore 0169
 
 			static IntPtr id_ecrId_Ljava_lang_String_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='TransactionStatusResult.Builder']/method[@name='ecrId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/TransactionStatusResult$Builder;", "GetEcrId_Ljava_lang_String_Handler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='TransactionStatusResult.Builder']/method[@name='ecrId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/TransactionStatusResult$Builder;", "GetEcrId_Ljava_lang_String_Handler")]
 			public virtual unsafe global::Com.Ixdara.Vim.Api.Results.TransactionStatusResult.Builder EcrId (string p0)
 			{
 				if (id_ecrId_Ljava_lang_String_ == IntPtr.Zero)
-					id_ecrId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/TransactionStatusResult$Builder;");
+					id_ecrId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/TransactionStatusResult$Builder;");
 				// The Java string is a local reference that this method owns. The finally block
 				// frees it whether the call returns or throws, so repeated calls from a
 				// long-running native frame do not fill the local reference table.
@@ -429,7 +429,7 @@ namespace Com.Ixdara.Vim.Api.Results {
 					if (GetType () == ThresholdType)
 						__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionStatusResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_ecrId_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
 					else
-						__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionStatusResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/TransactionStatusResult$Builder;"), new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+						__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionStatusResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/TransactionStatusResult$Builder;"), new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
 					return __ret;
 				} finally {
 					// This delete runs even after an exception. If it were removed, every call
@@ -456,12 +456,12 @@ namespace Com.Ixdara.Vim.Api.Results {
 #pragma warning restore 0169
 
 			static IntPtr id_serviceId_Ljava_lang_String_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='TransactionStatusResult.Builder']/method[@name='serviceId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("serviceId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/TransactionStatusResult$Builder;", "GetServiceId_Ljava_lang_String_Handler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='TransactionStatusResult.Builder']/method[@name='serviceId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("serviceId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/TransactionStatusResult$Builder;", "GetServiceId_Ljava_lang_String_Handler")]
 			public virtual unsafe global::Com.Ixdara.Vim.Api.Results.TransactionStatusResult.Builder ServiceId (string p0)
 			{
 				if (id_serviceId_Ljava_lang_String_ == IntPtr.Zero)
-					id_serviceId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "serviceId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/TransactionStatusResult$Builder;");
+					id_serviceId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "serviceId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/TransactionStatusResult$Builder;");
 				// This follows the same ownership rule as EcrId: the string created here is always
 				// deleted in the finally block.
 				IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -470,7 +470,7 @@ namespace Com.Ixdara.Vim.Api.Results {
 					if (GetType () == ThresholdType)
 						__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionStatusResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_serviceId_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
 					else
-						__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionStatusResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "serviceId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/TransactionStatusResult$Builder;"), new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+						__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionStatusResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "serviceId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/TransactionStatusResult$Builder;"), new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
 					return __ret;
 				} finally {
 					JNIEnv.DeleteLocalRef (native_p0);
@@ -495,12 +495,12 @@ namespace Com.Ixdara.Vim.Api.Results {
 #pragma warning restore 0169
 
 			static IntPtr id_terminalId_Ljava_lang_String_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='TransactionStatusResult.Builder']/method[@name='terminalId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("terminalId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/TransactionStatusResult$Builder;", "GetTerminalId_Ljava_lang_String_Handler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='TransactionStatusResult.Builder']/method[@name='terminalId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("terminalId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/TransactionStatusResult$Builder;", "GetTerminalId_Ljava_lang_String_Handler")]
 			public virtual unsafe global::Com.Ixdara.Vim.Api.Results.TransactionStatusResult.Builder TerminalId (string p0)
 			{
 				if (id_terminalId_Ljava_lang_String_ == IntPtr.Zero)
-					id_terminalId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "terminalId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/TransactionStatusResult$Builder;");
+					id_terminalId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "terminalId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/TransactionStatusResult$Builder;");
 				// This follows the same ownership rule as EcrId: the string created here is always
 				// deleted in the finally block.
 				IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -509,23 +509,23 @@ namespace Com.Ixdara.Vim.Api.Results {
 					if (GetType () == ThresholdType)
 						__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionStatusResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_terminalId_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
 					else
-						__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionStatusResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "terminalId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/TransactionStatusResult$Builder;"), new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+						__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionStatusResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "terminalId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/TransactionStatusResult$Builder;"), new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
 					return __ret;
 				} finally {
 					JNIEnv.DeleteLocalRef (native_p0);
 				}
 			}
 
-			static Delegate cb_transactionFailure_Lcom_verifone_vim_api_results_TransactionFailureResult_;
+			static Delegate cb_transactionFailure_Lcom_ixdara_vim_api_results_TransactionFailureResult_;
 #pragma warning disable 0169
-			static Delegate GetTransactionFailure_Lcom_verifone_vim_api_results_TransactionFailureResult_Handler ()
+			static Delegate GetTransactionFailure_Lcom_ixdara_vim_api_results_TransactionFailureResult_Handler ()
 			{
-				if (cb_transactionFailure_Lcom_verifone_vim_api_results_TransactionFailureResult_ == null)
-					cb_transactionFailure_Lcom_verifone_vim_api_results_TransactionFailureResult_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_TransactionFailure_Lcom_verifone_vim_api_results_TransactionFailureResult_);
-				return cb_transactionFailure_Lcom_verifone_vim_api_results_TransactionFailureResult_;
+				if (cb_transactionFailure_Lcom_ixdara_vim_api_results_TransactionFailureResult_ == null)
+					cb_transactionFailure_Lcom_ixdara_vim_api_results_TransactionFailureResult_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_TransactionFailure_Lcom_ixdara_vim_api_results_TransactionFailureResult_);
+				return cb_transactionFailure_Lcom_ixdara_vim_api_results_TransactionFailureResult_;
 			}
 
-			static IntPtr n_TransactionFailure_Lcom_verifone_vim_api_results_TransactionFailureResult_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			static IntPtr n_TransactionFailure_Lcom_ixdara_vim_api_results_TransactionFailureResult_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
 				global::Com.Ixdara.Vim.Api.Results.TransactionStatusResult.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionStatusResult.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// The argument is wrapped without taking ownership, because the Java caller still
@@ -535,34 +535,34 @@ namespace Com.Ixdara.Vim.Api.Results {
 			}
 #pragma warning restore 0169
 
-			static IntPtr id_transactionFailure_Lcom_verifone_vim_api_results_TransactionFailureResult_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='TransactionStatusResult.Builder']/method[@name='transactionFailure' and count(parameter)=1 and parameter[1][@type='com.verifone.vim.api.results.TransactionFailureResult']]"
-			[Register ("transactionFailure", "(Lcom/verifone/vim/api/results/TransactionFailureResult;)Lcom/verifone/vim/api/results/TransactionStatusResult$Builder;", "GetTransactionFailure_Lcom_verifone_vim_api_results_TransactionFailureResult_Handler")]
+			static IntPtr id_transactionFailure_Lcom_ixdara_vim_api_results_TransactionFailureResult_;
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='TransactionStatusResult.Builder']/method[@name='transactionFailure' and count(parameter)=1 and parameter[1][@type='com.ixdara.vim.api.results.TransactionFailureResult']]"
+			[Register ("transactionFailure", "(Lcom/ixdara/vim/api/results/TransactionFailureResult;)Lcom/ixdara/vim/api/results/TransactionStatusResult$Builder;", "GetTransactionFailure_Lcom_ixdara_vim_api_results_TransactionFailureResult_Handler")]
 			public virtual unsafe global::Com.Ixdara.Vim.Api.Results.TransactionStatusResult.Builder TransactionFailure (global::Com.Ixdara.Vim.Api.Results.TransactionFailureResult p0)
 			{
-				if (id_transactionFailure_Lcom_verifone_vim_api_results_TransactionFailureResult_ == IntPtr.Zero)
-					id_transactionFailure_Lcom_verifone_vim_api_results_TransactionFailureResult_ = JNIEnv.GetMethodID (class_ref, "transactionFailure", "(Lcom/verifone/vim/api/results/TransactionFailureResult;)Lcom/verifone/vim/api/results/TransactionStatusResult$Builder;");
+				if (id_transactionFailure_Lcom_ixdara_vim_api_results_TransactionFailureResult_ == IntPtr.Zero)
+					id_transactionFailure_Lcom_ixdara_vim_api_results_TransactionFailureResult_ = JNIEnv.GetMethodID (class_ref, "transactionFailure", "(Lcom/ixdara/vim/api/results/TransactionFailureResult;)Lcom/ixdara/vim/api/results/TransactionStatusResult$Builder;");
 				global::Com.Ixdara.Vim.Api.Results.TransactionStatusResult.Builder __ret;
 				// p0 is passed as its existing handle inside a JValue, so unlike the string
 				// setters, there is no local reference to free. A null p0 is passed to Java as
 				// null.
 				if (GetType () == ThresholdType)
-					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionStatusResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_transactionFailure_Lcom_verifone_vim_api_results_TransactionFailureResult_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionStatusResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_transactionFailure_Lcom_ixdara_vim_api_results_TransactionFailureResult_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 				else
-					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionStatusResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "transactionFailure", "(Lcom/verifone/vim/api/results/TransactionFailureResult;)Lcom/verifone/vim/api/results/TransactionStatusResult$Builder;"), new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionStatusResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "transactionFailure", "(Lcom/ixdara/vim/api/results/TransactionFailureResult;)Lcom/ixdara/vim/api/results/TransactionStatusResult$Builder;"), new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 				return __ret;
 			}
 
-			static Delegate cb_transactionResult_Lcom_verifone_vim_api_results_TransactionResult_;
+			static Delegate cb_transactionResult_Lcom_ixdara_vim_api_results_TransactionResult_;
 #pragma warning disable 0169
-			static Delegate GetTransactionResult_Lcom_verifone_vim_api_results_TransactionResult_Handler ()
+			static Delegate GetTransactionResult_Lcom_ixdara_vim_api_results_TransactionResult_Handler ()
 			{
-				if (cb_transactionResult_Lcom_verifone_vim_api_results_TransactionResult_ == null)
-					cb_transactionResult_Lcom_verifone_vim_api_results_TransactionResult_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_TransactionResult_Lcom_verifone_vim_api_results_TransactionResult_);
-				return cb_transactionResult_Lcom_verifone_vim_api_results_TransactionResult_;
+				if (cb_transactionResult_Lcom_ixdara_vim_api_results_TransactionResult_ == null)
+					cb_transactionResult_Lcom_ixdara_vim_api_results_TransactionResult_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_TransactionResult_Lcom_ixdara_vim_api_results_TransactionResult_);
+				return cb_transactionResult_Lcom_ixdara_vim_api_results_TransactionResult_;
 			}
 
-			static IntPtr n_TransactionResult_Lcom_verifone_vim_api_results_TransactionResult_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			static IntPtr n_TransactionResult_Lcom_ixdara_vim_api_results_TransactionResult_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
 				global::Com.Ixdara.Vim.Api.Results.TransactionStatusResult.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionStatusResult.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Com.Ixdara.Vim.Api.Results.TransactionResult p0 = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionResult> (native_p0, JniHandleOwnership.DoNotTransfer);
@@ -570,33 +570,33 @@ namespace Com.Ixdara.Vim.Api.Results {
 			}
 #pragma warning restore 0169
 
-			static IntPtr id_transactionResult_Lcom_verifone_vim_api_results_TransactionResult_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='TransactionStatusResult.Builder']/method[@name='transactionResult' and count(parameter)=1 and parameter[1][@type='com.verifone.vim.api.results.TransactionResult']]"
-			[Register ("transactionResult", "(Lcom/verifone/vim/api/results/TransactionResult;)Lcom/verifone/vim/api/results/TransactionStatusResult$Builder;", "GetTransactionResult_Lcom_verifone_vim_api_results_TransactionResult_Handler")]
+			static IntPtr id_transactionResult_Lcom_ixdara_vim_api_results_TransactionResult_;
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='TransactionStatusResult.Builder']/method[@name='transactionResult' and count(parameter)=1 and parameter[1][@type='com.ixdara.vim.api.results.TransactionResult']]"
+			[Register ("transactionResult", "(Lcom/ixdara/vim/api/results/TransactionResult;)Lcom/ixdara/vim/api/results/TransactionStatusResult$Builder;", "GetTransactionResult_Lcom_ixdara_vim_api_results_TransactionResult_Handler")]
 			public virtual unsafe global::Com.Ixdara.Vim.Api.Results.TransactionStatusResult.Builder TransactionResult (global::Com.Ixdara.Vim.Api.Results.TransactionResult p0)
 			{
-				if (id_transactionResult_Lcom_verifone_vim_api_results_TransactionResult_ == IntPtr.Zero)
-					id_transactionResult_Lcom_verifone_vim_api_results_TransactionResult_ = JNIEnv.GetMethodID (class_ref, "transactionResult", "(Lcom/verifone/vim/api/results/TransactionResult;)Lcom/verifone/vim/api/results/TransactionStatusResult$Builder;");
+				if (id_transactionResult_Lcom_ixdara_vim_api_results_TransactionResult_ == IntPtr.Zero)
+					id_transactionResult_Lcom_ixdara_vim_api_results_TransactionResult_ = JNIEnv.GetMethodID (class_ref, "transactionResult", "(Lcom/ixdara/vim/api/results/TransactionResult;)Lcom/ixdara/vim/api/results/TransactionStatusResult$Builder;");
 				global::Com.Ixdara.Vim.Api.Results.TransactionStatusResult.Builder __ret;
 				// As with TransactionFailure, the object's own handle is passed and nothing is
 				// allocated that would need to be freed.
 				if (GetType () == ThresholdType)
-					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionStatusResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_transactionResult_Lcom_verifone_vim_api_results_TransactionResult_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionStatusResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_transactionResult_Lcom_ixdara_vim_api_results_TransactionResult_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 				else
-					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionStatusResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "transactionResult", "(Lcom/verifone/vim/api/results/TransactionResult;)Lcom/verifone/vim/api/results/TransactionStatusResult$Builder;"), new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionStatusResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "transactionResult", "(Lcom/ixdara/vim/api/results/TransactionResult;)Lcom/ixdara/vim/api/results/TransactionStatusResult$Builder;"), new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 				return __ret;
 			}
 
-			static Delegate cb_transactionStatusType_Lcom_verifone_vim_api_common_TransactionStatusType_;
+			static Delegate cb_transactionStatusType_Lcom_ixdara_vim_api_common_TransactionStatusType_;
 #pragma warning disable 0169
-			static Delegate GetTransactionStatusType_Lcom_verifone_vim_api_common_TransactionStatusType_Handler ()
+			static Delegate GetTransactionStatusType_Lcom_ixdara_vim_api_common_TransactionStatusType_Handler ()
 			{
-				if (cb_transactionStatusType_Lcom_verifone_vim_api_common_TransactionStatusType_ == null)
-					cb_transactionStatusType_Lcom_verifone_vim_api_common_TransactionStatusType_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_TransactionStatusType_Lcom_verifone_vim_api_common_TransactionStatusType_);
-				return cb_transactionStatusType_Lcom_verifone_vim_api_common_TransactionStatusType_;
+				if (cb_transactionStatusType_Lcom_ixdara_vim_api_common_TransactionStatusType_ == null)
+					cb_transactionStatusType_Lcom_ixdara_vim_api_common_TransactionStatusType_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_TransactionStatusType_Lcom_ixdara_vim_api_common_TransactionStatusType_);
+				return cb_transactionStatusType_Lcom_ixdara_vim_api_common_TransactionStatusType_;
 			}
 
-			static IntPtr n_TransactionStatusType_Lcom_verifone_vim_api_common_TransactionStatusType_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			static IntPtr n_TransactionStatusType_Lcom_ixdara_vim_api_common_TransactionStatusType_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
 				global::Com.Ixdara.Vim.Api.Results.TransactionStatusResult.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionStatusResult.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// The Java caller keeps ownership of native_p0, so DoNotTransfer is used.
@@ -605,20 +605,20 @@ namespace Com.Ixdara.Vim.Api.Results {
 			}
 #pragma warning restore 0169
 
-			static IntPtr id_transactionStatusType_Lcom_verifone_vim_api_common_TransactionStatusType_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='TransactionStatusResult.Builder']/method[@name='transactionStatusType' and count(parameter)=1 and parameter[1][@type='com.verifone.vim.api.common.TransactionStatusType']]"
-			[Register ("transactionStatusType", "(Lcom/verifone/vim/api/common/TransactionStatusType;)Lcom/verifone/vim/api/results/TransactionStatusResult$Builder;", "GetTransactionStatusType_Lcom_verifone_vim_api_common_TransactionStatusType_Handler")]
+			static IntPtr id_transactionStatusType_Lcom_ixdara_vim_api_common_TransactionStatusType_;
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='TransactionStatusResult.Builder']/method[@name='transactionStatusType' and count(parameter)=1 and parameter[1][@type='com.ixdara.vim.api.common.TransactionStatusType']]"
+			[Register ("transactionStatusType", "(Lcom/ixdara/vim/api/common/TransactionStatusType;)Lcom/ixdara/vim/api/results/TransactionStatusResult$Builder;", "GetTransactionStatusType_Lcom_ixdara_vim_api_common_TransactionStatusType_Handler")]
 			public virtual unsafe global::Com.Ixdara.Vim.Api.Results.TransactionStatusResult.Builder TransactionStatusType (global::Com.Ixdara.Vim.Api.Common.TransactionStatusType p0)
 			{
-				if (id_transactionStatusType_Lcom_verifone_vim_api_common_TransactionStatusType_ == IntPtr.Zero)
-					id_transactionStatusType_Lcom_verifone_vim_api_common_TransactionStatusType_ = JNIEnv.GetMethodID (class_ref, "transactionStatusType", "(Lcom/verifone/vim/api/common/TransactionStatusType;)Lcom/verifone/vim/api/results/TransactionStatusResult$Builder;");
+				if (id_transactionStatusType_Lcom_ixdara_vim_api_common_TransactionStatusType_ == IntPtr.Zero)
+					id_transactionStatusType_Lcom_ixdara_vim_api_common_TransactionStatusType_ = JNIEnv.GetMethodID (class_ref, "transactionStatusType", "(Lcom/ixdara/vim/api/common/TransactionStatusType;)Lcom/ixdara/vim/api/results/TransactionStatusResult$Builder;");
 				global::Com.Ixdara.Vim.Api.Results.TransactionStatusResult.Builder __ret;
 				// The status type is passed by its existing handle, so there is no cleanup. A null
 				// argument is sent to Java as null.
 				if (GetType () == ThresholdType)
-					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionStatusResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_transactionStatusType_Lcom_verifone_vim_api_common_TransactionStatusType_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionStatusResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_transactionStatusType_Lcom_ixdara_vim_api_common_TransactionStatusType_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 				else
-					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionStatusResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "transactionStatusType", "(Lcom/verifone/vim/api/common/TransactionStatusType;)Lcom/verifone/vim/api/results/TransactionStatusResult$Builder;"), new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+					__ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.TransactionStatusResult.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "transactionStatusType", "(Lcom/ixdara/vim/api/common/TransactionStatusType;)Lcom/ixdara/vim/api/results/TransactionStatusResult$Builder;"), new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 				return __ret;
 			}
 

@@ -4,8 +4,8 @@ using Android.Runtime;
 
 namespace Com.Ixdara.Vim.Api.Results
 {
-	// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='AdminResult']"
-	[global::Android.Runtime.Register ("com/verifone/vim/api/results/AdminResult", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='AdminResult']"
+	[global::Android.Runtime.Register ("com/ixdara/vim/api/results/AdminResult", DoNotGenerateAcw=true)]
 	public class AdminResult : global::Java.Lang.Object {
 
 		/// <summary>
@@ -15,7 +15,7 @@ namespace Com.Ixdara.Vim.Api.Results
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/verifone/vim/api/results/AdminResult", ref java_class_handle);
+				return JNIEnv.FindClass ("com/ixdara/vim/api/results/AdminResult", ref java_class_handle);
 			}
 		}
 
@@ -70,7 +70,7 @@ namespace Com.Ixdara.Vim.Api.Results
 		/// This is read from the Java object on every access and never cached on the managed side.
 		/// </summary>
 		public virtual unsafe string EcrId {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='AdminResult']/method[@name='getEcrId' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='AdminResult']/method[@name='getEcrId' and count(parameter)=0]"
 			[Register ("getEcrId", "()Ljava/lang/String;", "GetGetEcrIdHandler")]
 			get {
 				// The method ID is resolved lazily and cached for the life of the class. A zero
@@ -105,15 +105,15 @@ namespace Com.Ixdara.Vim.Api.Results
 		static IntPtr id_getServiceIdentification;
 
 		public virtual unsafe global::Com.Ixdara.Vim.Api.Common.ServiceIdentificationType ServiceIdentification {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='AdminResult']/method[@name='getServiceIdentification' and count(parameter)=0]"
-			[Register ("getServiceIdentification", "()Lcom/verifone/vim/api/common/ServiceIdentificationType;", "GetGetServiceIdentificationHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='AdminResult']/method[@name='getServiceIdentification' and count(parameter)=0]"
+			[Register ("getServiceIdentification", "()Lcom/ixdara/vim/api/common/ServiceIdentificationType;", "GetGetServiceIdentificationHandler")]
 			get {
 				if (id_getServiceIdentification == IntPtr.Zero)
-					id_getServiceIdentification = JNIEnv.GetMethodID (class_ref, "getServiceIdentification", "()Lcom/verifone/vim/api/common/ServiceIdentificationType;");
+					id_getServiceIdentification = JNIEnv.GetMethodID (class_ref, "getServiceIdentification", "()Lcom/ixdara/vim/api/common/ServiceIdentificationType;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.ServiceIdentificationType> (JNIEnv.CallObjectMethod  (Handle, id_getServiceIdentification), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.ServiceIdentificationType> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getServiceIdentification", "()Lcom/verifone/vim/api/common/ServiceIdentificationType;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.ServiceIdentificationType> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getServiceIdentification", "()Lcom/ixdara/vim/api/common/ServiceIdentificationType;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -132,7 +132,7 @@ namespace Com.Ixdara.Vim.Api.Results
 
 		static IntPtr id_getTerminalId;
 		public virtual unsafe string TerminalId {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='AdminResult']/method[@name='getTerminalId' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='AdminResult']/method[@name='getTerminalId' and count(parameter)=0]"
 			[Register ("getTerminalId", "()Ljava/lang/String;", "GetGetTerminalIdHandler")]
 			get {
 				if (id_getTerminalId == IntPtr.Zero)
@@ -149,13 +149,13 @@ namespace Com.Ixdara.Vim.Api.Results
 		/// value and returns a builder so calls can be chained. It is sealed, so its calls are
 		/// always virtual.
 		/// </summary>
-		[Register ("com/verifone/vim/api/results/AdminResult$Builder", DoNotGenerateAcw=true)]
+		[Register ("com/ixdara/vim/api/results/AdminResult$Builder", DoNotGenerateAcw=true)]
 		public sealed class Builder : global::Java.Lang.Object {
 
 			internal static IntPtr java_class_handle;
 			internal static IntPtr class_ref {
 				get {
-					return JNIEnv.FindClass ("com/verifone/vim/api/results/AdminResult$Builder", ref java_class_handle);
+					return JNIEnv.FindClass ("com/ixdara/vim/api/results/AdminResult$Builder", ref java_class_handle);
 				}
 			}
 
@@ -173,7 +173,7 @@ namespace Com.Ixdara.Vim.Api.Results
 			internal Builder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 			static IntPtr id_ctor;
-			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='AdminResult']/constructor[@name='AdminResult.Builder' and count(parameter)=0]"
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='AdminResult']/constructor[@name='AdminResult.Builder' and count(parameter)=0]"
 			[Register (".ctor", "()V", "")]
 			public Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
@@ -204,24 +204,24 @@ namespace Com.Ixdara.Vim.Api.Results
 			}
 
 			static IntPtr id_build;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='AdminResult']/method[@name='build' and count(parameter)=0]"
-			[Register ("build", "()Lcom/verifone/vim/api/results/AdminResult;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='AdminResult']/method[@name='build' and count(parameter)=0]"
+			[Register ("build", "()Lcom/ixdara/vim/api/results/AdminResult;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Results.AdminResult Build ()
 			{
 				if (id_build == IntPtr.Zero)
-					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/verifone/vim/api/results/AdminResult;");
+					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/ixdara/vim/api/results/AdminResult;");
 				// build returns a new local reference, and the wrapper takes it over and releases
 				// it.
 				return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.AdminResult> (JNIEnv.CallObjectMethod  (Handle, id_build), JniHandleOwnership.TransferLocalRef);
 			}
 
 			static IntPtr id_ecrId_Ljava_lang_String_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='AdminResult']/method[@name='ecrId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/AdminResult$Builder;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='AdminResult']/method[@name='ecrId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/AdminResult$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Results.AdminResult.Builder EcrId (string p0)
 			{
 				if (id_ecrId_Ljava_lang_String_ == IntPtr.Zero)
-					id_ecrId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/AdminResult$Builder;");
+					id_ecrId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/AdminResult$Builder;");
 				// The Java string is a local reference that must be freed on every path, including
 				// when the call throws. Otherwise local references pile up in a long-lived native
 				// frame.
@@ -239,28 +239,28 @@ namespace Com.Ixdara.Vim.Api.Results
 				}
 			}
 
-			static IntPtr id_serviceIdentification_Lcom_verifone_vim_api_common_ServiceIdentificationType_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='AdminResult']/method[@name='serviceIdentification' and count(parameter)=1 and parameter[1][@type='com.verifone.vim.api.common.ServiceIdentificationType']]"
-			[Register ("serviceIdentification", "(Lcom/verifone/vim/api/common/ServiceIdentificationType;)Lcom/verifone/vim/api/results/AdminResult$Builder;", "")]
+			static IntPtr id_serviceIdentification_Lcom_ixdara_vim_api_common_ServiceIdentificationType_;
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='AdminResult']/method[@name='serviceIdentification' and count(parameter)=1 and parameter[1][@type='com.ixdara.vim.api.common.ServiceIdentificationType']]"
+			[Register ("serviceIdentification", "(Lcom/ixdara/vim/api/common/ServiceIdentificationType;)Lcom/ixdara/vim/api/results/AdminResult$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Results.AdminResult.Builder ServiceIdentification (global::Com.Ixdara.Vim.Api.Common.ServiceIdentificationType p0)
 			{
-				if (id_serviceIdentification_Lcom_verifone_vim_api_common_ServiceIdentificationType_ == IntPtr.Zero)
-					id_serviceIdentification_Lcom_verifone_vim_api_common_ServiceIdentificationType_ = JNIEnv.GetMethodID (class_ref, "serviceIdentification", "(Lcom/verifone/vim/api/common/ServiceIdentificationType;)Lcom/verifone/vim/api/results/AdminResult$Builder;");
+				if (id_serviceIdentification_Lcom_ixdara_vim_api_common_ServiceIdentificationType_ == IntPtr.Zero)
+					id_serviceIdentification_Lcom_ixdara_vim_api_common_ServiceIdentificationType_ = JNIEnv.GetMethodID (class_ref, "serviceIdentification", "(Lcom/ixdara/vim/api/common/ServiceIdentificationType;)Lcom/ixdara/vim/api/results/AdminResult$Builder;");
 				// Unlike the string setters, no temporary reference is made here, since p0 already
 				// wraps a Java object. That is why there is no finally block.
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				global::Com.Ixdara.Vim.Api.Results.AdminResult.Builder __ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.AdminResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_serviceIdentification_Lcom_verifone_vim_api_common_ServiceIdentificationType_, __args), JniHandleOwnership.TransferLocalRef);
+				global::Com.Ixdara.Vim.Api.Results.AdminResult.Builder __ret = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Results.AdminResult.Builder> (JNIEnv.CallObjectMethod  (Handle, id_serviceIdentification_Lcom_ixdara_vim_api_common_ServiceIdentificationType_, __args), JniHandleOwnership.TransferLocalRef);
 				return __ret;
 			}
 
 			static IntPtr id_terminalId_Ljava_lang_String_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.results']/class[@name='AdminResult']/method[@name='terminalId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("terminalId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/AdminResult$Builder;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.results']/class[@name='AdminResult']/method[@name='terminalId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("terminalId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/AdminResult$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Results.AdminResult.Builder TerminalId (string p0)
 			{
 				if (id_terminalId_Ljava_lang_String_ == IntPtr.Zero)
-					id_terminalId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "terminalId", "(Ljava/lang/String;)Lcom/verifone/vim/api/results/AdminResult$Builder;");
+					id_terminalId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "terminalId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/AdminResult$Builder;");
 				IntPtr native_p0 = JNIEnv.NewString (p0);
 				try {
 					JValue* __args = stackalloc JValue [1];

@@ -9,7 +9,7 @@ namespace Com.Ixdara.Vim.Api.Common.Content
 	/// Managed binding for the Java ContentText class; instances only wrap a Java object, so every
 	/// property read crosses JNI.
 	/// </summary>
-	[global::Android.Runtime.Register("com/verifone/vim/api/common/content/ContentText", DoNotGenerateAcw = true)]
+	[global::Android.Runtime.Register("com/ixdara/vim/api/common/content/ContentText", DoNotGenerateAcw = true)]
 	public class ContentText : global::Java.Lang.Object
 	{
 		/// <summary>
@@ -19,7 +19,7 @@ namespace Com.Ixdara.Vim.Api.Common.Content
 		internal new static IntPtr java_class_handle;
 		internal new static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/verifone/vim/api/common/content/ContentText", ref java_class_handle);
+				return JNIEnv.FindClass ("com/ixdara/vim/api/common/content/ContentText", ref java_class_handle);
 			}
 		}
 
@@ -67,7 +67,7 @@ namespace Com.Ixdara.Vim.Api.Common.Content
 
 		static IntPtr id_getPlainText;
 		public virtual string? PlainText {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.common.content']/class[@name='ContentText']/method[@name='getPlainText' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.common.content']/class[@name='ContentText']/method[@name='getPlainText' and count(parameter)=0]"
 			[Register ("getPlainText", "()Ljava/lang/String;", "GetGetPlainTextHandler")]
 			get {
 				// Method ID is cached after the first lookup; IDs stay valid while the class is
@@ -86,12 +86,12 @@ namespace Com.Ixdara.Vim.Api.Common.Content
 		/// <summary>
 		/// Fluent builder; each setter returns the builder so calls can be chained before Build.
 		/// </summary>
-		[global::Android.Runtime.Register ("com/verifone/vim/api/common/content/ContentText$Builder", DoNotGenerateAcw = true)]
+		[global::Android.Runtime.Register ("com/ixdara/vim/api/common/content/ContentText$Builder", DoNotGenerateAcw = true)]
 		public sealed class Builder : global::Java.Lang.Object {
 			internal new static IntPtr java_class_handle;
 			internal new static IntPtr class_ref {
 				get {
-					return JNIEnv.FindClass ("com/verifone/vim/api/common/content/ContentText$Builder", ref java_class_handle);
+					return JNIEnv.FindClass ("com/ixdara/vim/api/common/content/ContentText$Builder", ref java_class_handle);
 				}
 			}
 
@@ -106,7 +106,7 @@ namespace Com.Ixdara.Vim.Api.Common.Content
 			internal Builder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 			static IntPtr id_ctor;
-			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.verifone.vim.api.common.content']/class[@name='ContentText.Builder']/constructor[@name='ContentText.Builder' and count(parameter)=0]"
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.ixdara.vim.api.common.content']/class[@name='ContentText.Builder']/constructor[@name='ContentText.Builder' and count(parameter)=0]"
 			[Register (".ctor", "()V", "")]
 			public unsafe Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
@@ -136,24 +136,24 @@ namespace Com.Ixdara.Vim.Api.Common.Content
 			}
 
 			static IntPtr id_build;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.common.content']/class[@name='ContentText.Builder']/method[@name='build' and count(parameter)=0]"
-			[Register ("build", "()Lcom/verifone/vim/api/common/content/ContentText;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.common.content']/class[@name='ContentText.Builder']/method[@name='build' and count(parameter)=0]"
+			[Register ("build", "()Lcom/ixdara/vim/api/common/content/ContentText;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Common.Content.ContentText? Build ()
 			{
 				if (id_build == IntPtr.Zero)
-					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/verifone/vim/api/common/content/ContentText;");
+					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/ixdara/vim/api/common/content/ContentText;");
 				// The returned local reference is handed to the wrapper, which frees it; a null
 				// Java result gives null.
 				return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.Content.ContentText> (JNIEnv.CallObjectMethod (Handle, id_build), JniHandleOwnership.TransferLocalRef);
 			}
 
 			static IntPtr id_formattedTexts_Ljava_util_List_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.common.content']/class[@name='ContentText.Builder']/method[@name='formattedTexts' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;com.verifone.vim.api.common.content.FormattedText&gt;']]"
-			[Register ("formattedTexts", "(Ljava/util/List;)Lcom/verifone/vim/api/common/content/ContentText$Builder;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.common.content']/class[@name='ContentText.Builder']/method[@name='formattedTexts' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;com.ixdara.vim.api.common.content.FormattedText&gt;']]"
+			[Register ("formattedTexts", "(Ljava/util/List;)Lcom/ixdara/vim/api/common/content/ContentText$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Common.Content.ContentText.Builder? FormattedTexts (IList<global::Com.Ixdara.Vim.Api.Common.Content.FormattedText>? p0)
 			{
 				if (id_formattedTexts_Ljava_util_List_ == IntPtr.Zero)
-					id_formattedTexts_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "formattedTexts", "(Ljava/util/List;)Lcom/verifone/vim/api/common/content/ContentText$Builder;");
+					id_formattedTexts_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "formattedTexts", "(Ljava/util/List;)Lcom/ixdara/vim/api/common/content/ContentText$Builder;");
 				// The managed list is copied into a Java list; that local reference is freed in
 				// finally even if the call throws.
 				IntPtr native_p0 = JavaList<global::Com.Ixdara.Vim.Api.Common.Content.FormattedText>.ToLocalJniHandle (p0);

@@ -8,7 +8,7 @@ namespace Com.Ixdara.Vim.Api.Common.Content
 	/// Managed binding for the Java FormattedText class, one text item that ContentText.Builder
 	/// takes in a list.
 	/// </summary>
-	[global::Android.Runtime.Register("com/verifone/vim/api/common/content/FormattedText", DoNotGenerateAcw = true)]
+	[global::Android.Runtime.Register("com/ixdara/vim/api/common/content/FormattedText", DoNotGenerateAcw = true)]
 	public class FormattedText : global::Java.Lang.Object
 	{
 		/// <summary>
@@ -17,7 +17,7 @@ namespace Com.Ixdara.Vim.Api.Common.Content
 		internal new static IntPtr java_class_handle;
 		internal new static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/verifone/vim/api/common/content/FormattedText", ref java_class_handle);
+				return JNIEnv.FindClass ("com/ixdara/vim/api/common/content/FormattedText", ref java_class_handle);
 			}
 		}
 
@@ -60,7 +60,7 @@ namespace Com.Ixdara.Vim.Api.Common.Content
 
 		static IntPtr id_getText;
 		public virtual string? Text {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.common.content']/class[@name='FormattedText']/method[@name='getText' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.common.content']/class[@name='FormattedText']/method[@name='getText' and count(parameter)=0]"
 			[Register ("getText", "()Ljava/lang/String;", "GetGetTextHandler")]
 			get {
 				// getText method ID is looked up once and reused.
@@ -79,12 +79,12 @@ namespace Com.Ixdara.Vim.Api.Common.Content
 		/// Builder that sets the text and then produces an immutable-looking FormattedText through
 		/// Build.
 		/// </summary>
-		[global::Android.Runtime.Register ("com/verifone/vim/api/common/content/FormattedText$Builder", DoNotGenerateAcw = true)]
+		[global::Android.Runtime.Register ("com/ixdara/vim/api/common/content/FormattedText$Builder", DoNotGenerateAcw = true)]
 		public sealed class Builder : global::Java.Lang.Object {
 			internal new static IntPtr java_class_handle;
 			internal new static IntPtr class_ref {
 				get {
-					return JNIEnv.FindClass ("com/verifone/vim/api/common/content/FormattedText$Builder", ref java_class_handle);
+					return JNIEnv.FindClass ("com/ixdara/vim/api/common/content/FormattedText$Builder", ref java_class_handle);
 				}
 			}
 
@@ -99,7 +99,7 @@ namespace Com.Ixdara.Vim.Api.Common.Content
 			internal Builder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 			static IntPtr id_ctor;
-			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.verifone.vim.api.common.content']/class[@name='FormattedText.Builder']/constructor[@name='FormattedText.Builder' and count(parameter)=0]"
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.ixdara.vim.api.common.content']/class[@name='FormattedText.Builder']/constructor[@name='FormattedText.Builder' and count(parameter)=0]"
 			[Register (".ctor", "()V", "")]
 			public unsafe Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
@@ -126,23 +126,23 @@ namespace Com.Ixdara.Vim.Api.Common.Content
 			}
 
 			static IntPtr id_build;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.common.content']/class[@name='FormattedText.Builder']/method[@name='build' and count(parameter)=0]"
-			[Register ("build", "()Lcom/verifone/vim/api/common/content/FormattedText;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.common.content']/class[@name='FormattedText.Builder']/method[@name='build' and count(parameter)=0]"
+			[Register ("build", "()Lcom/ixdara/vim/api/common/content/FormattedText;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Common.Content.FormattedText? Build ()
 			{
 				if (id_build == IntPtr.Zero)
-					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/verifone/vim/api/common/content/FormattedText;");
+					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/ixdara/vim/api/common/content/FormattedText;");
 				// Wrapper takes ownership of the local reference returned by build.
 				return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.Content.FormattedText> (JNIEnv.CallObjectMethod (Handle, id_build), JniHandleOwnership.TransferLocalRef);
 			}
 
 			static IntPtr id_text_Ljava_lang_String_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.common.content']/class[@name='FormattedText.Builder']/method[@name='text' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("text", "(Ljava/lang/String;)Lcom/verifone/vim/api/common/content/FormattedText$Builder;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.common.content']/class[@name='FormattedText.Builder']/method[@name='text' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("text", "(Ljava/lang/String;)Lcom/ixdara/vim/api/common/content/FormattedText$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Common.Content.FormattedText.Builder? Text (string? p0)
 			{
 				if (id_text_Ljava_lang_String_ == IntPtr.Zero)
-					id_text_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "text", "(Ljava/lang/String;)Lcom/verifone/vim/api/common/content/FormattedText$Builder;");
+					id_text_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "text", "(Ljava/lang/String;)Lcom/ixdara/vim/api/common/content/FormattedText$Builder;");
 				// A null p0 passes a null Java string; the local reference is deleted in finally
 				// either way.
 				IntPtr native_p0 = JNIEnv.NewString (p0);

@@ -6,8 +6,8 @@ using Java.Util;
 
 namespace Com.Ixdara.Vim.Api.Common.Token
 {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.verifone.vim.api.common.token']/class[@name='Token']"
-	[global::Android.Runtime.Register ("com/verifone/vim/api/common/token/Token", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.ixdara.vim.api.common.token']/class[@name='Token']"
+	[global::Android.Runtime.Register ("com/ixdara/vim/api/common/token/Token", DoNotGenerateAcw=true)]
 	public class Token : global::Java.Lang.Object {
 		/// <summary>
 		/// Cached global class reference filled by JNIEnv.FindClass on first use and shared by
@@ -16,7 +16,7 @@ namespace Com.Ixdara.Vim.Api.Common.Token
 		internal static new IntPtr java_class_handle;
 		internal static new IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/verifone/vim/api/common/token/Token", ref java_class_handle);
+				return JNIEnv.FindClass ("com/ixdara/vim/api/common/token/Token", ref java_class_handle);
 			}
 		}
 
@@ -38,7 +38,7 @@ namespace Com.Ixdara.Vim.Api.Common.Token
 		/// </summary>
 		protected Token (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.common.token']/class[@name='Token']/method[@name='getExpiry' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.common.token']/class[@name='Token']/method[@name='getExpiry' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("getExpiry", "()Ljava/util/Date;", "GetGetExpiryHandler")]
 		public virtual global::Java.Util.Date Expiry {
 			get {
@@ -83,7 +83,7 @@ namespace Com.Ixdara.Vim.Api.Common.Token
 
 		static IntPtr id_getExpiry;
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.common.token']/class[@name='Token']/method[@name='getSchemeId' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.common.token']/class[@name='Token']/method[@name='getSchemeId' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("getSchemeId", "()Ljava/lang/String;", "GetGetSchemeIdHandler")]
 		public virtual unsafe string SchemeId {
 			// Returns a managed copy of the Java string; the local reference from the call is
@@ -119,17 +119,17 @@ namespace Com.Ixdara.Vim.Api.Common.Token
 
 		static IntPtr id_getSchemeId;
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.common.token']/class[@name='Token']/method[@name='getType' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("getType", "()Lcom/verifone/vim/api/common/token/TokenType;", "GetGetTypeHandler")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.common.token']/class[@name='Token']/method[@name='getType' and count(parameter)=0]"
+		[global::Android.Runtime.Register ("getType", "()Lcom/ixdara/vim/api/common/token/TokenType;", "GetGetTypeHandler")]
 		public virtual global::Com.Ixdara.Vim.Api.Common.Token.TokenType? Type {
 			// The returned TokenType wrapper is nullable because the Java getter may return null.
 			get {
 				if (id_getType == IntPtr.Zero)
-					id_getType = JNIEnv.GetMethodID (class_ref, "getType", "()Lcom/verifone/vim/api/common/token/TokenType;");
+					id_getType = JNIEnv.GetMethodID (class_ref, "getType", "()Lcom/ixdara/vim/api/common/token/TokenType;");
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.Token.TokenType> (JNIEnv.CallObjectMethod  (Handle, id_getType), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.Token.TokenType> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getType", "()Lcom/verifone/vim/api/common/token/TokenType;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.Token.TokenType> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getType", "()Lcom/ixdara/vim/api/common/token/TokenType;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -151,7 +151,7 @@ namespace Com.Ixdara.Vim.Api.Common.Token
 
 		static IntPtr id_getType;
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.common.token']/class[@name='Token']/method[@name='getValue' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.common.token']/class[@name='Token']/method[@name='getValue' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("getValue", "()Ljava/lang/String;", "GetGetValueHandler")]
 		public virtual unsafe string Value {
 			get {
@@ -182,8 +182,8 @@ namespace Com.Ixdara.Vim.Api.Common.Token
 
 		static IntPtr id_getValue;
 
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.verifone.vim.api.common.token']/class[@name='Token.Builder']"
-		[global::Android.Runtime.Register ("com/verifone/vim/api/common/token/Token$Builder", DoNotGenerateAcw=true)]
+		// Metadata.xml XPath class reference: path="/api/package[@name='com.ixdara.vim.api.common.token']/class[@name='Token.Builder']"
+		[global::Android.Runtime.Register ("com/ixdara/vim/api/common/token/Token$Builder", DoNotGenerateAcw=true)]
 		public sealed class Builder : global::Java.Lang.Object {
 			/// <summary>
 			/// Separate class handle for the nested Java class Token$Builder, resolved lazily like
@@ -192,7 +192,7 @@ namespace Com.Ixdara.Vim.Api.Common.Token
 			internal new static IntPtr java_class_handle;
 			internal new static IntPtr class_ref {
 				get {
-					return JNIEnv.FindClass ("com/verifone/vim/api/common/token/Token$Builder", ref java_class_handle);
+					return JNIEnv.FindClass ("com/ixdara/vim/api/common/token/Token$Builder", ref java_class_handle);
 				}
 			}
 
@@ -211,7 +211,7 @@ namespace Com.Ixdara.Vim.Api.Common.Token
 			internal Builder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 			static IntPtr id_ctor;
-			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.verifone.vim.api.common.token']/class[@name='Token.Builder']/constructor[@name='Token.Builder' and count(parameter)=0]"
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.ixdara.vim.api.common.token']/class[@name='Token.Builder']/constructor[@name='Token.Builder' and count(parameter)=0]"
 			[Register (".ctor", "()V", "")]
 			public Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
@@ -243,24 +243,24 @@ namespace Com.Ixdara.Vim.Api.Common.Token
 			}
 
 			static IntPtr id_build;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.common.token']/class[@name='Token.Builder']/method[@name='build' and count(parameter)=0]"
-			[Register ("build", "()Lcom/verifone/vim/api/common/token/Token;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.common.token']/class[@name='Token.Builder']/method[@name='build' and count(parameter)=0]"
+			[Register ("build", "()Lcom/ixdara/vim/api/common/token/Token;", "")]
 			public global::Com.Ixdara.Vim.Api.Common.Token.Token? Build ()
 			{
 				// Build is not virtual, so no non-virtual dispatch path is needed; the result may
 				// be null if the Java side returns null.
 				if (id_build == IntPtr.Zero)
-					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/verifone/vim/api/common/token/Token;");
+					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/ixdara/vim/api/common/token/Token;");
 				return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.Token.Token> (JNIEnv.CallObjectMethod  (Handle, id_build), JniHandleOwnership.TransferLocalRef);
 			}
 
 			static IntPtr id_expiry_Ljava_util_Date_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.common.token']/class[@name='Token.Builder']/method[@name='expiry' and count(parameter)=1 and parameter[1][@type='java.util.Date']]"
-			[Register ("expiry", "(Ljava/util/Date;)Lcom/verifone/vim/api/common/token/Token$Builder;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.common.token']/class[@name='Token.Builder']/method[@name='expiry' and count(parameter)=1 and parameter[1][@type='java.util.Date']]"
+			[Register ("expiry", "(Ljava/util/Date;)Lcom/ixdara/vim/api/common/token/Token$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Common.Token.Token.Builder? Expiry (global::Java.Util.Date? p0)
 			{
 				if (id_expiry_Ljava_util_Date_ == IntPtr.Zero)
-					id_expiry_Ljava_util_Date_ = JNIEnv.GetMethodID (class_ref, "expiry", "(Ljava/util/Date;)Lcom/verifone/vim/api/common/token/Token$Builder;");
+					id_expiry_Ljava_util_Date_ = JNIEnv.GetMethodID (class_ref, "expiry", "(Ljava/util/Date;)Lcom/ixdara/vim/api/common/token/Token$Builder;");
 				// One stack-allocated argument slot; p0 may be null, which passes a Java null.
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
@@ -270,12 +270,12 @@ namespace Com.Ixdara.Vim.Api.Common.Token
 			}
 
 			static IntPtr id_schemeId_Ljava_lang_String_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.common.token']/class[@name='Token.Builder']/method[@name='schemeId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("schemeId", "(Ljava/lang/String;)Lcom/verifone/vim/api/common/token/Token$Builder;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.common.token']/class[@name='Token.Builder']/method[@name='schemeId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("schemeId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/common/token/Token$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Common.Token.Token.Builder? SchemeId (string? p0)
 			{
 				if (id_schemeId_Ljava_lang_String_ == IntPtr.Zero)
-					id_schemeId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "schemeId", "(Ljava/lang/String;)Lcom/verifone/vim/api/common/token/Token$Builder;");
+					id_schemeId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "schemeId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/common/token/Token$Builder;");
 				// The C# string is copied into a new Java string; the finally block deletes that
 				// local reference even if the call throws, so repeated calls do not fill the local
 				// reference table.
@@ -290,25 +290,25 @@ namespace Com.Ixdara.Vim.Api.Common.Token
 				}
 			}
 
-			static IntPtr id_type_Lcom_verifone_vim_api_common_token_TokenType_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.common.token']/class[@name='Token.Builder']/method[@name='type' and count(parameter)=1 and parameter[1][@type='com.verifone.vim.api.common.token.TokenType']]"
-			[Register ("type", "(Lcom/verifone/vim/api/common/token/TokenType;)Lcom/verifone/vim/api/common/token/Token$Builder;", "")]
+			static IntPtr id_type_Lcom_ixdara_vim_api_common_token_TokenType_;
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.common.token']/class[@name='Token.Builder']/method[@name='type' and count(parameter)=1 and parameter[1][@type='com.ixdara.vim.api.common.token.TokenType']]"
+			[Register ("type", "(Lcom/ixdara/vim/api/common/token/TokenType;)Lcom/ixdara/vim/api/common/token/Token$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Common.Token.Token.Builder? Type (global::Com.Ixdara.Vim.Api.Common.Token.TokenType? p0)
 			{
-				if (id_type_Lcom_verifone_vim_api_common_token_TokenType_ == IntPtr.Zero)
-					id_type_Lcom_verifone_vim_api_common_token_TokenType_ = JNIEnv.GetMethodID (class_ref, "type", "(Lcom/verifone/vim/api/common/token/TokenType;)Lcom/verifone/vim/api/common/token/Token$Builder;");
+				if (id_type_Lcom_ixdara_vim_api_common_token_TokenType_ == IntPtr.Zero)
+					id_type_Lcom_ixdara_vim_api_common_token_TokenType_ = JNIEnv.GetMethodID (class_ref, "type", "(Lcom/ixdara/vim/api/common/token/TokenType;)Lcom/ixdara/vim/api/common/token/Token$Builder;");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.Token.Token.Builder> (JNIEnv.CallObjectMethod  (Handle, id_type_Lcom_verifone_vim_api_common_token_TokenType_, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.Token.Token.Builder> (JNIEnv.CallObjectMethod  (Handle, id_type_Lcom_ixdara_vim_api_common_token_TokenType_, __args), JniHandleOwnership.TransferLocalRef);
 			}
 
 			static IntPtr id_value_Ljava_lang_String_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.common.token']/class[@name='Token.Builder']/method[@name='value' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("value", "(Ljava/lang/String;)Lcom/verifone/vim/api/common/token/Token$Builder;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.common.token']/class[@name='Token.Builder']/method[@name='value' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("value", "(Ljava/lang/String;)Lcom/ixdara/vim/api/common/token/Token$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Common.Token.Token.Builder? Value (string? p0)
 			{
 				if (id_value_Ljava_lang_String_ == IntPtr.Zero)
-					id_value_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "value", "(Ljava/lang/String;)Lcom/verifone/vim/api/common/token/Token$Builder;");
+					id_value_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "value", "(Ljava/lang/String;)Lcom/ixdara/vim/api/common/token/Token$Builder;");
 				// Same copy-and-release pattern as SchemeId: the Java string lives only for the
 				// duration of this call.
 				IntPtr native_p0 = JNIEnv.NewString (p0);

@@ -4,8 +4,8 @@ using Com.Ixdara.Vim.Api.Common.Token;
 
 namespace Com.Ixdara.Vim.Api.Common.Token
 {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.verifone.vim.api.common.token']/class[@name='TokenRequest']"
-	[global::Android.Runtime.Register ("com/verifone/vim/api/common/token/TokenRequest", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.ixdara.vim.api.common.token']/class[@name='TokenRequest']"
+	[global::Android.Runtime.Register ("com/ixdara/vim/api/common/token/TokenRequest", DoNotGenerateAcw=true)]
 	public class TokenRequest : global::Java.Lang.Object {
 		/// <summary>
 		/// Class reference for TokenRequest, found on first access and then reused by every getter
@@ -14,7 +14,7 @@ namespace Com.Ixdara.Vim.Api.Common.Token
 		internal static new IntPtr java_class_handle;
 		internal static new IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/verifone/vim/api/common/token/TokenRequest", ref java_class_handle);
+				return JNIEnv.FindClass ("com/ixdara/vim/api/common/token/TokenRequest", ref java_class_handle);
 			}
 		}
 
@@ -36,18 +36,18 @@ namespace Com.Ixdara.Vim.Api.Common.Token
 		/// </summary>
 		protected TokenRequest (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.common.token']/class[@name='TokenRequest']/method[@name='getRetrievalType' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("getRetrievalType", "()Lcom/verifone/vim/api/common/token/TokenRetrievalType;", "GetGetRetrievalTypeHandler")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.common.token']/class[@name='TokenRequest']/method[@name='getRetrievalType' and count(parameter)=0]"
+		[global::Android.Runtime.Register ("getRetrievalType", "()Lcom/ixdara/vim/api/common/token/TokenRetrievalType;", "GetGetRetrievalTypeHandler")]
 		public virtual global::Com.Ixdara.Vim.Api.Common.Token.TokenRetrievalType? RetrievalType {
 			get {
 				if (id_getRetrievalType == IntPtr.Zero)
-					id_getRetrievalType = JNIEnv.GetMethodID (class_ref, "getRetrievalType", "()Lcom/verifone/vim/api/common/token/TokenRetrievalType;");
+					id_getRetrievalType = JNIEnv.GetMethodID (class_ref, "getRetrievalType", "()Lcom/ixdara/vim/api/common/token/TokenRetrievalType;");
 				// A managed subclass gets the non-virtual call so that an override of
 				// RetrievalType cannot recurse through its own Java callback.
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.Token.TokenRetrievalType> (JNIEnv.CallObjectMethod  (Handle, id_getRetrievalType), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.Token.TokenRetrievalType> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getRetrievalType", "()Lcom/verifone/vim/api/common/token/TokenRetrievalType;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.Token.TokenRetrievalType> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getRetrievalType", "()Lcom/ixdara/vim/api/common/token/TokenRetrievalType;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -77,7 +77,7 @@ namespace Com.Ixdara.Vim.Api.Common.Token
 
 		static IntPtr id_getRetrievalType;
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.common.token']/class[@name='TokenRequest']/method[@name='getSchemeId' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.common.token']/class[@name='TokenRequest']/method[@name='getSchemeId' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("getSchemeId", "()Ljava/lang/String;", "GetGetSchemeIdHandler")]
 		public virtual unsafe string SchemeId {
 			get {
@@ -111,17 +111,17 @@ namespace Com.Ixdara.Vim.Api.Common.Token
 
 		static IntPtr id_getSchemeId;
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.common.token']/class[@name='TokenRequest']/method[@name='getType' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("getType", "()Lcom/verifone/vim/api/common/token/TokenType;", "GetGetTypeHandler")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.common.token']/class[@name='TokenRequest']/method[@name='getType' and count(parameter)=0]"
+		[global::Android.Runtime.Register ("getType", "()Lcom/ixdara/vim/api/common/token/TokenType;", "GetGetTypeHandler")]
 		public virtual global::Com.Ixdara.Vim.Api.Common.Token.TokenType? Type {
 			get {
 				if (id_getType == IntPtr.Zero)
-					id_getType = JNIEnv.GetMethodID (class_ref, "getType", "()Lcom/verifone/vim/api/common/token/TokenType;");
+					id_getType = JNIEnv.GetMethodID (class_ref, "getType", "()Lcom/ixdara/vim/api/common/token/TokenType;");
 				// Type may be null when no type was set on the Java side.
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.Token.TokenType> (JNIEnv.CallObjectMethod  (Handle, id_getType), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.Token.TokenType> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getType", "()Lcom/verifone/vim/api/common/token/TokenType;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.Token.TokenType> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getType", "()Lcom/ixdara/vim/api/common/token/TokenType;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -144,13 +144,13 @@ namespace Com.Ixdara.Vim.Api.Common.Token
 
 		static IntPtr id_getType;
 
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.verifone.vim.api.common.token']/class[@name='TokenRequest.Builder']"
-		[global::Android.Runtime.Register ("com/verifone/vim/api/common/token/TokenRequest$Builder", DoNotGenerateAcw=true)]
+		// Metadata.xml XPath class reference: path="/api/package[@name='com.ixdara.vim.api.common.token']/class[@name='TokenRequest.Builder']"
+		[global::Android.Runtime.Register ("com/ixdara/vim/api/common/token/TokenRequest$Builder", DoNotGenerateAcw=true)]
 		public sealed class Builder : global::Java.Lang.Object {
 			internal new static IntPtr java_class_handle;
 			internal new static IntPtr class_ref {
 				get {
-					return JNIEnv.FindClass ("com/verifone/vim/api/common/token/TokenRequest$Builder", ref java_class_handle);
+					return JNIEnv.FindClass ("com/ixdara/vim/api/common/token/TokenRequest$Builder", ref java_class_handle);
 				}
 			}
 
@@ -168,7 +168,7 @@ namespace Com.Ixdara.Vim.Api.Common.Token
 			internal Builder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 			static IntPtr id_ctor;
-			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.verifone.vim.api.common.token']/class[@name='TokenRequest.Builder']/constructor[@name='TokenRequest.Builder' and count(parameter)=0]"
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.ixdara.vim.api.common.token']/class[@name='TokenRequest.Builder']/constructor[@name='TokenRequest.Builder' and count(parameter)=0]"
 			[Register (".ctor", "()V", "")]
 			public Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
@@ -200,37 +200,37 @@ namespace Com.Ixdara.Vim.Api.Common.Token
 			}
 
 			static IntPtr id_build;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.common.token']/class[@name='TokenRequest.Builder']/method[@name='build' and count(parameter)=0]"
-			[Register ("build", "()Lcom/verifone/vim/api/common/token/TokenRequest;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.common.token']/class[@name='TokenRequest.Builder']/method[@name='build' and count(parameter)=0]"
+			[Register ("build", "()Lcom/ixdara/vim/api/common/token/TokenRequest;", "")]
 			public global::Com.Ixdara.Vim.Api.Common.Token.TokenRequest? Build ()
 			{
 				// Produces the TokenRequest from whatever fields were set; no managed checks are
 				// made here.
 				if (id_build == IntPtr.Zero)
-					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/verifone/vim/api/common/token/TokenRequest;");
+					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/ixdara/vim/api/common/token/TokenRequest;");
 				return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.Token.TokenRequest> (JNIEnv.CallObjectMethod  (Handle, id_build), JniHandleOwnership.TransferLocalRef);
 			}
 
-			static IntPtr id_retrievalType_Lcom_verifone_vim_api_common_token_TokenRetrievalType_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.common.token']/class[@name='TokenRequest.Builder']/method[@name='retrievalType' and count(parameter)=1 and parameter[1][@type='com.verifone.vim.api.common.token.TokenRetrievalType']]"
-			[Register ("retrievalType", "(Lcom/verifone/vim/api/common/token/TokenRetrievalType;)Lcom/verifone/vim/api/common/token/TokenRequest$Builder;", "")]
+			static IntPtr id_retrievalType_Lcom_ixdara_vim_api_common_token_TokenRetrievalType_;
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.common.token']/class[@name='TokenRequest.Builder']/method[@name='retrievalType' and count(parameter)=1 and parameter[1][@type='com.ixdara.vim.api.common.token.TokenRetrievalType']]"
+			[Register ("retrievalType", "(Lcom/ixdara/vim/api/common/token/TokenRetrievalType;)Lcom/ixdara/vim/api/common/token/TokenRequest$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Common.Token.TokenRequest.Builder? RetrievalType (global::Com.Ixdara.Vim.Api.Common.Token.TokenRetrievalType? p0)
 			{
-				if (id_retrievalType_Lcom_verifone_vim_api_common_token_TokenRetrievalType_ == IntPtr.Zero)
-					id_retrievalType_Lcom_verifone_vim_api_common_token_TokenRetrievalType_ = JNIEnv.GetMethodID (class_ref, "retrievalType", "(Lcom/verifone/vim/api/common/token/TokenRetrievalType;)Lcom/verifone/vim/api/common/token/TokenRequest$Builder;");
+				if (id_retrievalType_Lcom_ixdara_vim_api_common_token_TokenRetrievalType_ == IntPtr.Zero)
+					id_retrievalType_Lcom_ixdara_vim_api_common_token_TokenRetrievalType_ = JNIEnv.GetMethodID (class_ref, "retrievalType", "(Lcom/ixdara/vim/api/common/token/TokenRetrievalType;)Lcom/ixdara/vim/api/common/token/TokenRequest$Builder;");
 				// Passes the enum wrapper's Java reference, or Java null when p0 is null.
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.Token.TokenRequest.Builder> (JNIEnv.CallObjectMethod  (Handle, id_retrievalType_Lcom_verifone_vim_api_common_token_TokenRetrievalType_, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.Token.TokenRequest.Builder> (JNIEnv.CallObjectMethod  (Handle, id_retrievalType_Lcom_ixdara_vim_api_common_token_TokenRetrievalType_, __args), JniHandleOwnership.TransferLocalRef);
 			}
 
 			static IntPtr id_schemeId_Ljava_lang_String_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.common.token']/class[@name='TokenRequest.Builder']/method[@name='schemeId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("schemeId", "(Ljava/lang/String;)Lcom/verifone/vim/api/common/token/TokenRequest$Builder;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.common.token']/class[@name='TokenRequest.Builder']/method[@name='schemeId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("schemeId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/common/token/TokenRequest$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Common.Token.TokenRequest.Builder? SchemeId (string? p0)
 			{
 				if (id_schemeId_Ljava_lang_String_ == IntPtr.Zero)
-					id_schemeId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "schemeId", "(Ljava/lang/String;)Lcom/verifone/vim/api/common/token/TokenRequest$Builder;");
+					id_schemeId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "schemeId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/common/token/TokenRequest$Builder;");
 				// The temporary Java string is released in finally whatever the outcome of the
 				// call.
 				IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -244,17 +244,17 @@ namespace Com.Ixdara.Vim.Api.Common.Token
 				}
 			}
 
-			static IntPtr id_type_Lcom_verifone_vim_api_common_token_TokenType_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.common.token']/class[@name='TokenRequest.Builder']/method[@name='type' and count(parameter)=1 and parameter[1][@type='com.verifone.vim.api.common.token.TokenType']]"
-			[Register ("type", "(Lcom/verifone/vim/api/common/token/TokenType;)Lcom/verifone/vim/api/common/token/TokenRequest$Builder;", "")]
+			static IntPtr id_type_Lcom_ixdara_vim_api_common_token_TokenType_;
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.common.token']/class[@name='TokenRequest.Builder']/method[@name='type' and count(parameter)=1 and parameter[1][@type='com.ixdara.vim.api.common.token.TokenType']]"
+			[Register ("type", "(Lcom/ixdara/vim/api/common/token/TokenType;)Lcom/ixdara/vim/api/common/token/TokenRequest$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Common.Token.TokenRequest.Builder? Type (global::Com.Ixdara.Vim.Api.Common.Token.TokenType? p0)
 			{
-				if (id_type_Lcom_verifone_vim_api_common_token_TokenType_ == IntPtr.Zero)
-					id_type_Lcom_verifone_vim_api_common_token_TokenType_ = JNIEnv.GetMethodID (class_ref, "type", "(Lcom/verifone/vim/api/common/token/TokenType;)Lcom/verifone/vim/api/common/token/TokenRequest$Builder;");
+				if (id_type_Lcom_ixdara_vim_api_common_token_TokenType_ == IntPtr.Zero)
+					id_type_Lcom_ixdara_vim_api_common_token_TokenType_ = JNIEnv.GetMethodID (class_ref, "type", "(Lcom/ixdara/vim/api/common/token/TokenType;)Lcom/ixdara/vim/api/common/token/TokenRequest$Builder;");
 				// Setters return the builder so calls can be chained before Build.
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.Token.TokenRequest.Builder> (JNIEnv.CallObjectMethod  (Handle, id_type_Lcom_verifone_vim_api_common_token_TokenType_, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.Token.TokenRequest.Builder> (JNIEnv.CallObjectMethod  (Handle, id_type_Lcom_ixdara_vim_api_common_token_TokenType_, __args), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 	}

@@ -4,8 +4,8 @@ using Com.Ixdara.Vim.Api.Common.Token;
 
 namespace Com.Ixdara.Vim.Api.Common.Token
 {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.verifone.vim.api.common.token']/class[@name='TokenRetrievalType']"
-	[global::Android.Runtime.Register ("com/verifone/vim/api/common/token/TokenRetrievalType", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.ixdara.vim.api.common.token']/class[@name='TokenRetrievalType']"
+	[global::Android.Runtime.Register ("com/ixdara/vim/api/common/token/TokenRetrievalType", DoNotGenerateAcw=true)]
 	public sealed class TokenRetrievalType : global::Java.Lang.Enum {
 		/// <summary>
 		/// Cached class reference for the Java enum TokenRetrievalType.
@@ -13,7 +13,7 @@ namespace Com.Ixdara.Vim.Api.Common.Token
 		internal new static IntPtr java_class_handle;
 		internal new static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/verifone/vim/api/common/token/TokenRetrievalType", ref java_class_handle);
+				return JNIEnv.FindClass ("com/ixdara/vim/api/common/token/TokenRetrievalType", ref java_class_handle);
 			}
 		}
 
@@ -31,14 +31,14 @@ namespace Com.Ixdara.Vim.Api.Common.Token
 		internal TokenRetrievalType (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		static IntPtr id_valueOf_Ljava_lang_String_;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.common.token']/class[@name='TokenRetrievalType']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register ("valueOf", "(Ljava/lang/String;)Lcom/verifone/vim/api/common/token/TokenRetrievalType;", "")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.common.token']/class[@name='TokenRetrievalType']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("valueOf", "(Ljava/lang/String;)Lcom/ixdara/vim/api/common/token/TokenRetrievalType;", "")]
 		public static unsafe global::Com.Ixdara.Vim.Api.Common.Token.TokenRetrievalType? ValueOf (string? p0)
 		{
 			// Static lookups use GetStaticMethodID and the class reference, since there is no
 			// instance handle.
 			if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
-				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/verifone/vim/api/common/token/TokenRetrievalType;");
+				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/ixdara/vim/api/common/token/TokenRetrievalType;");
 			// The name is copied into a Java string and released in finally; an unknown name makes
 			// the Java valueOf throw.
 			IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -53,12 +53,12 @@ namespace Com.Ixdara.Vim.Api.Common.Token
 		}
 
 		static IntPtr id_values;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.common.token']/class[@name='TokenRetrievalType']/method[@name='values' and count(parameter)=0]"
-		[Register ("values", "()[Lcom/verifone/vim/api/common/token/TokenRetrievalType;", "")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.common.token']/class[@name='TokenRetrievalType']/method[@name='values' and count(parameter)=0]"
+		[Register ("values", "()[Lcom/ixdara/vim/api/common/token/TokenRetrievalType;", "")]
 		public static TokenRetrievalType?[]? Values ()
 		{
 			if (id_values == IntPtr.Zero)
-				id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lcom/verifone/vim/api/common/token/TokenRetrievalType;");
+				id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lcom/ixdara/vim/api/common/token/TokenRetrievalType;");
 			// Returns a new managed array that wraps each Java enum constant; changing it does not
 			// alter the Java enum.
 			return (global::Com.Ixdara.Vim.Api.Common.Token.TokenRetrievalType?[]?) JNIEnv.GetArray (JNIEnv.CallStaticObjectMethod  (class_ref, id_values), JniHandleOwnership.TransferLocalRef, typeof (global::Com.Ixdara.Vim.Api.Common.Token.TokenRetrievalType));
@@ -69,12 +69,12 @@ namespace Com.Ixdara.Vim.Api.Common.Token
 		/// </summary>
 		static IntPtr CreateIfNotExisting_jfieldId;
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.verifone.vim.api.common.token']/class[@name='TokenRetrievalType']/field[@name='CreateIfNotExisting']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.ixdara.vim.api.common.token']/class[@name='TokenRetrievalType']/field[@name='CreateIfNotExisting']"
 		[Register ("CreateIfNotExisting")]
 		public static global::Com.Ixdara.Vim.Api.Common.Token.TokenRetrievalType? CreateIfNotExisting {
 			get {
 				if (CreateIfNotExisting_jfieldId == IntPtr.Zero)
-					CreateIfNotExisting_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "CreateIfNotExisting", "Lcom/verifone/vim/api/common/token/TokenRetrievalType;");
+					CreateIfNotExisting_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "CreateIfNotExisting", "Lcom/ixdara/vim/api/common/token/TokenRetrievalType;");
 				// Each read fetches the static field again and wraps the reference it gets back.
 				return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.Token.TokenRetrievalType> (JNIEnv.GetStaticObjectField (class_ref, CreateIfNotExisting_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
@@ -82,12 +82,12 @@ namespace Com.Ixdara.Vim.Api.Common.Token
 
 		static IntPtr RetrieveOnly_jfieldId;
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.verifone.vim.api.common.token']/class[@name='TokenRetrievalType']/field[@name='RetrieveOnly']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.ixdara.vim.api.common.token']/class[@name='TokenRetrievalType']/field[@name='RetrieveOnly']"
 		[Register ("RetrieveOnly")]
 		public static global::Com.Ixdara.Vim.Api.Common.Token.TokenRetrievalType? RetrieveOnly {
 			get {
 				if (RetrieveOnly_jfieldId == IntPtr.Zero)
-					RetrieveOnly_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "RetrieveOnly", "Lcom/verifone/vim/api/common/token/TokenRetrievalType;");
+					RetrieveOnly_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "RetrieveOnly", "Lcom/ixdara/vim/api/common/token/TokenRetrievalType;");
 				// RetrieveOnly reads the same way as CreateIfNotExisting; the two wrappers may be
 				// compared by calling Equals.
 				return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.Token.TokenRetrievalType> (JNIEnv.GetStaticObjectField (class_ref, RetrieveOnly_jfieldId), JniHandleOwnership.TransferLocalRef);

@@ -10,7 +10,7 @@ namespace Com.Ixdara.Vim.Api.Common.Transaction_totals {
 	/// <remarks>
 	/// <para>TransactionTotal contains the summarized totals per Payment Type (credit, debit, etc). </para>
 	/// </remarks>
-	[global::Android.Runtime.Register ("com/verifone/vim/api/common/transaction_totals/TransactionTotal", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/ixdara/vim/api/common/transaction_totals/TransactionTotal", DoNotGenerateAcw=true)]
 	public class TransactionTotal : global::Java.Lang.Object {
 		/// <summary>
 		/// Cached JNI class reference filled on first use by JNIEnv.FindClass; all method and field
@@ -26,7 +26,7 @@ namespace Com.Ixdara.Vim.Api.Common.Transaction_totals {
 		/// </summary>
 		internal static IntPtr class_ref {
 			get {
-				return JNIEnv.FindClass ("com/verifone/vim/api/common/transaction_totals/TransactionTotal", ref java_class_handle);
+				return JNIEnv.FindClass ("com/ixdara/vim/api/common/transaction_totals/TransactionTotal", ref java_class_handle);
 			}
 		}
 
@@ -96,7 +96,7 @@ namespace Com.Ixdara.Vim.Api.Common.Transaction_totals {
 		/// </summary>
 		static IntPtr id_getCardBrand;
 		public virtual unsafe string CardBrand {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.common.transaction_totals']/class[@name='TransactionTotal']/method[@name='getCardBrand']"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.common.transaction_totals']/class[@name='TransactionTotal']/method[@name='getCardBrand']"
 			[Register ("getCardBrand", "()Ljava/lang/String;", "GetGetCardBrandHandler")]
 			get {
 				if (id_getCardBrand == IntPtr.Zero)
@@ -134,7 +134,7 @@ namespace Com.Ixdara.Vim.Api.Common.Transaction_totals {
 
 		static IntPtr id_getHostReconciliationId;
 		public virtual unsafe string HostReconciliationId {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.common.transaction_totals']/class[@name='TransactionTotal']/method[@name='getHostReconciliationId']"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.common.transaction_totals']/class[@name='TransactionTotal']/method[@name='getHostReconciliationId']"
 			[Register ("getHostReconciliationId", "()Ljava/lang/String;", "GetGetHostReconciliationIdHandler")]
 			get {
 				if (id_getHostReconciliationId == IntPtr.Zero)
@@ -169,18 +169,18 @@ namespace Com.Ixdara.Vim.Api.Common.Transaction_totals {
 
 		static IntPtr id_getPaymentCurrency;
 		public virtual unsafe global::Com.Ixdara.Vim.Api.Common.CurrencyType PaymentCurrency {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.common.transaction_totals']/class[@name='TransactionTotal']/method[@name='getPaymentCurrency']"
-			[Register ("getPaymentCurrency", "()Lcom/verifone/vim/api/common/CurrencyType;", "GetGetPaymentCurrencyHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.common.transaction_totals']/class[@name='TransactionTotal']/method[@name='getPaymentCurrency']"
+			[Register ("getPaymentCurrency", "()Lcom/ixdara/vim/api/common/CurrencyType;", "GetGetPaymentCurrencyHandler")]
 			get {
 				if (id_getPaymentCurrency == IntPtr.Zero)
-					id_getPaymentCurrency = JNIEnv.GetMethodID (class_ref, "getPaymentCurrency", "()Lcom/verifone/vim/api/common/CurrencyType;");
+					id_getPaymentCurrency = JNIEnv.GetMethodID (class_ref, "getPaymentCurrency", "()Lcom/ixdara/vim/api/common/CurrencyType;");
 
 				// The wrapper takes over the local reference from the call; if Java returns null,
 				// the result is null.
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.CurrencyType> (JNIEnv.CallObjectMethod  (Handle, id_getPaymentCurrency), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.CurrencyType> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPaymentCurrency", "()Lcom/verifone/vim/api/common/CurrencyType;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.CurrencyType> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPaymentCurrency", "()Lcom/ixdara/vim/api/common/CurrencyType;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -204,16 +204,16 @@ namespace Com.Ixdara.Vim.Api.Common.Transaction_totals {
 
 		static IntPtr id_getPaymentInstrumentType;
 		public virtual unsafe global::Com.Ixdara.Vim.Api.Common.Payment_instrument_data.PaymentInstrumentType PaymentInstrumentType {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.common.transaction_totals']/class[@name='TransactionTotal']/method[@name='getPaymentInstrumentType']"
-			[Register ("getPaymentInstrumentType", "()Lcom/verifone/vim/api/common/payment_instrument_data/PaymentInstrumentType;", "GetGetPaymentInstrumentTypeHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.common.transaction_totals']/class[@name='TransactionTotal']/method[@name='getPaymentInstrumentType']"
+			[Register ("getPaymentInstrumentType", "()Lcom/ixdara/vim/api/common/payment_instrument_data/PaymentInstrumentType;", "GetGetPaymentInstrumentTypeHandler")]
 			get {
 				if (id_getPaymentInstrumentType == IntPtr.Zero)
-					id_getPaymentInstrumentType = JNIEnv.GetMethodID (class_ref, "getPaymentInstrumentType", "()Lcom/verifone/vim/api/common/payment_instrument_data/PaymentInstrumentType;");
+					id_getPaymentInstrumentType = JNIEnv.GetMethodID (class_ref, "getPaymentInstrumentType", "()Lcom/ixdara/vim/api/common/payment_instrument_data/PaymentInstrumentType;");
 
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.Payment_instrument_data.PaymentInstrumentType> (JNIEnv.CallObjectMethod  (Handle, id_getPaymentInstrumentType), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.Payment_instrument_data.PaymentInstrumentType> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPaymentInstrumentType", "()Lcom/verifone/vim/api/common/payment_instrument_data/PaymentInstrumentType;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.Payment_instrument_data.PaymentInstrumentType> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPaymentInstrumentType", "()Lcom/ixdara/vim/api/common/payment_instrument_data/PaymentInstrumentType;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -237,7 +237,7 @@ namespace Com.Ixdara.Vim.Api.Common.Transaction_totals {
 
 		static IntPtr id_getPaymentTotals;
 		public virtual unsafe global::System.Collections.Generic.IList<global::Com.Ixdara.Vim.Api.Common.Transaction_totals.PaymentTotal> PaymentTotals {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.common.transaction_totals']/class[@name='TransactionTotal']/method[@name='getPaymentTotals']"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.common.transaction_totals']/class[@name='TransactionTotal']/method[@name='getPaymentTotals']"
 			[Register ("getPaymentTotals", "()Ljava/util/List;", "GetGetPaymentTotalsHandler")]
 			get {
 				if (id_getPaymentTotals == IntPtr.Zero)
@@ -255,7 +255,7 @@ namespace Com.Ixdara.Vim.Api.Common.Transaction_totals {
 		/// Managed view of the nested Java class TransactionTotal$Builder; each setter returns the
 		/// builder so calls can be chained before Build.
 		/// </summary>
-		[global::Android.Runtime.Register ("com/verifone/vim/api/common/transaction_totals/TransactionTotal$Builder", DoNotGenerateAcw=true)]
+		[global::Android.Runtime.Register ("com/ixdara/vim/api/common/transaction_totals/TransactionTotal$Builder", DoNotGenerateAcw=true)]
 		public sealed class Builder : global::Java.Lang.Object {
 			/// <summary>
 			/// Declared with new because Builder has its own Java class and must not share the
@@ -265,7 +265,7 @@ namespace Com.Ixdara.Vim.Api.Common.Transaction_totals {
 
 			internal new static IntPtr class_ref {
 				get {
-					return JNIEnv.FindClass ("com/verifone/vim/api/common/transaction_totals/TransactionTotal$Builder", ref java_class_handle);
+					return JNIEnv.FindClass ("com/ixdara/vim/api/common/transaction_totals/TransactionTotal$Builder", ref java_class_handle);
 				}
 			}
 
@@ -292,7 +292,7 @@ namespace Com.Ixdara.Vim.Api.Common.Transaction_totals {
 			{ }
 
 			static IntPtr id_ctor;
-			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.verifone.vim.api.common.transaction_totals']/class[@name='TransactionTotal.Builder']/constructor[@name='TransactionTotal.Builder' and count(parameter)=0]"
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.ixdara.vim.api.common.transaction_totals']/class[@name='TransactionTotal.Builder']/constructor[@name='TransactionTotal.Builder' and count(parameter)=0]"
 			[Register (".ctor", "()V", "")]
 			public unsafe Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
@@ -321,24 +321,24 @@ namespace Com.Ixdara.Vim.Api.Common.Transaction_totals {
 				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
 			}
 			static IntPtr id_build;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.common.transaction_totals']/class[@name='TransactionTotal.Builder']/method[@name='build']"
-			[Register ("build", "()Lcom/verifone/vim/api/common/transaction_totals/TransactionTotal;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.common.transaction_totals']/class[@name='TransactionTotal.Builder']/method[@name='build']"
+			[Register ("build", "()Lcom/ixdara/vim/api/common/transaction_totals/TransactionTotal;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Common.Transaction_totals.TransactionTotal Build ()
 			{
 				if (id_build == IntPtr.Zero)
-					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/verifone/vim/api/common/transaction_totals/TransactionTotal;");
+					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/ixdara/vim/api/common/transaction_totals/TransactionTotal;");
 				// Returns a new managed wrapper over the Java TransactionTotal; it takes over the
 				// local reference from the call.
 				return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.Transaction_totals.TransactionTotal> (JNIEnv.CallObjectMethod (Handle, id_build), JniHandleOwnership.TransferLocalRef);
 			}
 
 			static IntPtr id_cardBrand_Ljava_lang_String_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.common.transaction_totals']/class[@name='TransactionTotal.Builder']/method[@name='cardBrand' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("cardBrand", "(Ljava/lang/String;)Lcom/verifone/vim/api/common/transaction_totals/TransactionTotal$Builder;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.common.transaction_totals']/class[@name='TransactionTotal.Builder']/method[@name='cardBrand' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("cardBrand", "(Ljava/lang/String;)Lcom/ixdara/vim/api/common/transaction_totals/TransactionTotal$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Common.Transaction_totals.TransactionTotal.Builder CardBrand (string p0)
 			{
 				if (id_cardBrand_Ljava_lang_String_ == IntPtr.Zero)
-					id_cardBrand_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "cardBrand", "(Ljava/lang/String;)Lcom/verifone/vim/api/common/transaction_totals/TransactionTotal$Builder;");
+					id_cardBrand_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "cardBrand", "(Ljava/lang/String;)Lcom/ixdara/vim/api/common/transaction_totals/TransactionTotal$Builder;");
 				// The Java string is a local reference created for this call; the finally block
 				// deletes it even when the call throws.
 				IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -353,12 +353,12 @@ namespace Com.Ixdara.Vim.Api.Common.Transaction_totals {
 			}
 
 			static IntPtr id_hostReconciliationId_Ljava_lang_String_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.common.transaction_totals']/class[@name='TransactionTotal.Builder']/method[@name='hostReconciliationId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("hostReconciliationId", "(Ljava/lang/String;)Lcom/verifone/vim/api/common/transaction_totals/TransactionTotal$Builder;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.common.transaction_totals']/class[@name='TransactionTotal.Builder']/method[@name='hostReconciliationId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("hostReconciliationId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/common/transaction_totals/TransactionTotal$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Common.Transaction_totals.TransactionTotal.Builder HostReconciliationId (string p0)
 			{
 				if (id_hostReconciliationId_Ljava_lang_String_ == IntPtr.Zero)
-					id_hostReconciliationId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "hostReconciliationId", "(Ljava/lang/String;)Lcom/verifone/vim/api/common/transaction_totals/TransactionTotal$Builder;");
+					id_hostReconciliationId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "hostReconciliationId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/common/transaction_totals/TransactionTotal$Builder;");
 				// Same local-reference handling as CardBrand: created before the call, released in
 				// finally.
 				IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -370,35 +370,35 @@ namespace Com.Ixdara.Vim.Api.Common.Transaction_totals {
 				}
 			}
 
-			static IntPtr id_paymentCurrency_Lcom_verifone_vim_api_common_CurrencyType_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.common.transaction_totals']/class[@name='TransactionTotal.Builder']/method[@name='paymentCurrency' and count(parameter)=1 and parameter[1][@type='com.verifone.vim.api.common.CurrencyType']]"
-			[Register ("paymentCurrency", "(Lcom/verifone/vim/api/common/CurrencyType;)Lcom/verifone/vim/api/common/transaction_totals/TransactionTotal$Builder;", "")]
+			static IntPtr id_paymentCurrency_Lcom_ixdara_vim_api_common_CurrencyType_;
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.common.transaction_totals']/class[@name='TransactionTotal.Builder']/method[@name='paymentCurrency' and count(parameter)=1 and parameter[1][@type='com.ixdara.vim.api.common.CurrencyType']]"
+			[Register ("paymentCurrency", "(Lcom/ixdara/vim/api/common/CurrencyType;)Lcom/ixdara/vim/api/common/transaction_totals/TransactionTotal$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Common.Transaction_totals.TransactionTotal.Builder PaymentCurrency (global::Com.Ixdara.Vim.Api.Common.CurrencyType p0)
 			{
-				if (id_paymentCurrency_Lcom_verifone_vim_api_common_CurrencyType_ == IntPtr.Zero)
-					id_paymentCurrency_Lcom_verifone_vim_api_common_CurrencyType_ = JNIEnv.GetMethodID (class_ref, "paymentCurrency", "(Lcom/verifone/vim/api/common/CurrencyType;)Lcom/verifone/vim/api/common/transaction_totals/TransactionTotal$Builder;");
+				if (id_paymentCurrency_Lcom_ixdara_vim_api_common_CurrencyType_ == IntPtr.Zero)
+					id_paymentCurrency_Lcom_ixdara_vim_api_common_CurrencyType_ = JNIEnv.GetMethodID (class_ref, "paymentCurrency", "(Lcom/ixdara/vim/api/common/CurrencyType;)Lcom/ixdara/vim/api/common/transaction_totals/TransactionTotal$Builder;");
 				// The wrapper's handle is passed straight through, so unlike the string setters
 				// nothing is created here or freed afterwards.
-				return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.Transaction_totals.TransactionTotal.Builder> (JNIEnv.CallObjectMethod (Handle, id_paymentCurrency_Lcom_verifone_vim_api_common_CurrencyType_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.Transaction_totals.TransactionTotal.Builder> (JNIEnv.CallObjectMethod (Handle, id_paymentCurrency_Lcom_ixdara_vim_api_common_CurrencyType_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 			}
 
-			static IntPtr id_paymentInstrumentType_Lcom_verifone_vim_api_common_payment_instrument_data_PaymentInstrumentType_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.common.transaction_totals']/class[@name='TransactionTotal.Builder']/method[@name='paymentInstrumentType' and count(parameter)=1 and parameter[1][@type='com.verifone.vim.api.common.payment_instrument_data.PaymentInstrumentType']]"
-			[Register ("paymentInstrumentType", "(Lcom/verifone/vim/api/common/payment_instrument_data/PaymentInstrumentType;)Lcom/verifone/vim/api/common/transaction_totals/TransactionTotal$Builder;", "")]
+			static IntPtr id_paymentInstrumentType_Lcom_ixdara_vim_api_common_payment_instrument_data_PaymentInstrumentType_;
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.common.transaction_totals']/class[@name='TransactionTotal.Builder']/method[@name='paymentInstrumentType' and count(parameter)=1 and parameter[1][@type='com.ixdara.vim.api.common.payment_instrument_data.PaymentInstrumentType']]"
+			[Register ("paymentInstrumentType", "(Lcom/ixdara/vim/api/common/payment_instrument_data/PaymentInstrumentType;)Lcom/ixdara/vim/api/common/transaction_totals/TransactionTotal$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Common.Transaction_totals.TransactionTotal.Builder PaymentInstrumentType (global::Com.Ixdara.Vim.Api.Common.Payment_instrument_data.PaymentInstrumentType p0)
 			{
-				if (id_paymentInstrumentType_Lcom_verifone_vim_api_common_payment_instrument_data_PaymentInstrumentType_ == IntPtr.Zero)
-					id_paymentInstrumentType_Lcom_verifone_vim_api_common_payment_instrument_data_PaymentInstrumentType_ = JNIEnv.GetMethodID (class_ref, "paymentInstrumentType", "(Lcom/verifone/vim/api/common/payment_instrument_data/PaymentInstrumentType;)Lcom/verifone/vim/api/common/transaction_totals/TransactionTotal$Builder;");
-				return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.Transaction_totals.TransactionTotal.Builder> (JNIEnv.CallObjectMethod (Handle, id_paymentInstrumentType_Lcom_verifone_vim_api_common_payment_instrument_data_PaymentInstrumentType_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+				if (id_paymentInstrumentType_Lcom_ixdara_vim_api_common_payment_instrument_data_PaymentInstrumentType_ == IntPtr.Zero)
+					id_paymentInstrumentType_Lcom_ixdara_vim_api_common_payment_instrument_data_PaymentInstrumentType_ = JNIEnv.GetMethodID (class_ref, "paymentInstrumentType", "(Lcom/ixdara/vim/api/common/payment_instrument_data/PaymentInstrumentType;)Lcom/ixdara/vim/api/common/transaction_totals/TransactionTotal$Builder;");
+				return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.Transaction_totals.TransactionTotal.Builder> (JNIEnv.CallObjectMethod (Handle, id_paymentInstrumentType_Lcom_ixdara_vim_api_common_payment_instrument_data_PaymentInstrumentType_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 			}
 
 			static IntPtr id_paymentTotals_Ljava_util_List_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.common.transaction_totals']/class[@name='TransactionTotal.Builder']/method[@name='paymentTotals' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;com.verifone.vim.api.common.transaction_totals.PaymentTotal&gt;']]"
-			[Register ("paymentTotals", "(Ljava/util/List;)Lcom/verifone/vim/api/common/transaction_totals/TransactionTotal$Builder;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.common.transaction_totals']/class[@name='TransactionTotal.Builder']/method[@name='paymentTotals' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;com.ixdara.vim.api.common.transaction_totals.PaymentTotal&gt;']]"
+			[Register ("paymentTotals", "(Ljava/util/List;)Lcom/ixdara/vim/api/common/transaction_totals/TransactionTotal$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Common.Transaction_totals.TransactionTotal.Builder PaymentTotals (global::System.Collections.Generic.IList<global::Com.Ixdara.Vim.Api.Common.Transaction_totals.PaymentTotal> p0)
 			{
 				if (id_paymentTotals_Ljava_util_List_ == IntPtr.Zero)
-					id_paymentTotals_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "paymentTotals", "(Ljava/util/List;)Lcom/verifone/vim/api/common/transaction_totals/TransactionTotal$Builder;");
+					id_paymentTotals_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "paymentTotals", "(Ljava/util/List;)Lcom/ixdara/vim/api/common/transaction_totals/TransactionTotal$Builder;");
 				// Converts the managed list into a Java list local reference; it is released in
 				// finally once the call returns.
 				IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Ixdara.Vim.Api.Common.Transaction_totals.PaymentTotal>.ToLocalJniHandle (p0);

@@ -8,10 +8,10 @@ namespace Com.Ixdara.Vim.Api.Common.Transaction_totals
     /// DoNotGenerateAcw marks this as a wrapper over an existing Java class, so no Java callable
     /// wrapper is generated for it.
     /// </summary>
-    [Register("com/verifone/vim/api/common/transaction_totals/PaymentTotal", DoNotGenerateAcw = true)]
+    [Register("com/ixdara/vim/api/common/transaction_totals/PaymentTotal", DoNotGenerateAcw = true)]
     public class PaymentTotal : Java.Lang.Object
     {
-        private const string JniClassName = "com/verifone/vim/api/common/transaction_totals/PaymentTotal";
+        private const string JniClassName = "com/ixdara/vim/api/common/transaction_totals/PaymentTotal";
 
         /// <summary>
         /// The handle is filled lazily by FindClass on first use and reused after that.
@@ -150,10 +150,10 @@ namespace Com.Ixdara.Vim.Api.Common.Transaction_totals
 
         public virtual TransactionTotalType TransactionTotalType
         {
-            [Register("getTransactionTotalType", "()Lcom/verifone/vim/api/common/transaction_totals/TransactionTotalType;", "GetGetTransactionTotalTypeHandler")]
+            [Register("getTransactionTotalType", "()Lcom/ixdara/vim/api/common/transaction_totals/TransactionTotalType;", "GetGetTransactionTotalTypeHandler")]
             get
             {
-                const string signature = "()Lcom/verifone/vim/api/common/transaction_totals/TransactionTotalType;";
+                const string signature = "()Lcom/ixdara/vim/api/common/transaction_totals/TransactionTotalType;";
                 if (id_getTransactionTotalType == IntPtr.Zero)
                     id_getTransactionTotalType = JNIEnv.GetMethodID(class_ref, "getTransactionTotalType", signature);
 
@@ -171,15 +171,15 @@ namespace Com.Ixdara.Vim.Api.Common.Transaction_totals
             }
         }
 
-        [Register("com/verifone/vim/api/common/transaction_totals/PaymentTotal$Builder", DoNotGenerateAcw = true)]
+        [Register("com/ixdara/vim/api/common/transaction_totals/PaymentTotal$Builder", DoNotGenerateAcw = true)]
         public sealed class Builder : Java.Lang.Object
         {
-            private const string JniBuilderClassName = "com/verifone/vim/api/common/transaction_totals/PaymentTotal$Builder";
+            private const string JniBuilderClassName = "com/ixdara/vim/api/common/transaction_totals/PaymentTotal$Builder";
             /// <summary>
             /// This is the shared tail of every setter's JNI signature. Each setter prepends its
             /// own "(" and parameter type to it, giving for example "(I)L...PaymentTotal$Builder;".
             /// </summary>
-            private const string BuilderReturn = ")Lcom/verifone/vim/api/common/transaction_totals/PaymentTotal$Builder;";
+            private const string BuilderReturn = ")Lcom/ixdara/vim/api/common/transaction_totals/PaymentTotal$Builder;";
 
             internal static IntPtr java_class_handle;
 
@@ -244,11 +244,11 @@ namespace Com.Ixdara.Vim.Api.Common.Transaction_totals
                 JNIEnv.FinishCreateInstance(Handle, class_ref, id_ctor, noArgs);
             }
 
-            [Register("build", "()Lcom/verifone/vim/api/common/transaction_totals/PaymentTotal;", "")]
+            [Register("build", "()Lcom/ixdara/vim/api/common/transaction_totals/PaymentTotal;", "")]
             public PaymentTotal Build()
             {
                 if (id_build == IntPtr.Zero)
-                    id_build = JNIEnv.GetMethodID(class_ref, "build", "()Lcom/verifone/vim/api/common/transaction_totals/PaymentTotal;");
+                    id_build = JNIEnv.GetMethodID(class_ref, "build", "()Lcom/ixdara/vim/api/common/transaction_totals/PaymentTotal;");
 
                 // Each call asks the Java builder for a PaymentTotal built from the values set so
                 // far.
@@ -256,7 +256,7 @@ namespace Com.Ixdara.Vim.Api.Common.Transaction_totals
                 return GetObject<PaymentTotal>(result, JniHandleOwnership.TransferLocalRef);
             }
 
-            [Register("transactionAmount", "(Ljava/math/BigDecimal;)Lcom/verifone/vim/api/common/transaction_totals/PaymentTotal$Builder;", "")]
+            [Register("transactionAmount", "(Ljava/math/BigDecimal;)Lcom/ixdara/vim/api/common/transaction_totals/PaymentTotal$Builder;", "")]
             public PaymentTotal.Builder TransactionAmount(Java.Math.BigDecimal p0)
             {
                 if (id_transactionAmount == IntPtr.Zero)
@@ -271,7 +271,7 @@ namespace Com.Ixdara.Vim.Api.Common.Transaction_totals
                 return GetObject<PaymentTotal.Builder>(result, JniHandleOwnership.TransferLocalRef);
             }
 
-            [Register("transactionCount", "(I)Lcom/verifone/vim/api/common/transaction_totals/PaymentTotal$Builder;", "")]
+            [Register("transactionCount", "(I)Lcom/ixdara/vim/api/common/transaction_totals/PaymentTotal$Builder;", "")]
             public PaymentTotal.Builder TransactionCount(int p0)
             {
                 if (id_transactionCount == IntPtr.Zero)
@@ -282,11 +282,11 @@ namespace Com.Ixdara.Vim.Api.Common.Transaction_totals
                 return GetObject<PaymentTotal.Builder>(result, JniHandleOwnership.TransferLocalRef);
             }
 
-            [Register("transactionTotalType", "(Lcom/verifone/vim/api/common/transaction_totals/TransactionTotalType;)Lcom/verifone/vim/api/common/transaction_totals/PaymentTotal$Builder;", "")]
+            [Register("transactionTotalType", "(Lcom/ixdara/vim/api/common/transaction_totals/TransactionTotalType;)Lcom/ixdara/vim/api/common/transaction_totals/PaymentTotal$Builder;", "")]
             public PaymentTotal.Builder TransactionTotalType(TransactionTotalType p0)
             {
                 if (id_transactionTotalType == IntPtr.Zero)
-                    id_transactionTotalType = JNIEnv.GetMethodID(class_ref, "transactionTotalType", "(Lcom/verifone/vim/api/common/transaction_totals/TransactionTotalType;" + BuilderReturn);
+                    id_transactionTotalType = JNIEnv.GetMethodID(class_ref, "transactionTotalType", "(Lcom/ixdara/vim/api/common/transaction_totals/TransactionTotalType;" + BuilderReturn);
 
                 var args = new JValue[] { new JValue((IJavaObject)p0) };
                 IntPtr result = JNIEnv.CallObjectMethod(Handle, id_transactionTotalType, args);

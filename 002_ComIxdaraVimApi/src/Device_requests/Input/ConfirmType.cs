@@ -6,7 +6,7 @@ namespace Com.Ixdara.Vim.Api.Device_requests.Input
 	/// <summary>
 	/// Binds the Java enum ConfirmType, which has two constants, No and Yes.
 	/// </summary>
-	[global::Android.Runtime.Register("com/verifone/vim/api/device_requests/input/ConfirmType", DoNotGenerateAcw = true)]
+	[global::Android.Runtime.Register("com/ixdara/vim/api/device_requests/input/ConfirmType", DoNotGenerateAcw = true)]
 	public sealed class ConfirmType : global::Java.Lang.Enum
 	{
 		/// <summary>
@@ -20,7 +20,7 @@ namespace Com.Ixdara.Vim.Api.Device_requests.Input
 				// The field is read on every access, but it always refers to the same Java enum
 				// constant.
 				if (No_jfieldId == IntPtr.Zero)
-					No_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "No", "Lcom/verifone/vim/api/device_requests/input/ConfirmType;");
+					No_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "No", "Lcom/ixdara/vim/api/device_requests/input/ConfirmType;");
 				return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Device_requests.Input.ConfirmType>(JNIEnv.GetStaticObjectField(class_ref, No_jfieldId), JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
@@ -31,7 +31,7 @@ namespace Com.Ixdara.Vim.Api.Device_requests.Input
 		{
 			get {
 				if (Yes_jfieldId == IntPtr.Zero)
-					Yes_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "Yes", "Lcom/verifone/vim/api/device_requests/input/ConfirmType;");
+					Yes_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "Yes", "Lcom/ixdara/vim/api/device_requests/input/ConfirmType;");
 				return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Device_requests.Input.ConfirmType>(JNIEnv.GetStaticObjectField(class_ref, Yes_jfieldId), JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
@@ -43,7 +43,7 @@ namespace Com.Ixdara.Vim.Api.Device_requests.Input
 		internal static new IntPtr java_class_handle;
 		internal static new IntPtr class_ref
 		{
-			get { return JNIEnv.FindClass("com/verifone/vim/api/device_requests/input/ConfirmType", ref java_class_handle); }
+			get { return JNIEnv.FindClass("com/ixdara/vim/api/device_requests/input/ConfirmType", ref java_class_handle); }
 		}
 
 		protected override IntPtr ThresholdClass
@@ -59,14 +59,14 @@ namespace Com.Ixdara.Vim.Api.Device_requests.Input
 		internal ConfirmType (IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
 		static IntPtr id_valueOf_Ljava_lang_String_;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.device_requests.input']/class[@name='ConfirmType']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register("valueOf", "(Ljava/lang/String;)Lcom/verifone/vim/api/device_requests/input/ConfirmType;", "")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.device_requests.input']/class[@name='ConfirmType']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register("valueOf", "(Ljava/lang/String;)Lcom/ixdara/vim/api/device_requests/input/ConfirmType;", "")]
 		public static unsafe global::Com.Ixdara.Vim.Api.Device_requests.Input.ConfirmType? ValueOf(string? p0)
 		{
 			// Static method id cached after the first lookup; a name that matches no constant
 			// makes the Java valueOf throw.
 			if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
-				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID(class_ref, "valueOf", "(Ljava/lang/String;)Lcom/verifone/vim/api/device_requests/input/ConfirmType;");
+				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID(class_ref, "valueOf", "(Ljava/lang/String;)Lcom/ixdara/vim/api/device_requests/input/ConfirmType;");
 			// The temporary Java string is deleted in finally, whether the lookup succeeds or
 			// throws.
 			IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -80,12 +80,12 @@ namespace Com.Ixdara.Vim.Api.Device_requests.Input
 		}
 
 		static IntPtr id_values;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.device_requests.input']/class[@name='ConfirmType']/method[@name='values' and count(parameter)=0]"
-		[Register("values", "()[Lcom/verifone/vim/api/device_requests/input/ConfirmType;", "")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.device_requests.input']/class[@name='ConfirmType']/method[@name='values' and count(parameter)=0]"
+		[Register("values", "()[Lcom/ixdara/vim/api/device_requests/input/ConfirmType;", "")]
 		public static unsafe global::Com.Ixdara.Vim.Api.Device_requests.Input.ConfirmType?[]? Values()
 		{
 			if (id_values == IntPtr.Zero)
-				id_values = JNIEnv.GetStaticMethodID(class_ref, "values", "()[Lcom/verifone/vim/api/device_requests/input/ConfirmType;");
+				id_values = JNIEnv.GetStaticMethodID(class_ref, "values", "()[Lcom/ixdara/vim/api/device_requests/input/ConfirmType;");
 			// Copies the Java array into a managed array of wrappers; GetArray takes ownership of
 			// the local array reference.
 			return (global::Com.Ixdara.Vim.Api.Device_requests.Input.ConfirmType?[]?)JNIEnv.GetArray(JNIEnv.CallStaticObjectMethod(class_ref, id_values), JniHandleOwnership.TransferLocalRef, typeof(global::Com.Ixdara.Vim.Api.Device_requests.Input.ConfirmType));

@@ -4,8 +4,8 @@ using Android.Runtime;
 
 namespace Com.Ixdara.Vim.Api.Device_requests.Input
 {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.verifone.vim.api.device_requests.input']/interface[@name='InputReceiver']"
-	[global::Android.Runtime.Register ("com/verifone/vim/api/device_requests/input/InputReceiver", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.ixdara.vim.api.device_requests.input']/interface[@name='InputReceiver']"
+	[global::Android.Runtime.Register ("com/ixdara/vim/api/device_requests/input/InputReceiver", DoNotGenerateAcw=true)]
 	internal class IInputReceiverInvoker : global::Java.Lang.Object, IInputReceiver {
 		IntPtr class_ref;
 
@@ -13,7 +13,7 @@ namespace Com.Ixdara.Vim.Api.Device_requests.Input
 		/// Resolved once when the type is initialised; Validate checks every incoming handle
 		/// against it.
 		/// </summary>
-		static IntPtr java_class_ref = JNIEnv.FindClass ("com/verifone/vim/api/device_requests/input/InputReceiver");
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/ixdara/vim/api/device_requests/input/InputReceiver");
 
 		static Delegate cb_inputCancel;
 #pragma warning disable 0169
@@ -63,7 +63,7 @@ namespace Com.Ixdara.Vim.Api.Device_requests.Input
 		{
 			if (!JNIEnv.IsInstanceOf (handle, java_class_ref)) {
 				throw new global::System.InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
-					JNIEnv.GetClassNameFromInstance (handle), "com.verifone.vim.api.device_requests.input.InputReceiver"));
+					JNIEnv.GetClassNameFromInstance (handle), "com.ixdara.vim.api.device_requests.input.InputReceiver"));
 			}
 			return handle;
 		}
@@ -93,16 +93,16 @@ namespace Com.Ixdara.Vim.Api.Device_requests.Input
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
-		static Delegate cb_inputConfirmation_Lcom_verifone_vim_api_device_requests_input_ConfirmType_;
+		static Delegate cb_inputConfirmation_Lcom_ixdara_vim_api_device_requests_input_ConfirmType_;
 #pragma warning disable 0169
-		static Delegate GetInputConfirmation_Lcom_verifone_vim_api_device_requests_input_ConfirmType_Handler ()
+		static Delegate GetInputConfirmation_Lcom_ixdara_vim_api_device_requests_input_ConfirmType_Handler ()
 		{
-			if (cb_inputConfirmation_Lcom_verifone_vim_api_device_requests_input_ConfirmType_ == null)
-				cb_inputConfirmation_Lcom_verifone_vim_api_device_requests_input_ConfirmType_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_InputConfirmation_Lcom_verifone_vim_api_device_requests_input_ConfirmType_);
-			return cb_inputConfirmation_Lcom_verifone_vim_api_device_requests_input_ConfirmType_;
+			if (cb_inputConfirmation_Lcom_ixdara_vim_api_device_requests_input_ConfirmType_ == null)
+				cb_inputConfirmation_Lcom_ixdara_vim_api_device_requests_input_ConfirmType_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_InputConfirmation_Lcom_ixdara_vim_api_device_requests_input_ConfirmType_);
+			return cb_inputConfirmation_Lcom_ixdara_vim_api_device_requests_input_ConfirmType_;
 		}
 
-		static void n_InputConfirmation_Lcom_verifone_vim_api_device_requests_input_ConfirmType_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static void n_InputConfirmation_Lcom_ixdara_vim_api_device_requests_input_ConfirmType_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.Ixdara.Vim.Api.Device_requests.Input.IInputReceiver __this = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Device_requests.Input.IInputReceiver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Ixdara.Vim.Api.Device_requests.Input.ConfirmType p0 = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Device_requests.Input.ConfirmType> (native_p0, JniHandleOwnership.DoNotTransfer);
@@ -110,26 +110,26 @@ namespace Com.Ixdara.Vim.Api.Device_requests.Input
 		}
 #pragma warning restore 0169
 
-		IntPtr id_inputConfirmation_Lcom_verifone_vim_api_device_requests_input_ConfirmType_;
+		IntPtr id_inputConfirmation_Lcom_ixdara_vim_api_device_requests_input_ConfirmType_;
 		public unsafe void InputConfirmation (global::Com.Ixdara.Vim.Api.Device_requests.Input.ConfirmType p0)
 		{
-			if (id_inputConfirmation_Lcom_verifone_vim_api_device_requests_input_ConfirmType_ == IntPtr.Zero)
-				id_inputConfirmation_Lcom_verifone_vim_api_device_requests_input_ConfirmType_ = JNIEnv.GetMethodID (class_ref, "inputConfirmation", "(Lcom/verifone/vim/api/device_requests/input/ConfirmType;)V");
+			if (id_inputConfirmation_Lcom_ixdara_vim_api_device_requests_input_ConfirmType_ == IntPtr.Zero)
+				id_inputConfirmation_Lcom_ixdara_vim_api_device_requests_input_ConfirmType_ = JNIEnv.GetMethodID (class_ref, "inputConfirmation", "(Lcom/ixdara/vim/api/device_requests/input/ConfirmType;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			JNIEnv.CallVoidMethod  (Handle, id_inputConfirmation_Lcom_verifone_vim_api_device_requests_input_ConfirmType_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_inputConfirmation_Lcom_ixdara_vim_api_device_requests_input_ConfirmType_, __args);
 		}
 
-		static Delegate cb_inputSignature_Lcom_verifone_vim_api_common_signature_capture_Signature_;
+		static Delegate cb_inputSignature_Lcom_ixdara_vim_api_common_signature_capture_Signature_;
 #pragma warning disable 0169
-		static Delegate GetInputSignature_Lcom_verifone_vim_api_common_signature_capture_Signature_Handler ()
+		static Delegate GetInputSignature_Lcom_ixdara_vim_api_common_signature_capture_Signature_Handler ()
 		{
-			if (cb_inputSignature_Lcom_verifone_vim_api_common_signature_capture_Signature_ == null)
-				cb_inputSignature_Lcom_verifone_vim_api_common_signature_capture_Signature_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_InputSignature_Lcom_verifone_vim_api_common_signature_capture_Signature_);
-			return cb_inputSignature_Lcom_verifone_vim_api_common_signature_capture_Signature_;
+			if (cb_inputSignature_Lcom_ixdara_vim_api_common_signature_capture_Signature_ == null)
+				cb_inputSignature_Lcom_ixdara_vim_api_common_signature_capture_Signature_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_InputSignature_Lcom_ixdara_vim_api_common_signature_capture_Signature_);
+			return cb_inputSignature_Lcom_ixdara_vim_api_common_signature_capture_Signature_;
 		}
 
-		static void n_InputSignature_Lcom_verifone_vim_api_common_signature_capture_Signature_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static void n_InputSignature_Lcom_ixdara_vim_api_common_signature_capture_Signature_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.Ixdara.Vim.Api.Device_requests.Input.IInputReceiver __this = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Device_requests.Input.IInputReceiver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Ixdara.Vim.Api.Common.Signature_capture.Signature p0 = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Common.Signature_capture.Signature> (native_p0, JniHandleOwnership.DoNotTransfer);
@@ -137,14 +137,14 @@ namespace Com.Ixdara.Vim.Api.Device_requests.Input
 		}
 #pragma warning restore 0169
 
-		IntPtr id_inputSignature_Lcom_verifone_vim_api_common_signature_capture_Signature_;
+		IntPtr id_inputSignature_Lcom_ixdara_vim_api_common_signature_capture_Signature_;
 		public unsafe void InputSignature (global::Com.Ixdara.Vim.Api.Common.Signature_capture.Signature p0)
 		{
-			if (id_inputSignature_Lcom_verifone_vim_api_common_signature_capture_Signature_ == IntPtr.Zero)
-				id_inputSignature_Lcom_verifone_vim_api_common_signature_capture_Signature_ = JNIEnv.GetMethodID (class_ref, "inputSignature", "(Lcom/verifone/vim/api/common/signature_capture/Signature;)V");
+			if (id_inputSignature_Lcom_ixdara_vim_api_common_signature_capture_Signature_ == IntPtr.Zero)
+				id_inputSignature_Lcom_ixdara_vim_api_common_signature_capture_Signature_ = JNIEnv.GetMethodID (class_ref, "inputSignature", "(Lcom/ixdara/vim/api/common/signature_capture/Signature;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			JNIEnv.CallVoidMethod  (Handle, id_inputSignature_Lcom_verifone_vim_api_common_signature_capture_Signature_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_inputSignature_Lcom_ixdara_vim_api_common_signature_capture_Signature_, __args);
 		}
 
 		static Delegate cb_inputText_Ljava_lang_String_;

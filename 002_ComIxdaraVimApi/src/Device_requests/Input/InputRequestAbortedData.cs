@@ -4,15 +4,15 @@ using Android.Runtime;
 
 namespace Com.Ixdara.Vim.Api.Device_requests.Input
 {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.verifone.vim.api.device_requests.input']/class[@name='InputRequestAbortedData']"
-	[global::Android.Runtime.Register ("com/verifone/vim/api/device_requests/input/InputRequestAbortedData", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.ixdara.vim.api.device_requests.input']/class[@name='InputRequestAbortedData']"
+	[global::Android.Runtime.Register ("com/ixdara/vim/api/device_requests/input/InputRequestAbortedData", DoNotGenerateAcw=true)]
 	public class InputRequestAbortedData : global::Java.Lang.Object {
 		internal new static IntPtr java_class_handle;
 		internal new static IntPtr class_ref {
 			get {
 				// FindClass with a ref handle looks the class up on first use and reuses the
 				// stored handle afterwards.
-				return JNIEnv.FindClass ("com/verifone/vim/api/device_requests/input/InputRequestAbortedData", ref java_class_handle);
+				return JNIEnv.FindClass ("com/ixdara/vim/api/device_requests/input/InputRequestAbortedData", ref java_class_handle);
 			}
 		}
 
@@ -50,7 +50,7 @@ namespace Com.Ixdara.Vim.Api.Device_requests.Input
 
 		static IntPtr id_getEcrId;
 		public virtual unsafe string EcrId {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.device_requests.input']/class[@name='InputRequestAbortedData']/method[@name='getEcrId' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.device_requests.input']/class[@name='InputRequestAbortedData']/method[@name='getEcrId' and count(parameter)=0]"
 			[Register ("getEcrId", "()Ljava/lang/String;", "GetGetEcrIdHandler")]
 			get {
 				if (id_getEcrId == IntPtr.Zero)
@@ -83,7 +83,7 @@ namespace Com.Ixdara.Vim.Api.Device_requests.Input
 
 		static IntPtr id_getTerminalId;
 		public virtual unsafe string TerminalId {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.device_requests.input']/class[@name='InputRequestAbortedData']/method[@name='getTerminalId' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.device_requests.input']/class[@name='InputRequestAbortedData']/method[@name='getTerminalId' and count(parameter)=0]"
 			[Register ("getTerminalId", "()Ljava/lang/String;", "GetGetTerminalIdHandler")]
 			get {
 				if (id_getTerminalId == IntPtr.Zero)
@@ -95,13 +95,13 @@ namespace Com.Ixdara.Vim.Api.Device_requests.Input
 			}
 		}
 
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.verifone.vim.api.device_requests.input']/class[@name='InputRequestAbortedData.Builder']"
-		[global::Android.Runtime.Register ("com/verifone/vim/api/device_requests/input/InputRequestAbortedData$Builder", DoNotGenerateAcw=true)]
+		// Metadata.xml XPath class reference: path="/api/package[@name='com.ixdara.vim.api.device_requests.input']/class[@name='InputRequestAbortedData.Builder']"
+		[global::Android.Runtime.Register ("com/ixdara/vim/api/device_requests/input/InputRequestAbortedData$Builder", DoNotGenerateAcw=true)]
 		public sealed class Builder : global::Java.Lang.Object {
 			internal new static IntPtr java_class_handle;
 			internal new static IntPtr class_ref {
 				get {
-					return JNIEnv.FindClass ("com/verifone/vim/api/device_requests/input/InputRequestAbortedData$Builder", ref java_class_handle);
+					return JNIEnv.FindClass ("com/ixdara/vim/api/device_requests/input/InputRequestAbortedData$Builder", ref java_class_handle);
 				}
 			}
 		
@@ -120,7 +120,7 @@ namespace Com.Ixdara.Vim.Api.Device_requests.Input
 			internal Builder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 			static IntPtr id_ctor;
-			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.verifone.vim.api.device_requests.input']/class[@name='InputRequestAbortedData.Builder']/constructor[@name='InputRequestAbortedData.Builder' and count(parameter)=0]"
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.ixdara.vim.api.device_requests.input']/class[@name='InputRequestAbortedData.Builder']/constructor[@name='InputRequestAbortedData.Builder' and count(parameter)=0]"
 			[Register (".ctor", "()V", "")]
 			public unsafe Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
@@ -152,24 +152,24 @@ namespace Com.Ixdara.Vim.Api.Device_requests.Input
 			}
 
 			static IntPtr id_build;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.device_requests.input']/class[@name='InputRequestAbortedData.Builder']/method[@name='build' and count(parameter)=0]"
-			[Register ("build", "()Lcom/verifone/vim/api/device_requests/input/InputRequestAbortedData;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.device_requests.input']/class[@name='InputRequestAbortedData.Builder']/method[@name='build' and count(parameter)=0]"
+			[Register ("build", "()Lcom/ixdara/vim/api/device_requests/input/InputRequestAbortedData;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Device_requests.Input.InputRequestAbortedData Build ()
 			{
 				if (id_build == IntPtr.Zero)
-					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/verifone/vim/api/device_requests/input/InputRequestAbortedData;");
+					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/ixdara/vim/api/device_requests/input/InputRequestAbortedData;");
 				// TransferLocalRef hands the returned local reference to the wrapper, which then
 				// owns and releases it.
 				return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Device_requests.Input.InputRequestAbortedData> (JNIEnv.CallObjectMethod  (Handle, id_build), JniHandleOwnership.TransferLocalRef);
 			}
 
 			static IntPtr id_ecrId_Ljava_lang_String_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.device_requests.input']/class[@name='InputRequestAbortedData.Builder']/method[@name='ecrId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/device_requests/input/InputRequestAbortedData$Builder;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.device_requests.input']/class[@name='InputRequestAbortedData.Builder']/method[@name='ecrId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/device_requests/input/InputRequestAbortedData$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Device_requests.Input.InputRequestAbortedData.Builder EcrId (string p0)
 			{
 				if (id_ecrId_Ljava_lang_String_ == IntPtr.Zero)
-					id_ecrId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/device_requests/input/InputRequestAbortedData$Builder;");
+					id_ecrId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/device_requests/input/InputRequestAbortedData$Builder;");
 				IntPtr native_p0 = JNIEnv.NewString (p0);
 				// The finally block frees the string reference even when the Java call throws.
 				try {
@@ -184,12 +184,12 @@ namespace Com.Ixdara.Vim.Api.Device_requests.Input
 			}
 
 			static IntPtr id_terminalId_Ljava_lang_String_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.device_requests.input']/class[@name='InputRequestAbortedData.Builder']/method[@name='terminalId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("terminalId", "(Ljava/lang/String;)Lcom/verifone/vim/api/device_requests/input/InputRequestAbortedData$Builder;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.device_requests.input']/class[@name='InputRequestAbortedData.Builder']/method[@name='terminalId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("terminalId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/device_requests/input/InputRequestAbortedData$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Device_requests.Input.InputRequestAbortedData.Builder TerminalId (string p0)
 			{
 				if (id_terminalId_Ljava_lang_String_ == IntPtr.Zero)
-					id_terminalId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "terminalId", "(Ljava/lang/String;)Lcom/verifone/vim/api/device_requests/input/InputRequestAbortedData$Builder;");
+					id_terminalId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "terminalId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/device_requests/input/InputRequestAbortedData$Builder;");
 				IntPtr native_p0 = JNIEnv.NewString (p0);
 				try {
 					JValue* __args = stackalloc JValue [1];

@@ -3,14 +3,14 @@ using Android.Runtime;
 
 namespace Com.Ixdara.Vim.Api.Device_requests.Print
 {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.verifone.vim.api.device_requests.print']/interface[@name='PrintReceiver']"
-	[Register ("com/verifone/vim/api/device_requests/print/PrintReceiver", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.ixdara.vim.api.device_requests.print']/interface[@name='PrintReceiver']"
+	[Register ("com/ixdara/vim/api/device_requests/print/PrintReceiver", DoNotGenerateAcw=true)]
 	internal class IPrintReceiverInvoker : global::Java.Lang.Object, IPrintReceiver {
 		/// <summary>
 		/// Resolved once when the type is first used and kept for the lifetime of the process to
 		/// check instances in Validate.
 		/// </summary>
-		static IntPtr java_class_ref = JNIEnv.FindClass ("com/verifone/vim/api/device_requests/print/PrintReceiver");
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/ixdara/vim/api/device_requests/print/PrintReceiver");
 
 		/// <summary>
 		/// Per-instance global reference to the runtime class of the wrapped object, since the Java
@@ -37,7 +37,7 @@ namespace Com.Ixdara.Vim.Api.Device_requests.Print
 			// takes ownership of them.
 			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
 				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
-						JNIEnv.GetClassNameFromInstance (handle), "com.verifone.vim.api.device_requests.print.PrintReceiver"));
+						JNIEnv.GetClassNameFromInstance (handle), "com.ixdara.vim.api.device_requests.print.PrintReceiver"));
 			return handle;
 		}
 
@@ -85,7 +85,7 @@ namespace Com.Ixdara.Vim.Api.Device_requests.Print
 		/// class.
 		/// </summary>
 		IntPtr id_printFailure;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.device_requests.print']/interface[@name='PrintReceiver']/method[@name='printFailure' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.device_requests.print']/interface[@name='PrintReceiver']/method[@name='printFailure' and count(parameter)=0]"
 		public unsafe void PrintFailure ()
 		{
 			if (id_printFailure == IntPtr.Zero)
@@ -110,7 +110,7 @@ namespace Com.Ixdara.Vim.Api.Device_requests.Print
 #pragma warning restore 0169
 
 		IntPtr id_printSuccess;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.device_requests.print']/interface[@name='PrintReceiver']/method[@name='printSuccess' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.device_requests.print']/interface[@name='PrintReceiver']/method[@name='printSuccess' and count(parameter)=0]"
 		public unsafe void PrintSuccess ()
 		{
 			if (id_printSuccess == IntPtr.Zero)

@@ -3,14 +3,14 @@ using Android.Runtime;
 
 namespace Com.Ixdara.Vim.Api.Device_requests.Print
 {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.verifone.vim.api.device_requests.print']/class[@name='PrintContent']"
-	[global::Android.Runtime.Register ("com/verifone/vim/api/device_requests/print/PrintContent", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.ixdara.vim.api.device_requests.print']/class[@name='PrintContent']"
+	[global::Android.Runtime.Register ("com/ixdara/vim/api/device_requests/print/PrintContent", DoNotGenerateAcw=true)]
 	public class PrintContent : global::Java.Lang.Object {
 
 		internal new static nint java_class_handle;
 		internal static nint class_ref {
 			get {
-				return JNIEnv.FindClass ("com/verifone/vim/api/device_requests/print/PrintContent", ref java_class_handle);
+				return JNIEnv.FindClass ("com/ixdara/vim/api/device_requests/print/PrintContent", ref java_class_handle);
 			}
 		}
 
@@ -45,17 +45,17 @@ namespace Com.Ixdara.Vim.Api.Device_requests.Print
 
 		static IntPtr id_getFormat;
 		public virtual unsafe global::Com.Ixdara.Vim.Api.Device_requests.Print.PrintFormatType Format {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.device_requests.print']/class[@name='PrintContent']/method[@name='getFormat' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("getFormat", "()Lcom/verifone/vim/api/device_requests/print/PrintFormatType;", "GetGetFormatHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.device_requests.print']/class[@name='PrintContent']/method[@name='getFormat' and count(parameter)=0]"
+			[global::Android.Runtime.Register ("getFormat", "()Lcom/ixdara/vim/api/device_requests/print/PrintFormatType;", "GetGetFormatHandler")]
 			get {
 				if (id_getFormat == IntPtr.Zero)
-					id_getFormat = JNIEnv.GetMethodID (class_ref, "getFormat", "()Lcom/verifone/vim/api/device_requests/print/PrintFormatType;");
+					id_getFormat = JNIEnv.GetMethodID (class_ref, "getFormat", "()Lcom/ixdara/vim/api/device_requests/print/PrintFormatType;");
 				// Virtual call for the exact bound type; a subclass calls the Java base
 				// non-virtually so its override is not called again by itself.
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Device_requests.Print.PrintFormatType> (JNIEnv.CallObjectMethod (Handle, id_getFormat), JniHandleOwnership.TransferLocalRef)!;
 				else
-					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Device_requests.Print.PrintFormatType> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getFormat", "()Lcom/verifone/vim/api/device_requests/print/PrintFormatType;")), JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Device_requests.Print.PrintFormatType> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getFormat", "()Lcom/ixdara/vim/api/device_requests/print/PrintFormatType;")), JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -77,17 +77,17 @@ namespace Com.Ixdara.Vim.Api.Device_requests.Print
 
 		static IntPtr id_getPredefined;
 		public virtual unsafe global::Com.Ixdara.Vim.Api.Common.Content.ContentPredefined Predefined {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.device_requests.print']/class[@name='PrintContent']/method[@name='getPredefined' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("getPredefined", "()Lcom/verifone/vim/api/common/content/ContentPredefined;", "GetGetPredefinedHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.device_requests.print']/class[@name='PrintContent']/method[@name='getPredefined' and count(parameter)=0]"
+			[global::Android.Runtime.Register ("getPredefined", "()Lcom/ixdara/vim/api/common/content/ContentPredefined;", "GetGetPredefinedHandler")]
 			get {
 				if (id_getPredefined == IntPtr.Zero)
-					id_getPredefined = JNIEnv.GetMethodID (class_ref, "getPredefined", "()Lcom/verifone/vim/api/common/content/ContentPredefined;");
+					id_getPredefined = JNIEnv.GetMethodID (class_ref, "getPredefined", "()Lcom/ixdara/vim/api/common/content/ContentPredefined;");
 				// The null-forgiving operator hides a possibly null Java result; content built
 				// without predefined data may come back null here.
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.Content.ContentPredefined> (JNIEnv.CallObjectMethod (Handle, id_getPredefined), JniHandleOwnership.TransferLocalRef)!;
 				else
-					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.Content.ContentPredefined> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPredefined", "()Lcom/verifone/vim/api/common/content/ContentPredefined;")), JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.Content.ContentPredefined> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPredefined", "()Lcom/ixdara/vim/api/common/content/ContentPredefined;")), JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -109,28 +109,28 @@ namespace Com.Ixdara.Vim.Api.Device_requests.Print
 
 		static IntPtr id_getText;
 		public virtual unsafe global::Com.Ixdara.Vim.Api.Common.Content.ContentText Text {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.device_requests.print']/class[@name='PrintContent']/method[@name='getText' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("getText", "()Lcom/verifone/vim/api/common/content/ContentText;", "GetGetTextHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.device_requests.print']/class[@name='PrintContent']/method[@name='getText' and count(parameter)=0]"
+			[global::Android.Runtime.Register ("getText", "()Lcom/ixdara/vim/api/common/content/ContentText;", "GetGetTextHandler")]
 			get {
 				if (id_getText == IntPtr.Zero)
-					id_getText = JNIEnv.GetMethodID (class_ref, "getText", "()Lcom/verifone/vim/api/common/content/ContentText;");
+					id_getText = JNIEnv.GetMethodID (class_ref, "getText", "()Lcom/ixdara/vim/api/common/content/ContentText;");
 				// Same dispatch as Format; the result may be null at run time although the type is
 				// not nullable.
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.Content.ContentText> (JNIEnv.CallObjectMethod (Handle, id_getText), JniHandleOwnership.TransferLocalRef)!;
 				else
-					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.Content.ContentText> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getText", "()Lcom/verifone/vim/api/common/content/ContentText;")), JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.Content.ContentText> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getText", "()Lcom/ixdara/vim/api/common/content/ContentText;")), JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.verifone.vim.api.device_requests.print']/class[@name='PrintContent.Builder']"
-		[global::Android.Runtime.Register ("com/verifone/vim/api/device_requests/print/PrintContent$Builder", DoNotGenerateAcw=true)]
+		// Metadata.xml XPath class reference: path="/api/package[@name='com.ixdara.vim.api.device_requests.print']/class[@name='PrintContent.Builder']"
+		[global::Android.Runtime.Register ("com/ixdara/vim/api/device_requests/print/PrintContent$Builder", DoNotGenerateAcw=true)]
 		public sealed class Builder : global::Java.Lang.Object {
 
 			internal new static nint java_class_handle;
 			internal static nint class_ref {
 				get {
-					return JNIEnv.FindClass ("com/verifone/vim/api/device_requests/print/PrintContent$Builder", ref java_class_handle);
+					return JNIEnv.FindClass ("com/ixdara/vim/api/device_requests/print/PrintContent$Builder", ref java_class_handle);
 				}
 			}
 
@@ -145,7 +145,7 @@ namespace Com.Ixdara.Vim.Api.Device_requests.Print
 			internal Builder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 			static IntPtr id_ctor;
-			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.verifone.vim.api.device_requests.print']/class[@name='PrintContent.Builder']/constructor[@name='PrintContent.Builder' and count(parameter)=0]"
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.ixdara.vim.api.device_requests.print']/class[@name='PrintContent.Builder']/constructor[@name='PrintContent.Builder' and count(parameter)=0]"
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
 			public Builder ()
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
@@ -174,59 +174,59 @@ namespace Com.Ixdara.Vim.Api.Device_requests.Print
 			}
 
 			static IntPtr id_build;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.device_requests.print']/class[@name='PrintContent.Builder']/method[@name='build' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("build", "()Lcom/verifone/vim/api/device_requests/print/PrintContent;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.device_requests.print']/class[@name='PrintContent.Builder']/method[@name='build' and count(parameter)=0]"
+			[global::Android.Runtime.Register ("build", "()Lcom/ixdara/vim/api/device_requests/print/PrintContent;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Device_requests.Print.PrintContent? Build ()
 			{
 				if (id_build == IntPtr.Zero)
-					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/verifone/vim/api/device_requests/print/PrintContent;");
+					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/ixdara/vim/api/device_requests/print/PrintContent;");
 				// Each call returns a new wrapper for the Java result, or null when Java returns
 				// null.
 				return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Device_requests.Print.PrintContent> (JNIEnv.CallObjectMethod (Handle, id_build), JniHandleOwnership.TransferLocalRef);
 			}
 
-			static IntPtr id_format_Lcom_verifone_vim_api_device_requests_print_PrintFormatType_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.device_requests.print']/class[@name='PrintContent.Builder']/method[@name='format' and count(parameter)=1 and parameter[1][@type='com.verifone.vim.api.device_requests.print.PrintFormatType']]"
-			[global::Android.Runtime.Register ("format", "(Lcom/verifone/vim/api/device_requests/print/PrintFormatType;)Lcom/verifone/vim/api/device_requests/print/PrintContent$Builder;", "")]
+			static IntPtr id_format_Lcom_ixdara_vim_api_device_requests_print_PrintFormatType_;
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.device_requests.print']/class[@name='PrintContent.Builder']/method[@name='format' and count(parameter)=1 and parameter[1][@type='com.ixdara.vim.api.device_requests.print.PrintFormatType']]"
+			[global::Android.Runtime.Register ("format", "(Lcom/ixdara/vim/api/device_requests/print/PrintFormatType;)Lcom/ixdara/vim/api/device_requests/print/PrintContent$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Device_requests.Print.PrintContent.Builder? Format (global::Com.Ixdara.Vim.Api.Device_requests.Print.PrintFormatType? p0)
 			{
-				if (id_format_Lcom_verifone_vim_api_device_requests_print_PrintFormatType_ == IntPtr.Zero)
-					id_format_Lcom_verifone_vim_api_device_requests_print_PrintFormatType_ = JNIEnv.GetMethodID (class_ref, "format", "(Lcom/verifone/vim/api/device_requests/print/PrintFormatType;)Lcom/verifone/vim/api/device_requests/print/PrintContent$Builder;");
+				if (id_format_Lcom_ixdara_vim_api_device_requests_print_PrintFormatType_ == IntPtr.Zero)
+					id_format_Lcom_ixdara_vim_api_device_requests_print_PrintFormatType_ = JNIEnv.GetMethodID (class_ref, "format", "(Lcom/ixdara/vim/api/device_requests/print/PrintFormatType;)Lcom/ixdara/vim/api/device_requests/print/PrintContent$Builder;");
 				// The argument array lives on the stack only for this call; a null format is
 				// passed as a null Java reference.
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
 				// The returned builder is the Java side's return value, normally the same Java
 				// object, wrapped again from a fresh local reference.
-				return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Device_requests.Print.PrintContent.Builder> (JNIEnv.CallObjectMethod (Handle, id_format_Lcom_verifone_vim_api_device_requests_print_PrintFormatType_, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Device_requests.Print.PrintContent.Builder> (JNIEnv.CallObjectMethod (Handle, id_format_Lcom_ixdara_vim_api_device_requests_print_PrintFormatType_, __args), JniHandleOwnership.TransferLocalRef);
 			}
 
-			static IntPtr id_predefined_Lcom_verifone_vim_api_common_content_ContentPredefined_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.device_requests.print']/class[@name='PrintContent.Builder']/method[@name='predefined' and count(parameter)=1 and parameter[1][@type='com.verifone.vim.api.common.content.ContentPredefined']]"
-			[global::Android.Runtime.Register ("predefined", "(Lcom/verifone/vim/api/common/content/ContentPredefined;)Lcom/verifone/vim/api/device_requests/print/PrintContent$Builder;", "")]
+			static IntPtr id_predefined_Lcom_ixdara_vim_api_common_content_ContentPredefined_;
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.device_requests.print']/class[@name='PrintContent.Builder']/method[@name='predefined' and count(parameter)=1 and parameter[1][@type='com.ixdara.vim.api.common.content.ContentPredefined']]"
+			[global::Android.Runtime.Register ("predefined", "(Lcom/ixdara/vim/api/common/content/ContentPredefined;)Lcom/ixdara/vim/api/device_requests/print/PrintContent$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Device_requests.Print.PrintContent.Builder? Predefined (global::Com.Ixdara.Vim.Api.Common.Content.ContentPredefined? p0)
 			{
-				if (id_predefined_Lcom_verifone_vim_api_common_content_ContentPredefined_ == IntPtr.Zero)
-					id_predefined_Lcom_verifone_vim_api_common_content_ContentPredefined_ = JNIEnv.GetMethodID (class_ref, "predefined", "(Lcom/verifone/vim/api/common/content/ContentPredefined;)Lcom/verifone/vim/api/device_requests/print/PrintContent$Builder;");
+				if (id_predefined_Lcom_ixdara_vim_api_common_content_ContentPredefined_ == IntPtr.Zero)
+					id_predefined_Lcom_ixdara_vim_api_common_content_ContentPredefined_ = JNIEnv.GetMethodID (class_ref, "predefined", "(Lcom/ixdara/vim/api/common/content/ContentPredefined;)Lcom/ixdara/vim/api/device_requests/print/PrintContent$Builder;");
 				JValue* __args = stackalloc JValue [1];
 				// A null predefined value is passed through to Java unchanged; how Java treats it
 				// is decided there.
 				__args [0] = new JValue (p0);
-				return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Device_requests.Print.PrintContent.Builder> (JNIEnv.CallObjectMethod (Handle, id_predefined_Lcom_verifone_vim_api_common_content_ContentPredefined_, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Device_requests.Print.PrintContent.Builder> (JNIEnv.CallObjectMethod (Handle, id_predefined_Lcom_ixdara_vim_api_common_content_ContentPredefined_, __args), JniHandleOwnership.TransferLocalRef);
 			}
 
-			static IntPtr id_text_Lcom_verifone_vim_api_common_content_ContentText_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.device_requests.print']/class[@name='PrintContent.Builder']/method[@name='text' and count(parameter)=1 and parameter[1][@type='com.verifone.vim.api.common.content.ContentText']]"
-			[global::Android.Runtime.Register ("text", "(Lcom/verifone/vim/api/common/content/ContentText;)Lcom/verifone/vim/api/device_requests/print/PrintContent$Builder;", "")]
+			static IntPtr id_text_Lcom_ixdara_vim_api_common_content_ContentText_;
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.device_requests.print']/class[@name='PrintContent.Builder']/method[@name='text' and count(parameter)=1 and parameter[1][@type='com.ixdara.vim.api.common.content.ContentText']]"
+			[global::Android.Runtime.Register ("text", "(Lcom/ixdara/vim/api/common/content/ContentText;)Lcom/ixdara/vim/api/device_requests/print/PrintContent$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Device_requests.Print.PrintContent.Builder? Text (global::Com.Ixdara.Vim.Api.Common.Content.ContentText? p0)
 			{
-				if (id_text_Lcom_verifone_vim_api_common_content_ContentText_ == IntPtr.Zero)
-					id_text_Lcom_verifone_vim_api_common_content_ContentText_ = JNIEnv.GetMethodID (class_ref, "text", "(Lcom/verifone/vim/api/common/content/ContentText;)Lcom/verifone/vim/api/device_requests/print/PrintContent$Builder;");
+				if (id_text_Lcom_ixdara_vim_api_common_content_ContentText_ == IntPtr.Zero)
+					id_text_Lcom_ixdara_vim_api_common_content_ContentText_ = JNIEnv.GetMethodID (class_ref, "text", "(Lcom/ixdara/vim/api/common/content/ContentText;)Lcom/ixdara/vim/api/device_requests/print/PrintContent$Builder;");
 				JValue* __args = stackalloc JValue [1];
 				// A null text value is passed through to Java unchanged; how Java treats it is
 				// decided there.
 				__args [0] = new JValue (p0);
-				return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Device_requests.Print.PrintContent.Builder> (JNIEnv.CallObjectMethod (Handle, id_text_Lcom_verifone_vim_api_common_content_ContentText_, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Device_requests.Print.PrintContent.Builder> (JNIEnv.CallObjectMethod (Handle, id_text_Lcom_ixdara_vim_api_common_content_ContentText_, __args), JniHandleOwnership.TransferLocalRef);
 			}
 
 		}

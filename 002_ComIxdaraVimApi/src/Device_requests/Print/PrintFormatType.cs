@@ -3,8 +3,8 @@ using Android.Runtime;
 
 namespace Com.Ixdara.Vim.Api.Device_requests.Print
 {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.verifone.vim.api.device_requests.print']/class[@name='PrintFormatType']"
-	[global::Android.Runtime.Register ("com/verifone/vim/api/device_requests/print/PrintFormatType", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.ixdara.vim.api.device_requests.print']/class[@name='PrintFormatType']"
+	[global::Android.Runtime.Register ("com/ixdara/vim/api/device_requests/print/PrintFormatType", DoNotGenerateAcw=true)]
 	public sealed class PrintFormatType : global::Java.Lang.Enum {
 
 		/// <summary>
@@ -12,12 +12,12 @@ namespace Com.Ixdara.Vim.Api.Device_requests.Print
 		/// </summary>
 		static IntPtr Predefined_jfieldId;
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.verifone.vim.api.device_requests.print']/class[@name='PrintFormatType']/field[@name='Predefined']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.ixdara.vim.api.device_requests.print']/class[@name='PrintFormatType']/field[@name='Predefined']"
 		[Register ("Predefined")]
 		public static global::Com.Ixdara.Vim.Api.Device_requests.Print.PrintFormatType? Predefined {
 			get {
 				if (Predefined_jfieldId == IntPtr.Zero)
-					Predefined_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Predefined", "Lcom/verifone/vim/api/device_requests/print/PrintFormatType;");
+					Predefined_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Predefined", "Lcom/ixdara/vim/api/device_requests/print/PrintFormatType;");
 				// Each read fetches the static field again and wraps it; the value may be null if
 				// the field is null on the Java side.
 				return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Device_requests.Print.PrintFormatType> (JNIEnv.GetStaticObjectField (class_ref, Predefined_jfieldId), JniHandleOwnership.TransferLocalRef);
@@ -26,12 +26,12 @@ namespace Com.Ixdara.Vim.Api.Device_requests.Print
 
 		static IntPtr Text_jfieldId;
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.verifone.vim.api.device_requests.print']/class[@name='PrintFormatType']/field[@name='Text']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.ixdara.vim.api.device_requests.print']/class[@name='PrintFormatType']/field[@name='Text']"
 		[Register ("Text")]
 		public static global::Com.Ixdara.Vim.Api.Device_requests.Print.PrintFormatType? Text {
 			get {
 				if (Text_jfieldId == IntPtr.Zero)
-					Text_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Text", "Lcom/verifone/vim/api/device_requests/print/PrintFormatType;");
+					Text_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Text", "Lcom/ixdara/vim/api/device_requests/print/PrintFormatType;");
 				return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Device_requests.Print.PrintFormatType> (JNIEnv.GetStaticObjectField (class_ref, Text_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -39,7 +39,7 @@ namespace Com.Ixdara.Vim.Api.Device_requests.Print
 		internal new static nint java_class_handle;
 		internal static nint class_ref {
 			get {
-				return JNIEnv.FindClass ("com/verifone/vim/api/device_requests/print/PrintFormatType", ref java_class_handle);
+				return JNIEnv.FindClass ("com/ixdara/vim/api/device_requests/print/PrintFormatType", ref java_class_handle);
 			}
 		}
 
@@ -58,12 +58,12 @@ namespace Com.Ixdara.Vim.Api.Device_requests.Print
 		internal PrintFormatType (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		static IntPtr id_valueOf_Ljava_lang_String_;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.device_requests.print']/class[@name='PrintFormatType']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Lcom/verifone/vim/api/device_requests/print/PrintFormatType;", "")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.device_requests.print']/class[@name='PrintFormatType']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Lcom/ixdara/vim/api/device_requests/print/PrintFormatType;", "")]
 		public static unsafe global::Com.Ixdara.Vim.Api.Device_requests.Print.PrintFormatType? ValueOf (string? p0)
 		{
 			if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
-				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/verifone/vim/api/device_requests/print/PrintFormatType;");
+				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/ixdara/vim/api/device_requests/print/PrintFormatType;");
 			// A null name is passed to Java as a null reference; how valueOf handles that or an
 			// unknown name is decided by Java.
 			IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -80,12 +80,12 @@ namespace Com.Ixdara.Vim.Api.Device_requests.Print
 		}
 
 		static IntPtr id_values;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.device_requests.print']/class[@name='PrintFormatType']/method[@name='values' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("values", "()[Lcom/verifone/vim/api/device_requests/print/PrintFormatType;", "")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.device_requests.print']/class[@name='PrintFormatType']/method[@name='values' and count(parameter)=0]"
+		[global::Android.Runtime.Register ("values", "()[Lcom/ixdara/vim/api/device_requests/print/PrintFormatType;", "")]
 		public static unsafe global::Com.Ixdara.Vim.Api.Device_requests.Print.PrintFormatType?[]? Values ()
 		{
 			if (id_values == IntPtr.Zero)
-				id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lcom/verifone/vim/api/device_requests/print/PrintFormatType;");
+				id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lcom/ixdara/vim/api/device_requests/print/PrintFormatType;");
 			// Java returns a new array on each call, so changing the result does not change the
 			// enum.
 			return (global::Com.Ixdara.Vim.Api.Device_requests.Print.PrintFormatType?[]) JNIEnv.GetArray (JNIEnv.CallStaticObjectMethod  (class_ref, id_values), JniHandleOwnership.TransferLocalRef, typeof (global::Com.Ixdara.Vim.Api.Device_requests.Print.PrintFormatType));

@@ -7,7 +7,7 @@ namespace Com.Ixdara.Vim.Api.Device_requests.Print
 	/// Binds the Java class by its JNI name; DoNotGenerateAcw means no Java callable wrapper is
 	/// generated, so the Java class must already exist in the app's classpath at runtime.
 	/// </summary>
-	[global::Android.Runtime.Register("com/verifone/vim/api/device_requests/print/PrintRequestData", DoNotGenerateAcw = true)]
+	[global::Android.Runtime.Register("com/ixdara/vim/api/device_requests/print/PrintRequestData", DoNotGenerateAcw = true)]
 	public class PrintRequestData : global::Java.Lang.Object
 	{
 		/// <summary>
@@ -17,7 +17,7 @@ namespace Com.Ixdara.Vim.Api.Device_requests.Print
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref
 		{
-			get { return JNIEnv.FindClass("com/verifone/vim/api/device_requests/print/PrintRequestData", ref java_class_handle); }
+			get { return JNIEnv.FindClass("com/ixdara/vim/api/device_requests/print/PrintRequestData", ref java_class_handle); }
 		}
 		/// <summary>
 		/// ThresholdClass and ThresholdType together tell each getter whether the runtime object is
@@ -67,14 +67,14 @@ namespace Com.Ixdara.Vim.Api.Device_requests.Print
 		static IntPtr id_getContent;
 		public virtual unsafe global::Com.Ixdara.Vim.Api.Device_requests.Print.PrintContent? Content
 		{
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.device_requests.print']/class[@name='PrintRequestData']/method[@name='getContent' and count(parameter)=0]"
-			[Register("getContent", "()Lcom/verifone/vim/api/device_requests/print/PrintContent;", "GetGetContentHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.device_requests.print']/class[@name='PrintRequestData']/method[@name='getContent' and count(parameter)=0]"
+			[Register("getContent", "()Lcom/ixdara/vim/api/device_requests/print/PrintContent;", "GetGetContentHandler")]
 			get
 			{
 				// Method id is looked up once and cached; a zero id means it has not been resolved
 				// yet.
 				if (id_getContent == IntPtr.Zero)
-					id_getContent = JNIEnv.GetMethodID(class_ref, "getContent", "()Lcom/verifone/vim/api/device_requests/print/PrintContent;");
+					id_getContent = JNIEnv.GetMethodID(class_ref, "getContent", "()Lcom/ixdara/vim/api/device_requests/print/PrintContent;");
 
 				// For an exact instance a virtual call is made; for a managed subclass a
 				// nonvirtual call to the Java base method is made so an override calling base does
@@ -82,7 +82,7 @@ namespace Com.Ixdara.Vim.Api.Device_requests.Print
 				if (GetType() == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Device_requests.Print.PrintContent>(JNIEnv.CallObjectMethod(Handle, id_getContent), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Device_requests.Print.PrintContent>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getContent", "()Lcom/verifone/vim/api/device_requests/print/PrintContent;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Device_requests.Print.PrintContent>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getContent", "()Lcom/ixdara/vim/api/device_requests/print/PrintContent;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -108,17 +108,17 @@ namespace Com.Ixdara.Vim.Api.Device_requests.Print
 		static IntPtr id_getDocumentType;
 		public virtual unsafe global::Com.Ixdara.Vim.Api.Common.DocumentType? DocumentType
 		{
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.device_requests.print']/class[@name='PrintRequestData']/method[@name='getDocumentType' and count(parameter)=0]"
-			[Register("getDocumentType", "()Lcom/verifone/vim/api/common/DocumentType;", "GetGetDocumentTypeHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.device_requests.print']/class[@name='PrintRequestData']/method[@name='getDocumentType' and count(parameter)=0]"
+			[Register("getDocumentType", "()Lcom/ixdara/vim/api/common/DocumentType;", "GetGetDocumentTypeHandler")]
 			get
 			{
 				if (id_getDocumentType == IntPtr.Zero)
-					id_getDocumentType = JNIEnv.GetMethodID(class_ref, "getDocumentType", "()Lcom/verifone/vim/api/common/DocumentType;");
+					id_getDocumentType = JNIEnv.GetMethodID(class_ref, "getDocumentType", "()Lcom/ixdara/vim/api/common/DocumentType;");
 
 				if (GetType() == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.DocumentType>(JNIEnv.CallObjectMethod(Handle, id_getDocumentType), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.DocumentType>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getDocumentType", "()Lcom/verifone/vim/api/common/DocumentType;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Common.DocumentType>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getDocumentType", "()Lcom/ixdara/vim/api/common/DocumentType;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -145,7 +145,7 @@ namespace Com.Ixdara.Vim.Api.Device_requests.Print
 		static IntPtr id_getEcrId;
 		public virtual unsafe string? EcrId
 		{
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.device_requests.print']/class[@name='PrintRequestData']/method[@name='getEcrId' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.device_requests.print']/class[@name='PrintRequestData']/method[@name='getEcrId' and count(parameter)=0]"
 			[Register("getEcrId", "()Ljava/lang/String;", "GetGetEcrIdHandler")]
 			get
 			{
@@ -184,7 +184,7 @@ namespace Com.Ixdara.Vim.Api.Device_requests.Print
 		static IntPtr id_isIntegratedPrint;
 		public virtual unsafe bool IsIntegratedPrint
 		{
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.device_requests.print']/class[@name='PrintRequestData']/method[@name='isIntegratedPrint' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.device_requests.print']/class[@name='PrintRequestData']/method[@name='isIntegratedPrint' and count(parameter)=0]"
 			[Register("isIntegratedPrint", "()Z", "GetIsIntegratedPrintHandler")]
 			get
 			{
@@ -219,7 +219,7 @@ namespace Com.Ixdara.Vim.Api.Device_requests.Print
 		static IntPtr id_isSignatureRequired;
 		public virtual unsafe bool IsSignatureRequired
 		{
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.device_requests.print']/class[@name='PrintRequestData']/method[@name='isSignatureRequired' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.device_requests.print']/class[@name='PrintRequestData']/method[@name='isSignatureRequired' and count(parameter)=0]"
 			[Register("isSignatureRequired", "()Z", "GetIsSignatureRequiredHandler")]
 			get
 			{
@@ -252,7 +252,7 @@ namespace Com.Ixdara.Vim.Api.Device_requests.Print
 		static IntPtr id_getTerminalId;
 		public virtual unsafe string? TerminalId
 		{
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.device_requests.print']/class[@name='PrintRequestData']/method[@name='getTerminalId' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.device_requests.print']/class[@name='PrintRequestData']/method[@name='getTerminalId' and count(parameter)=0]"
 			[Register("getTerminalId", "()Ljava/lang/String;", "GetGetTerminalIdHandler")]
 			get
 			{
@@ -270,7 +270,7 @@ namespace Com.Ixdara.Vim.Api.Device_requests.Print
 		/// Nested Java class PrintRequestData$Builder; the '$' form is the JNI name for a nested
 		/// class.
 		/// </summary>
-		[global::Android.Runtime.Register("com/verifone/vim/api/device_requests/print/PrintRequestData$Builder", DoNotGenerateAcw = true)]
+		[global::Android.Runtime.Register("com/ixdara/vim/api/device_requests/print/PrintRequestData$Builder", DoNotGenerateAcw = true)]
 		public sealed class Builder : global::Java.Lang.Object
 		{
 			/// <summary>
@@ -280,7 +280,7 @@ namespace Com.Ixdara.Vim.Api.Device_requests.Print
 			internal static new IntPtr java_class_handle;
 			internal static new IntPtr class_ref
 			{
-				get { return JNIEnv.FindClass("com/verifone/vim/api/device_requests/print/PrintRequestData$Builder", ref java_class_handle); }
+				get { return JNIEnv.FindClass("com/ixdara/vim/api/device_requests/print/PrintRequestData$Builder", ref java_class_handle); }
 			}
 			protected override IntPtr ThresholdClass
 			{
@@ -295,7 +295,7 @@ namespace Com.Ixdara.Vim.Api.Device_requests.Print
 			internal Builder(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
 			static IntPtr id_ctor;
-			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.verifone.vim.api.device_requests.print']/class[@name='PrintRequestData.Builder']/constructor[@name='PrintRequestData.Builder' and count(parameter)=0]"
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.ixdara.vim.api.device_requests.print']/class[@name='PrintRequestData.Builder']/constructor[@name='PrintRequestData.Builder' and count(parameter)=0]"
 			[Register(".ctor", "()V", "")]
 			public unsafe Builder() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
@@ -322,14 +322,14 @@ namespace Com.Ixdara.Vim.Api.Device_requests.Print
 			}
 
 			static IntPtr id_build;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.device_requests.print']/class[@name='PrintRequestData.Builder']/method[@name='build' and count(parameter)=0]"
-			[Register("build", "()Lcom/verifone/vim/api/device_requests/print/PrintRequestData;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.device_requests.print']/class[@name='PrintRequestData.Builder']/method[@name='build' and count(parameter)=0]"
+			[Register("build", "()Lcom/ixdara/vim/api/device_requests/print/PrintRequestData;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Device_requests.Print.PrintRequestData? Build()
 			{
 				// The result is marked non-null with '!', but GetObject returns null if the Java
 				// build returns null.
 				if (id_build == IntPtr.Zero)
-					id_build = JNIEnv.GetMethodID(class_ref, "build", "()Lcom/verifone/vim/api/device_requests/print/PrintRequestData;");
+					id_build = JNIEnv.GetMethodID(class_ref, "build", "()Lcom/ixdara/vim/api/device_requests/print/PrintRequestData;");
 				return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Device_requests.Print.PrintRequestData>(JNIEnv.CallObjectMethod(Handle, id_build), JniHandleOwnership.TransferLocalRef)!;
 			}
 
@@ -337,39 +337,39 @@ namespace Com.Ixdara.Vim.Api.Device_requests.Print
 			/// Each fluent setter returns the Builder the Java side returns, which is rewrapped
 			/// here; callers chain off the returned value.
 			/// </summary>
-			static IntPtr id_content_Lcom_verifone_vim_api_device_requests_print_PrintContent_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.device_requests.print']/class[@name='PrintRequestData.Builder']/method[@name='content' and count(parameter)=1 and parameter[1][@type='com.verifone.vim.api.device_requests.print.PrintContent']]"
-			[Register("content", "(Lcom/verifone/vim/api/device_requests/print/PrintContent;)Lcom/verifone/vim/api/device_requests/print/PrintRequestData$Builder;", "")]
+			static IntPtr id_content_Lcom_ixdara_vim_api_device_requests_print_PrintContent_;
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.device_requests.print']/class[@name='PrintRequestData.Builder']/method[@name='content' and count(parameter)=1 and parameter[1][@type='com.ixdara.vim.api.device_requests.print.PrintContent']]"
+			[Register("content", "(Lcom/ixdara/vim/api/device_requests/print/PrintContent;)Lcom/ixdara/vim/api/device_requests/print/PrintRequestData$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Device_requests.Print.PrintRequestData.Builder? Content(global::Com.Ixdara.Vim.Api.Device_requests.Print.PrintContent? p0)
 			{
-				if (id_content_Lcom_verifone_vim_api_device_requests_print_PrintContent_ == IntPtr.Zero)
-					id_content_Lcom_verifone_vim_api_device_requests_print_PrintContent_ = JNIEnv.GetMethodID(class_ref, "content", "(Lcom/verifone/vim/api/device_requests/print/PrintContent;)Lcom/verifone/vim/api/device_requests/print/PrintRequestData$Builder;");
+				if (id_content_Lcom_ixdara_vim_api_device_requests_print_PrintContent_ == IntPtr.Zero)
+					id_content_Lcom_ixdara_vim_api_device_requests_print_PrintContent_ = JNIEnv.GetMethodID(class_ref, "content", "(Lcom/ixdara/vim/api/device_requests/print/PrintContent;)Lcom/ixdara/vim/api/device_requests/print/PrintRequestData$Builder;");
 				// One JNI argument slot on the stack; it lives only for this call, so nothing has
 				// to be freed.
 				JValue* __args = stackalloc JValue[1];
 				__args [0] = new JValue (p0);
-				return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Device_requests.Print.PrintRequestData.Builder>(JNIEnv.CallObjectMethod(Handle, id_content_Lcom_verifone_vim_api_device_requests_print_PrintContent_, __args), JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Device_requests.Print.PrintRequestData.Builder>(JNIEnv.CallObjectMethod(Handle, id_content_Lcom_ixdara_vim_api_device_requests_print_PrintContent_, __args), JniHandleOwnership.TransferLocalRef)!;
 			}
 
-			static IntPtr id_documentType_Lcom_verifone_vim_api_common_DocumentType_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.device_requests.print']/class[@name='PrintRequestData.Builder']/method[@name='documentType' and count(parameter)=1 and parameter[1][@type='com.verifone.vim.api.common.DocumentType']]"
-			[Register("documentType", "(Lcom/verifone/vim/api/common/DocumentType;)Lcom/verifone/vim/api/device_requests/print/PrintRequestData$Builder;", "")]
+			static IntPtr id_documentType_Lcom_ixdara_vim_api_common_DocumentType_;
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.device_requests.print']/class[@name='PrintRequestData.Builder']/method[@name='documentType' and count(parameter)=1 and parameter[1][@type='com.ixdara.vim.api.common.DocumentType']]"
+			[Register("documentType", "(Lcom/ixdara/vim/api/common/DocumentType;)Lcom/ixdara/vim/api/device_requests/print/PrintRequestData$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Device_requests.Print.PrintRequestData.Builder? DocumentType(global::Com.Ixdara.Vim.Api.Common.DocumentType? p0)
 			{
-				if (id_documentType_Lcom_verifone_vim_api_common_DocumentType_ == IntPtr.Zero)
-					id_documentType_Lcom_verifone_vim_api_common_DocumentType_ = JNIEnv.GetMethodID(class_ref, "documentType", "(Lcom/verifone/vim/api/common/DocumentType;)Lcom/verifone/vim/api/device_requests/print/PrintRequestData$Builder;");
+				if (id_documentType_Lcom_ixdara_vim_api_common_DocumentType_ == IntPtr.Zero)
+					id_documentType_Lcom_ixdara_vim_api_common_DocumentType_ = JNIEnv.GetMethodID(class_ref, "documentType", "(Lcom/ixdara/vim/api/common/DocumentType;)Lcom/ixdara/vim/api/device_requests/print/PrintRequestData$Builder;");
 				JValue* __args = stackalloc JValue[1];
 				__args [0] = new JValue (p0);
-				return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Device_requests.Print.PrintRequestData.Builder>(JNIEnv.CallObjectMethod(Handle, id_documentType_Lcom_verifone_vim_api_common_DocumentType_, __args), JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Device_requests.Print.PrintRequestData.Builder>(JNIEnv.CallObjectMethod(Handle, id_documentType_Lcom_ixdara_vim_api_common_DocumentType_, __args), JniHandleOwnership.TransferLocalRef)!;
 			}
 
 			static IntPtr id_ecrId_Ljava_lang_String_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.device_requests.print']/class[@name='PrintRequestData.Builder']/method[@name='ecrId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register("ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/device_requests/print/PrintRequestData$Builder;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.device_requests.print']/class[@name='PrintRequestData.Builder']/method[@name='ecrId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register("ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/device_requests/print/PrintRequestData$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Device_requests.Print.PrintRequestData.Builder? EcrId(string? p0)
 			{
 				if (id_ecrId_Ljava_lang_String_ == IntPtr.Zero)
-					id_ecrId_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "ecrId", "(Ljava/lang/String;)Lcom/verifone/vim/api/device_requests/print/PrintRequestData$Builder;");
+					id_ecrId_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/device_requests/print/PrintRequestData$Builder;");
 				// The Java string is created before the call and its local reference is deleted in
 				// finally, so it is released even if the call throws.
 				IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -387,36 +387,36 @@ namespace Com.Ixdara.Vim.Api.Device_requests.Print
 			/// afterwards.
 			/// </summary>
 			static IntPtr id_integratedPrint_Z;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.device_requests.print']/class[@name='PrintRequestData.Builder']/method[@name='integratedPrint' and count(parameter)=1 and parameter[1][@type='boolean']]"
-			[Register("integratedPrint", "(Z)Lcom/verifone/vim/api/device_requests/print/PrintRequestData$Builder;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.device_requests.print']/class[@name='PrintRequestData.Builder']/method[@name='integratedPrint' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			[Register("integratedPrint", "(Z)Lcom/ixdara/vim/api/device_requests/print/PrintRequestData$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Device_requests.Print.PrintRequestData.Builder? IntegratedPrint(bool p0)
 			{
 				if (id_integratedPrint_Z == IntPtr.Zero)
-					id_integratedPrint_Z = JNIEnv.GetMethodID(class_ref, "integratedPrint", "(Z)Lcom/verifone/vim/api/device_requests/print/PrintRequestData$Builder;");
+					id_integratedPrint_Z = JNIEnv.GetMethodID(class_ref, "integratedPrint", "(Z)Lcom/ixdara/vim/api/device_requests/print/PrintRequestData$Builder;");
 				JValue* __args = stackalloc JValue[1];
 				__args [0] = new JValue (p0);
 				return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Device_requests.Print.PrintRequestData.Builder>(JNIEnv.CallObjectMethod(Handle, id_integratedPrint_Z, __args), JniHandleOwnership.TransferLocalRef)!;
 			}
 
 			static IntPtr id_signatureRequired_Z;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.device_requests.print']/class[@name='PrintRequestData.Builder']/method[@name='signatureRequired' and count(parameter)=1 and parameter[1][@type='boolean']]"
-			[Register("signatureRequired", "(Z)Lcom/verifone/vim/api/device_requests/print/PrintRequestData$Builder;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.device_requests.print']/class[@name='PrintRequestData.Builder']/method[@name='signatureRequired' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			[Register("signatureRequired", "(Z)Lcom/ixdara/vim/api/device_requests/print/PrintRequestData$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Device_requests.Print.PrintRequestData.Builder? SignatureRequired(bool p0)
 			{
 				if (id_signatureRequired_Z == IntPtr.Zero)
-					id_signatureRequired_Z = JNIEnv.GetMethodID(class_ref, "signatureRequired", "(Z)Lcom/verifone/vim/api/device_requests/print/PrintRequestData$Builder;");
+					id_signatureRequired_Z = JNIEnv.GetMethodID(class_ref, "signatureRequired", "(Z)Lcom/ixdara/vim/api/device_requests/print/PrintRequestData$Builder;");
 				JValue* __args = stackalloc JValue[1];
 				__args [0] = new JValue (p0);
 				return global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Device_requests.Print.PrintRequestData.Builder>(JNIEnv.CallObjectMethod(Handle, id_signatureRequired_Z, __args), JniHandleOwnership.TransferLocalRef)!;
 			}
 
 			static IntPtr id_terminalId_Ljava_lang_String_;
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.verifone.vim.api.device_requests.print']/class[@name='PrintRequestData.Builder']/method[@name='terminalId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register("terminalId", "(Ljava/lang/String;)Lcom/verifone/vim/api/device_requests/print/PrintRequestData$Builder;", "")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.ixdara.vim.api.device_requests.print']/class[@name='PrintRequestData.Builder']/method[@name='terminalId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register("terminalId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/device_requests/print/PrintRequestData$Builder;", "")]
 			public unsafe global::Com.Ixdara.Vim.Api.Device_requests.Print.PrintRequestData.Builder? TerminalId(string? p0)
 			{
 				if (id_terminalId_Ljava_lang_String_ == IntPtr.Zero)
-					id_terminalId_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "terminalId", "(Ljava/lang/String;)Lcom/verifone/vim/api/device_requests/print/PrintRequestData$Builder;");
+					id_terminalId_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "terminalId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/device_requests/print/PrintRequestData$Builder;");
 				IntPtr native_p0 = JNIEnv.NewString (p0);
 				try {
 					JValue* __args = stackalloc JValue[1];
