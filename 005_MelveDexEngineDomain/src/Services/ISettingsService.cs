@@ -1,0 +1,7 @@
+namespace MelveDex.Engine.Domain.Services
+{
+    public interface ISettingsService
+    {
+        void AddSetting(Setting setting);
+    }
+}

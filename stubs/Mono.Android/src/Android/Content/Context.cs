@@ -1,0 +1,37 @@
+// Stand-in for Xamarin.Android's Android.Content.Context (Android itself doesn't exist here): only
+// the members the app's code calls.
+using System.Collections.Generic;
+
+namespace Android.Content
+{
+    public enum FileCreationMode
+    {
+        Private = 0
+    }
+
+    public abstract class Context
+    {
+        private static readonly Dictionary<string, ISharedPreferences> preferences = new Dictionary<string, ISharedPreferences>();
+
+        public virtual string PackageName
+        {
+            get { return "app"; }
+        }
+
+        /// <summary>
+        /// One preferences file a name for the whole process, as Android keeps one per app.
+        /// </summary>
+        public virtual ISharedPreferences GetSharedPreferences(string name, FileCreationMode mode)
+        {
+            lock (preferences)
+            {
+                if (!preferences.TryGetValue(name, out var prefs))
+                {
+                    prefs = new SharedPreferences();
+                    preferences[name] = prefs;
+                }
+                return prefs;
+            }
+        }
+    }
+}
