@@ -1,0 +1,10 @@
+namespace LSRetail.Omni.Domain.DataModel.Base.Retail
+{
+    /// <summary>
+    /// What a sale line sells.
+    /// </summary>
+    public class Item
+    {
+        public string Description { get; set; }
+    }
+}
