@@ -5,6 +5,7 @@ namespace LSRetail.Omni.Domain.DataModel.Base.Retail
     /// </summary>
     public class Item
     {
+        public string Id { get; set; }
         public string Description { get; set; }
     }
 }

@@ -5,5 +5,9 @@ namespace LSRetail.Omni.Domain.Services.Pos.Transactions
     /// </summary>
     public interface ITransactionRepository
     {
+        /// <summary>
+        /// The VAT % of the item sold in the store; null when the device has none for it.
+        /// </summary>
+        decimal? GetItemVatPercent(string storeId, string itemId);
     }
 }
