@@ -1,6 +1,8 @@
 // Stand-in for Xamarin.Android's Android.Content.Context (Android itself doesn't exist here): only
 // the members the app's code calls.
 using System.Collections.Generic;
+using Android.Content.Res;
+using Android.Net;
 
 namespace Android.Content
 {
@@ -11,6 +13,8 @@ namespace Android.Content
 
     public abstract class Context
     {
+        public const string ConnectivityService = "connectivity";
+
         private static readonly Dictionary<string, ISharedPreferences> preferences = new Dictionary<string, ISharedPreferences>();
 
         public virtual string PackageName
@@ -32,6 +36,21 @@ namespace Android.Content
                 }
                 return prefs;
             }
+        }
+
+        public virtual Resources Resources
+        {
+            get { return Resources.System; }
+        }
+
+        public string GetString(int resId)
+        {
+            return Resources.GetString(resId);
+        }
+
+        public virtual object GetSystemService(string name)
+        {
+            return name == ConnectivityService ? new ConnectivityManager() : null;
         }
     }
 }
