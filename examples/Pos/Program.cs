@@ -1,14 +1,19 @@
 // Plays Android's part for the app: sets the preferences given on the command line (as the app's
 // settings screen would have), starts MainActivity, then takes typed commands that stand for the
-// app's screens.
+// app's screens, with the transaction from the JSON file named on the command line.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using Android.App;
 using Android.Preferences;
+using Infrastructure.Devices.Printer.Base;
+using LSRetail.Omni.Domain.DataModel.Pos.Transactions;
 using MelveDex.Engine.Domain.ExternalAccessoryManagement;
 using MelveDex.Engine.Domain.Services;
 using MelveDex.Engine.Factory;
+using Newtonsoft.Json;
 using Presentation;
+using Presentation.Models;
 using Presentation.Utils;
 
 namespace Pos
@@ -19,15 +24,24 @@ namespace Pos
         static readonly Dictionary<string, Type> enumPreferences = new Dictionary<string, Type>
         {
             { "ExternalAccessoryType", typeof(ExternalAccessoryType) },
+            { "SelectedPrinter", typeof(PrinterTypes) },
         };
 
         static readonly Dictionary<string, Action<string[]>> commands = new Dictionary<string, Action<string[]>>
         {
             { "engine", args => ShowEngine() },
             { "set", args => SetSetting(args[1], string.Join(" ", args, 2, args.Length - 2)) },
+            { "tender", args => PrintTender(args) },
+            { "tenders", args => Console.WriteLine("Printer: " + activity.PrintModel.PrintTenderLineReceipts(transaction.TenderLines, Array.IndexOf(args, "copy") > 1, ReceiptType(args[1])).Result) },
+            { "receipt", args => activity.PrintModel.PrintTransactionReceipt(transaction, args[1] == "offline").Wait() },
+            { "offline", args => activity.PrintModel.PrintOfflineReceipt(transaction).Wait() },
+            { "report", args => activity.PrintModel.PrintXZReport(new List<string>(File.ReadAllLines(args[1]))).Wait() },
+            { "connection", args => Console.WriteLine(activity.PrintModel.PrinterConnectionType((PrinterTypes)PreferenceUtils.GetInt(activity, "SelectedPrinter"))) },
+            { "clear", args => activity.PrintModel.ClearPrinter() },
         };
 
         static MainActivity activity;
+        static RetailTransaction transaction;
 
         public static int Main(string[] args)
         {
@@ -35,6 +49,11 @@ namespace Pos
             foreach (var arg in args)
             {
                 var split = arg.IndexOf('=');
+                if (split < 0)
+                {
+                    transaction = JsonConvert.DeserializeObject<RetailTransaction>(File.ReadAllText(arg), new JsonSerializerSettings { TypeNameHandling = TypeNameHandling.Auto });
+                    continue;
+                }
                 var key = arg.Substring(0, split);
                 var value = arg.Substring(split + 1);
                 if (enumPreferences.TryGetValue(key, out var enumType) && !int.TryParse(value, out _))
@@ -76,7 +95,7 @@ namespace Pos
                 }
                 catch (Exception ex)
                 {
-                    Console.WriteLine("Error: " + ex.Message);
+                    Console.WriteLine("Error: " + (ex.InnerException ?? ex).Message);
                 }
             }
             return 0;
@@ -102,6 +121,21 @@ namespace Pos
                 if (!setting.Hidden)
                     Console.WriteLine($"  {setting.Type} = {setting.Value} ({setting.Description})");
             }
+        }
+
+        static PrintModel.ReceiptType ReceiptType(string name)
+        {
+            return (PrintModel.ReceiptType)Enum.Parse(typeof(PrintModel.ReceiptType), name, true);
+        }
+
+        /// <summary>
+        /// tender merchant|customer [line number, 1 if not given] [copy]
+        /// </summary>
+        static void PrintTender(string[] args)
+        {
+            var line = args.Length > 2 && int.TryParse(args[2], out var number) ? number : 1;
+            var printerName = activity.PrintModel.PrintTenderLineReceipt(transaction.TenderLines[line - 1], Array.IndexOf(args, "copy") > 1, ReceiptType(args[1])).Result;
+            Console.WriteLine("Printer: " + printerName);
         }
 
         static void SetSetting(string type, string value)
