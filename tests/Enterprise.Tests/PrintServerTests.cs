@@ -1,0 +1,137 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading.Tasks;
+using Android.App;
+using Android.Net;
+using Android.Preferences;
+using Infrastructure.Devices.Printer.Base;
+using LSRetail.Omni.Domain.DataModel.Pos.Transactions;
+using MelveDex.Engine.Factory;
+using OmniServer;
+using Presentation;
+using Presentation.Models;
+using Xunit;
+
+namespace Enterprise.Tests
+{
+    /// <summary>
+    /// Printing through the back office (stubs/OmniServer on a free loopback port) from the
+    /// PrintModel that MainActivity makes, with the example's transaction.
+    /// </summary>
+    public class PrintServerTests : IDisposable
+    {
+        private readonly StringWriter storePrinter = new StringWriter();
+        private readonly StringWriter screen = new StringWriter();
+        private readonly TextWriter console = Console.Out;
+        private readonly BackOffice backOffice;
+        private readonly RetailTransaction transaction;
+        private readonly PrintModel printModel;
+
+        public PrintServerTests()
+        {
+            var json = File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "transaction.json"));
+            transaction = BackOffice.ReadTransaction(json);
+            backOffice = new BackOffice(new List<RetailTransaction> { BackOffice.ReadTransaction(json) }, new StorePrinter("Store printer", storePrinter));
+            var port = new TcpListener(IPAddress.Loopback, 0);
+            port.Start();
+            var free = ((IPEndPoint)port.LocalEndpoint).Port;
+            port.Stop();
+            backOffice.Start(free);
+
+            PreferenceManager.GetDefaultSharedPreferences(new MainActivity()).Edit()
+                .PutInt("ExternalAccessoryType", (int)ExternalAccessoryType.Mock)
+                .PutInt("SelectedPrinter", (int)PrinterTypes.Server)
+                .PutBoolean("PrinterPrintReceiptsWithTransactionReceipt", true)
+                .PutString("OmniServiceUrl", backOffice.Url)
+                .Commit();
+            ConnectivityManager.NetworkAvailable = true;
+            printModel = Activity.Start<MainActivity>().PrintModel;
+            Console.SetOut(screen);
+        }
+
+        public void Dispose()
+        {
+            Console.SetOut(console);
+            AlertDialog.Answers = null;
+            backOffice.Stop();
+        }
+
+        [Fact]
+        public async Task P1_TenderReceiptCopyPrintsOnTheStorePrinterWhichIsNamed()
+        {
+            var printer = await printModel.PrintTenderLineReceipt(transaction.TenderLines[1], true, PrintModel.ReceiptType.Merchant);
+
+            Assert.Equal("Store printer", printer);
+            Assert.Equal(Job("*** COPY ***", "MERCHANT COPY", "MASTERCARD ************5100", "PURCHASE        EUR 12.50", "AUTH CODE 770913", "APPROVED - PIN VERIFIED"), storePrinter.ToString());
+        }
+
+        [Fact]
+        public async Task P2_TenderReceiptsPrintEveryLinesCopy()
+        {
+            var printer = await printModel.PrintTenderLineReceipts(transaction.TenderLines, false, PrintModel.ReceiptType.Customer);
+
+            Assert.Equal("Store printer", printer);
+            Assert.Equal(Job("CARDHOLDER COPY", "VISA ************4242", "PURCHASE        EUR 30.00", "AUTH CODE 318204", "APPROVED")
+                + Job("CARDHOLDER COPY", "MASTERCARD ************5100", "PURCHASE        EUR 12.50", "AUTH CODE 770913", "APPROVED"), storePrinter.ToString());
+        }
+
+        [Fact]
+        public async Task P3_TransactionReceiptPrintsOnTheStorePrinterWithThePaymentCopies()
+        {
+            Assert.True(await printModel.PrintTransactionReceipt(transaction, false));
+
+            var jobs = storePrinter.ToString().Split("----- Store printer -----" + Environment.NewLine, StringSplitOptions.RemoveEmptyEntries);
+            Assert.Equal(5, jobs.Length);
+            Assert.StartsWith(string.Join(Environment.NewLine, "Main Street Store", "Store S0001               Terminal P0001", "Staff Anna           Receipt P0001000042"), jobs[0]);
+            Assert.Contains("T-shirt Blue (2)                   30.00", jobs[0]);
+            Assert.Contains("Paid                               42.50", jobs[0]);
+            Assert.Equal(new[] { "CARDHOLDER COPY", "MERCHANT COPY", "CARDHOLDER COPY", "MERCHANT COPY" }, Array.ConvertAll(jobs[1..], x => x.Split(Environment.NewLine)[0]));
+        }
+
+        [Fact]
+        public async Task P3_OnAMobilePrinterOnlineTheBackOfficesPrintBufferPrints()
+        {
+            PreferenceManager.GetDefaultSharedPreferences(new MainActivity()).Edit()
+                .PutInt("SelectedPrinter", (int)PrinterTypes.OsApi)
+                .PutBoolean("PrinterPrintReceiptsWithTransactionReceipt", false)
+                .Commit();
+            AlertDialog.Answers = new StringReader("continue\n");
+
+            Assert.True(await printModel.PrintTransactionReceipt(transaction, false));
+
+            Assert.Contains(string.Join(Environment.NewLine, "Coffee mug (1)                     12.50", "----------------------------------------", "Total EUR                          42.50"), screen.ToString());
+            Assert.Equal("", storePrinter.ToString());
+        }
+
+        [Fact]
+        public async Task RetryDialog_UnknownTransactionAsksAgainOnYesAndNoEndsIt()
+        {
+            transaction.TransactionNumber = "000099";
+            AlertDialog.Answers = new StringReader("yes\nno\n");
+
+            Assert.True(await printModel.PrintTransactionReceipt(transaction, false));
+
+            Assert.Equal(2, screen.ToString().Split("The receipt could not be printed. Try again?").Length - 1);
+            Assert.Null(AlertDialog.Answers.ReadLine());
+            Assert.Equal("", storePrinter.ToString());
+        }
+
+        [Fact]
+        public async Task RetryDialog_NoGivesAnEmptyPrinterName()
+        {
+            transaction.TenderLines[0].Payment.Id = "unknown";
+            AlertDialog.Answers = new StringReader("no\n");
+
+            Assert.Equal("", await printModel.PrintTenderLineReceipt(transaction.TenderLines[0], false, PrintModel.ReceiptType.Customer));
+            Assert.Equal("", storePrinter.ToString());
+        }
+
+        private static string Job(params string[] lines)
+        {
+            return "----- Store printer -----" + Environment.NewLine + string.Join(Environment.NewLine, lines) + Environment.NewLine + "----- end -----" + Environment.NewLine;
+        }
+    }
+}
