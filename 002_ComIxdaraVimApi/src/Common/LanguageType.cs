@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using Java.Interop;
 using Android.Runtime;
 
 namespace Com.Ixdara.Vim.Api.Common

@@ -1,6 +1,5 @@
 using System;
 using Android.Runtime;
-using Java.Interop;
 using Java.Lang;
 
 namespace Com.Ixdara.Vim.Api.Events

@@ -1,6 +1,5 @@
 using System;
 using Android.Runtime;
-using Java.Interop;
 using Com.Ixdara.Vim.Api.Common;
 
 namespace Com.Ixdara.Vim.Api.Results {

@@ -1,6 +1,5 @@
 using Android.Runtime;
 using Com.Ixdara.Vim.Api.Common;
-using Java.Interop;
 using System;
 
 namespace Com.Ixdara.Vim.Api.Results

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
-using Java.Interop;
 
 namespace Com.Ixdara.Vim.Api.Results
 {

@@ -3,7 +3,6 @@ using System.Text;
 
 using Android.Runtime;
 using Com.Ixdara.Vim.Api.Common;
-using Java.Interop;
 using Java.Lang;
 
 namespace Com.Ixdara.Vim.Api.Results {

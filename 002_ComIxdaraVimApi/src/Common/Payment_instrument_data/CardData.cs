@@ -1,5 +1,4 @@
 using Android.Runtime;
-using Java.Interop;
 using Java.Lang;
 using System;
 using System.Text;

@@ -2,17 +2,9 @@ using System;
 using Android.App;
 using Android.Content;
 using Android.Graphics;
-using Android.Media;
 using Android.OS;
 using Android.Runtime;
-using Android.Text;
-using Android.Views;
-using Android.Webkit;
-using Android.Widget;
-using Java.Interop;
 using Java.Lang;
-using Java.Nio;
-using Javax.Security.Cert;
 
 namespace Com.Ixdara.Vim.Api.Common.Token
 {

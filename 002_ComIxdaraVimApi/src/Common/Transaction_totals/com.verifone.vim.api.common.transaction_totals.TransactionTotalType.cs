@@ -1,6 +1,5 @@
 using System;
 using Android.Runtime;
-using Java.Interop;
 
 namespace Com.Ixdara.Vim.Api.Common.Transaction_totals {
 
