@@ -76,29 +76,35 @@ namespace Android.Runtime
         }
 
         /// <summary>
-        /// Resolves a method as Java does: the first body up the superclass chain, else an
-        /// abstract declaration in the class, its superclasses or their interfaces.
+        /// Resolves a method as Java does: the first body up the superclass chain, else a default
+        /// body in an interface, else an abstract declaration (body null).
         /// </summary>
         public bool TryResolve(string name, string signature, out JavaMethod body, out bool isStatic)
         {
-            for (JavaClass c = this; c != null; c = c.Super)
-            {
-                if (c.TryGetDeclared(name, signature, out body, out isStatic) && body != null)
-                    return true;
-            }
+            bool declared = false;
             body = null;
             isStatic = false;
-            return Declares(name, signature);
-        }
-
-        bool Declares(string name, string signature)
-        {
-            for (JavaClass c = this; c != null; c = c.Super)
+            for (JavaClass c = this; c != null && body == null; c = c.Super)
             {
-                if (c.TryGetDeclared(name, signature, out _, out _) || c.Interfaces.Any(i => i.Declares(name, signature)))
-                    return true;
+                if (c.TryGetDeclared(name, signature, out JavaMethod own, out bool ownStatic))
+                {
+                    declared = true;
+                    body = own;
+                    isStatic = ownStatic;
+                }
             }
-            return false;
+            for (JavaClass c = this; c != null && body == null; c = c.Super)
+            {
+                foreach (JavaClass i in c.Interfaces)
+                {
+                    if (body == null && i.TryResolve(name, signature, out JavaMethod inherited, out _))
+                    {
+                        declared = true;
+                        body = inherited;
+                    }
+                }
+            }
+            return declared;
         }
 
         public bool TryResolveStaticField(string name, string signature, out Func<object> value)

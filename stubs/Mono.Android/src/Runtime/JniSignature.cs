@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 namespace Android.Runtime
 {
-    static class JniSignature
+    public static class JniSignature
     {
         public static List<string> Parameters(string signature)
         {
@@ -32,7 +32,7 @@ namespace Android.Runtime
             return type[0] == 'L' || type[0] == '[';
         }
 
-        public static object FromJValue(string type, JValue value)
+        internal static object FromJValue(string type, JValue value)
         {
             switch (type[0])
             {
@@ -46,7 +46,7 @@ namespace Android.Runtime
         /// <summary>
         /// A Java-side value as a native method receives it: a new local handle for an object.
         /// </summary>
-        public static object ToNative(string type, object value)
+        internal static object ToNative(string type, object value)
         {
             switch (type[0])
             {
@@ -57,7 +57,7 @@ namespace Android.Runtime
             }
         }
 
-        public static unsafe object[] Arguments(string signature, JValue* args)
+        internal static unsafe object[] Arguments(string signature, JValue* args)
         {
             List<string> types = Parameters(signature);
             var values = new object[types.Count];
