@@ -12,7 +12,6 @@ namespace Android.Runtime
         public static void Define(Dictionary<string, JavaClass> classes)
         {
             var obj = new JavaClass("java/lang/Object", null, false);
-            obj.Define("<init>", "()V", (self, a) => new object(), true);
             obj.Define("toString", "()Ljava/lang/String;", (self, a) => Convert.ToString(self, CultureInfo.InvariantCulture));
             obj.Define("equals", "(Ljava/lang/Object;)Z", (self, a) => Equals(self, a[0]));
             obj.Define("hashCode", "()I", (self, a) => self.GetHashCode());
@@ -33,13 +32,8 @@ namespace Android.Runtime
                 new JavaClass("[Ljava/lang/Object;", obj, false),
             })
                 classes[c.Name] = c;
-            classes["java/lang/Integer"].Define("<init>", "(I)V", (self, a) => a[0], true);
-            classes["java/lang/Integer"].Define("intValue", "()I", (self, a) => self);
             classes["java/math/BigDecimal"].Define("<init>", "(Ljava/lang/String;)V",
                 (self, a) => decimal.Parse((string)a[0], NumberStyles.Number, CultureInfo.InvariantCulture), true);
-            classes["java/util/Date"].Define("<init>", "()V", (self, a) => DateTime.UtcNow, true);
-            classes["java/util/Date"].Define("<init>", "(J)V", (self, a) => DateTime.UnixEpoch.AddMilliseconds((long)a[0]), true);
-            classes["java/util/Date"].Define("getTime", "()J", (self, a) => (long)((DateTime)self - DateTime.UnixEpoch).TotalMilliseconds);
             classes["java/util/Date"].Define("toString", "()Ljava/lang/String;", (self, a) => ((DateTime)self).ToString("u", CultureInfo.InvariantCulture));
             list.Define("size", "()I", (self, a) => ((List<object>)self).Count);
             list.Define("get", "(I)Ljava/lang/Object;", (self, a) => ((List<object>)self)[(int)a[0]]);
@@ -49,7 +43,6 @@ namespace Android.Runtime
                 return true;
             });
             classes["java/util/ArrayList"].Define("<init>", "()V", (self, a) => new List<object>(), true);
-            throwable.Define("<init>", "(Ljava/lang/String;)V", (self, a) => new Java.Lang.Throwable((string)a[0]), true);
             throwable.Define("getMessage", "()Ljava/lang/String;", (self, a) => ((System.Exception)self).Message);
         }
     }

@@ -61,11 +61,6 @@ namespace Android.Runtime
             i = value;
         }
 
-        public JValue(long value) : this()
-        {
-            j = value;
-        }
-
         public JValue(IntPtr value) : this()
         {
             l = value;

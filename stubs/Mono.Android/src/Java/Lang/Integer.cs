@@ -10,10 +10,6 @@ namespace Java.Lang
     {
         static IntPtr java_class_handle;
 
-        public Integer(int value) : base(JavaVm.NewRef(JavaVm.New("java/lang/Integer", "(I)V", value)), JniHandleOwnership.TransferLocalRef)
-        {
-        }
-
         public Integer(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer)
         {
         }
@@ -21,10 +17,5 @@ namespace Java.Lang
         protected override IntPtr ThresholdClass => JNIEnv.FindClass("java/lang/Integer", ref java_class_handle);
 
         protected override Type ThresholdType => typeof(Integer);
-
-        public int IntValue()
-        {
-            return (int)JavaVm.Call(JavaVm.Deref(Handle), "intValue", "()I");
-        }
     }
 }

@@ -58,10 +58,6 @@ namespace Java.Lang
     {
         static IntPtr java_class_handle;
 
-        public Exception(string message) : base(message)
-        {
-        }
-
         public Exception(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer)
         {
         }

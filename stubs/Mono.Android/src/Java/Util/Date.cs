@@ -10,10 +10,6 @@ namespace Java.Util
     {
         static IntPtr java_class_handle;
 
-        public Date() : base(JavaVm.NewRef(JavaVm.New("java/util/Date", "()V")), JniHandleOwnership.TransferLocalRef)
-        {
-        }
-
         public Date(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer)
         {
         }
@@ -21,7 +17,5 @@ namespace Java.Util
         protected override IntPtr ThresholdClass => JNIEnv.FindClass("java/util/Date", ref java_class_handle);
 
         protected override Type ThresholdType => typeof(Date);
-
-        public long Time => (long)JavaVm.Call(JavaVm.Deref(Handle), "getTime", "()J");
     }
 }
