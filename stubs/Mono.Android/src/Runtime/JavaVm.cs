@@ -281,8 +281,8 @@ namespace Android.Runtime
         }
 
         /// <summary>
-        /// A Java library's class written as a C# type: its [Register] methods, properties and
-        /// constructors are the Java members, its [Register] interfaces the Java interfaces.
+        /// A Java library's class written as a C# type: its [Register] methods and constructors are
+        /// the Java members, its [Register] interfaces the Java interfaces.
         /// </summary>
         static JavaClass ReflectedClass(Type type, string name)
         {
@@ -303,13 +303,6 @@ namespace Android.Runtime
                         break;
                     case MethodInfo method:
                         c.Define(register.Name, register.Signature, (self, args) => Reflect(() => method.Invoke(self, args)), method.IsStatic);
-                        break;
-                    case PropertyInfo property when register.Signature == null:
-                        c.DefineStaticField(register.Name, "L" + name + ";", () => property.GetValue(null));
-                        break;
-                    case PropertyInfo property:
-                        MethodInfo getter = property.GetMethod;
-                        c.Define(register.Name, register.Signature, (self, args) => Reflect(() => getter.Invoke(self, null)), getter.IsStatic);
                         break;
                 }
             }
