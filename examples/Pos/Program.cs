@@ -3,10 +3,15 @@
 // app's screens, with the transaction from the JSON file named on the command line.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using Android.App;
+using Android.Net;
 using Android.Preferences;
 using Infrastructure.Devices.Printer.Base;
+using LSRetail.Mobile.POS.Core.Infrastructure.Data.SQLite.SystemSettings;
+using LSRetail.Mobile.POS.Core.Infrastructure.Data.SQLite.Transactions;
+using LSRetail.Omni.Domain.DataModel.Pos.Replication;
 using LSRetail.Omni.Domain.DataModel.Pos.Transactions;
 using MelveDex.Engine.Domain.ExternalAccessoryManagement;
 using MelveDex.Engine.Domain.Services;
@@ -38,6 +43,8 @@ namespace Pos
             { "report", args => activity.PrintModel.PrintXZReport(new List<string>(File.ReadAllLines(args[1]))).Wait() },
             { "connection", args => Console.WriteLine(activity.PrintModel.PrinterConnectionType((PrinterTypes)PreferenceUtils.GetInt(activity, "SelectedPrinter"))) },
             { "clear", args => activity.PrintModel.ClearPrinter() },
+            { "replicate", args => Replicate(args[1], args[2]) },
+            { "network", args => ConnectivityManager.NetworkAvailable = args[1] == "on" },
         };
 
         static MainActivity activity;
@@ -136,6 +143,23 @@ namespace Pos
             var line = args.Length > 2 && int.TryParse(args[2], out var number) ? number : 1;
             var printerName = activity.PrintModel.PrintTenderLineReceipt(transaction.TenderLines[line - 1], Array.IndexOf(args, "copy") > 1, ReceiptType(args[1])).Result;
             Console.WriteLine("Printer: " + printerName);
+        }
+
+        /// <summary>
+        /// replicate &lt;template file&gt; &lt;VAT file&gt;: stores in the device's database what the back office
+        /// replicates to it: the offline receipt template and the VAT % of items in stores (lines
+        /// "store item percent").
+        /// </summary>
+        static void Replicate(string templateFile, string vatFile)
+        {
+            new SystemSettingsRepository().SaveSystemSetting(AppSettingsKey.GlobalOfflineReceipt.ToString(), File.ReadAllText(templateFile));
+            var repository = new TransactionRepository();
+            foreach (var line in File.ReadAllLines(vatFile))
+            {
+                var fields = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+                repository.SaveItemVat(fields[0], fields[1], decimal.Parse(fields[2], CultureInfo.InvariantCulture));
+            }
+            Console.WriteLine("Stored in " + LSRetail.Mobile.POS.Core.Infrastructure.Data.SQLite.Database.FilePath);
         }
 
         static void SetSetting(string type, string value)
