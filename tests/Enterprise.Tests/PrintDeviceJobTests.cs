@@ -1,0 +1,238 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading.Tasks;
+using Android.App;
+using Android.Bluetooth;
+using Android.Net;
+using Android.Preferences;
+using Infrastructure.Devices.Printer.Base;
+using LSRetail.Mobile.POS.Core.Infrastructure.Data.SQLite;
+using LSRetail.Mobile.POS.Core.Infrastructure.Data.SQLite.SystemSettings;
+using LSRetail.Mobile.POS.Core.Infrastructure.Data.SQLite.Transactions;
+using LSRetail.Omni.Domain.DataModel.Pos.Transactions;
+using MelveDex.Engine.Factory;
+using OmniServer;
+using Presentation;
+using Presentation.Models;
+using Presentation.Utils;
+using Xunit;
+
+namespace Enterprise.Tests
+{
+    /// <summary>
+    /// The app started as Android starts it, with the device stand-ins (a Bluetooth printer
+    /// switched on at Address, the Mock engine's terminal printer) and the local database in a
+    /// folder of the test's own.
+    /// </summary>
+    public abstract class PrintDeviceTestBase : IDisposable
+    {
+        protected const string Address = "00:11:22:33:44:55";
+        protected readonly string folder = Directory.CreateTempSubdirectory("print-devices").FullName;
+        protected readonly StringWriter screen = new StringWriter();
+        protected readonly RetailTransaction transaction = BackOffice.ReadTransaction(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "transaction.json")));
+        private readonly TextWriter console = Console.Out;
+        private BackOffice backOffice;
+
+        protected PrintDeviceTestBase()
+        {
+            Environment.SetEnvironmentVariable(BluetoothAdapter.DevicesFolderVariable, folder);
+            Environment.SetEnvironmentVariable(MelveDex.Engine.Plugin.Mock.EAManagement.PrinterFileVariable, Path.Combine(folder, "terminal.txt"));
+            Database.FilePath = Path.Combine(folder, "pos.db3");
+            File.WriteAllBytes(Device(Address), new byte[0]);
+            AppData.Printer = null;
+            ConnectivityManager.NetworkAvailable = true;
+            Console.SetOut(screen);
+        }
+
+        public void Dispose()
+        {
+            Console.SetOut(console);
+            AlertDialog.Answers = null;
+            AppData.Printer?.Disconnect();
+            AppData.Printer = null;
+            ConnectivityManager.NetworkAvailable = true;
+            backOffice?.Stop();
+            Directory.Delete(folder, true);
+        }
+
+        protected PrintModel Start(PrinterTypes printer, bool paymentCopies = false)
+        {
+            PreferenceManager.GetDefaultSharedPreferences(new MainActivity()).Edit()
+                .PutInt("ExternalAccessoryType", (int)ExternalAccessoryType.Mock)
+                .PutInt("SelectedPrinter", (int)printer)
+                .PutString("PrinterBluetoothAddress", Address)
+                .PutBoolean("PrinterPrintReceiptsWithTransactionReceipt", paymentCopies)
+                .Commit();
+            return Activity.Start<MainActivity>().PrintModel;
+        }
+
+        /// <summary>
+        /// The back office's replacement on a free loopback port, knowing the transaction.
+        /// </summary>
+        protected void StartBackOffice()
+        {
+            backOffice = new BackOffice(new List<RetailTransaction> { transaction }, new StorePrinter("Store printer", TextWriter.Null));
+            var port = new TcpListener(IPAddress.Loopback, 0);
+            port.Start();
+            var free = ((IPEndPoint)port.LocalEndpoint).Port;
+            port.Stop();
+            backOffice.Start(free);
+            PreferenceManager.GetDefaultSharedPreferences(new MainActivity()).Edit().PutString("OmniServiceUrl", backOffice.Url).Commit();
+        }
+
+        /// <summary>
+        /// What the back office replicates to the device: the offline template shipped with the
+        /// example, and the VAT % of the example's items in its store.
+        /// </summary>
+        protected void Replicate(decimal firstItemVat)
+        {
+            new SystemSettingsRepository().SaveSystemSetting("GlobalOfflineReceipt", File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "OfflineReceipt.xml")));
+            new TransactionRepository().SaveItemVat("S0001", "40020", firstItemVat);
+        }
+
+        protected string Device(string address)
+        {
+            return Path.Combine(folder, address.Replace(':', '-'));
+        }
+
+        /// <summary>
+        /// The bytes a device received, one character a byte.
+        /// </summary>
+        protected string Received(string file)
+        {
+            using (var stream = new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+            using (var reader = new StreamReader(stream, Encoding.Latin1))
+                return reader.ReadToEnd();
+        }
+    }
+
+    public class PrintDeviceJobTests : PrintDeviceTestBase
+    {
+        private const string BixolonInit = "\u001B@\u001Bt\u0010";
+        private const string BixolonFeed = "\u001Bd\u0003";
+
+        private static string Bixolon(params string[] lines)
+        {
+            return string.Concat(Array.ConvertAll(lines, x => "\u001BE\0\u001D!\0" + x + "\n"));
+        }
+
+        [Fact]
+        public async Task Bixolon_TransactionReceiptOnlinePrintsThePaymentCopiesThenThePrintBuffer()
+        {
+            StartBackOffice();
+            var printModel = Start(PrinterTypes.Bixolon, paymentCopies: true);
+
+            Assert.True(await printModel.PrintTransactionReceipt(transaction, false));
+
+            var printed = Received(Device(Address));
+            Assert.StartsWith(BixolonInit + Bixolon("CARDHOLDER COPY", "VISA ************4242", "PURCHASE        EUR 30.00", "AUTH CODE 318204", "APPROVED") + BixolonFeed
+                + Bixolon("CARDHOLDER COPY", "MASTERCARD ************5100"), printed);
+            Assert.True(printed.IndexOf("MERCHANT COPY") < printed.IndexOf("Main Street Store"));
+            Assert.EndsWith(Bixolon("Paid                               42.50") + BixolonFeed, printed);
+            Assert.Equal(5, printed.Split(BixolonFeed).Length - 1);
+            Assert.DoesNotContain("could not be printed", screen.ToString());
+        }
+
+        [Fact]
+        public async Task ZQ110_XReportLinesPrint()
+        {
+            var printModel = Start(PrinterTypes.ZQ110);
+
+            await printModel.PrintXZReport(new List<string> { "X REPORT", "Sales      42.50  " });
+
+            Assert.Equal("\u001B@\u001Bt\u0010" + "\u001B!\0X REPORT\n" + "\u001B!\0Sales      42.50\n" + "\u001BJ\u0078", Received(Device(Address)));
+        }
+
+        [Fact]
+        public async Task NoDeviceAtTheAddress_RetryDialogYesTriesAgainAndNoEndsIt()
+        {
+            File.Delete(Device(Address));
+            var printModel = Start(PrinterTypes.Bixolon);
+            AlertDialog.Answers = new StringReader("yes\nno\n");
+
+            Assert.Equal("", await printModel.PrintTenderLineReceipt(transaction.TenderLines[0], false, PrintModel.ReceiptType.Merchant));
+
+            Assert.Equal(2, screen.ToString().Split("The receipt could not be printed. Try again?").Length - 1);
+            Assert.Null(AlertDialog.Answers.ReadLine());
+            Assert.False(File.Exists(Device(Address)));
+        }
+
+        [Fact]
+        public async Task Ped_TheMockEnginesTerminalPrintsTheTenderReceipt()
+        {
+            var printModel = Start(PrinterTypes.Ped);
+
+            Assert.Equal("", await printModel.PrintTenderLineReceipt(transaction.TenderLines[1], false, PrintModel.ReceiptType.Customer));
+
+            Assert.Equal(new[] { "Double Normal | CARDHOLDER COPY", "Double Normal | MASTERCARD ************5100", "Double Normal | PURCHASE        EUR 12.50",
+                "Double Normal | AUTH CODE 770913", "Double Normal | APPROVED", "" }, File.ReadAllLines(Path.Combine(folder, "terminal.txt")));
+        }
+
+        [Fact]
+        public async Task OsApi_TheReceiptTextShowsInADialogWithContinue()
+        {
+            var printModel = Start(PrinterTypes.OsApi);
+            AlertDialog.Answers = new StringReader("continue\n");
+
+            Assert.Equal("", await printModel.PrintTenderLineReceipt(transaction.TenderLines[0], false, PrintModel.ReceiptType.Merchant));
+
+            Assert.Contains(string.Join(Environment.NewLine, "MERCHANT COPY", "VISA ************4242", "PURCHASE        EUR 30.00", "AUTH CODE 318204", "APPROVED - PIN VERIFIED", "[Continue]"), screen.ToString());
+            Assert.Null(AlertDialog.Answers.ReadLine());
+        }
+
+        [Fact]
+        public async Task Offline_WithTheNetworkDownTheStoredTemplatePrintsFilledFromTheTransaction()
+        {
+            Replicate(25.5m);
+            var printModel = Start(PrinterTypes.Bixolon);
+            ConnectivityManager.NetworkAvailable = false;
+
+            Assert.True(await printModel.PrintTransactionReceipt(transaction, false));
+
+            Assert.Equal(BixolonInit + Bixolon(
+                "       Main Street Store",
+                "        OFFLINE RECEIPT",
+                "Receipt: P0001000042",
+                "Staff: Anna",
+                "--------------------------------",
+                "T-shirt Blue(2)            30.00" + Environment.NewLine + "Coffee mug (1)             12.50",
+                "--------------------------------",
+                "Total EUR                  42.50",
+                "Discount                    0.00",
+                "Net                        34.00",
+                "VAT 25.5%                   8.50",
+                "Paid Visa                  42.50",
+                "",
+                "     Thank you for shopping") + BixolonFeed, Received(Device(Address)));
+        }
+
+        [Fact]
+        public void PrinterConnectionType_BluetoothForBixolonTheDefaultForPed()
+        {
+            Assert.Equal(PrinterConnectionTypes.Bluetooth, Start(PrinterTypes.Bixolon).PrinterConnectionType(PrinterTypes.Bixolon));
+            Assert.Null(AppData.Printer);
+            Assert.Equal(PrinterConnectionTypes.None, Start(PrinterTypes.Ped).PrinterConnectionType(PrinterTypes.Ped));
+            Assert.Equal(PrinterConnectionTypes.None, Start(PrinterTypes.Server).PrinterConnectionType(PrinterTypes.Server));
+        }
+
+        [Fact]
+        public async Task ClearPrinter_DisconnectsAndTheNextPrintTakesTheSelectionAgain()
+        {
+            var printModel = Start(PrinterTypes.Bixolon);
+            await printModel.PrintXZReport(new List<string> { "one" });
+            PreferenceManager.GetDefaultSharedPreferences(new MainActivity()).Edit().PutInt("SelectedPrinter", (int)PrinterTypes.ZQ110).Commit();
+            await printModel.PrintXZReport(new List<string> { "two" });
+
+            var bixolon = AppData.Printer;
+            printModel.ClearPrinter();
+            Assert.False(await bixolon.IsConnected());
+            await printModel.PrintXZReport(new List<string> { "three" });
+
+            Assert.Equal(BixolonInit + Bixolon("one") + BixolonFeed + Bixolon("two") + BixolonFeed + "\u001B@\u001Bt\u0010\u001B!\0three\n\u001BJ\u0078", Received(Device(Address)));
+        }
+    }
+}
