@@ -18,7 +18,7 @@ namespace Infrastructure.Devices.Printer.Base
         /// <summary>
         /// Receipt text in Windows-1252, the code page the drivers select when they connect.
         /// </summary>
-        protected static readonly Encoding TextEncoding;
+        private static readonly Encoding TextEncoding;
 
         private BluetoothSocket socket;
 
