@@ -8,7 +8,6 @@ namespace Android.Content
         int GetInt(string key, int defValue);
         string GetString(string key, string defValue);
         bool GetBoolean(string key, bool defValue);
-        bool Contains(string key);
         ISharedPreferencesEditor Edit();
     }
 
@@ -17,9 +16,7 @@ namespace Android.Content
         ISharedPreferencesEditor PutInt(string key, int value);
         ISharedPreferencesEditor PutString(string key, string value);
         ISharedPreferencesEditor PutBoolean(string key, bool value);
-        ISharedPreferencesEditor Remove(string key);
         bool Commit();
-        void Apply();
     }
 
     internal class SharedPreferences : ISharedPreferences
@@ -36,12 +33,6 @@ namespace Android.Content
         public string GetString(string key, string defValue) => Get(key, defValue);
         public bool GetBoolean(string key, bool defValue) => Get(key, defValue);
 
-        public bool Contains(string key)
-        {
-            lock (values)
-                return values.ContainsKey(key);
-        }
-
         public ISharedPreferencesEditor Edit() => new Editor(this);
 
         private class Editor : ISharedPreferencesEditor
@@ -57,25 +48,17 @@ namespace Android.Content
             public ISharedPreferencesEditor PutInt(string key, int value) { changes[key] = value; return this; }
             public ISharedPreferencesEditor PutString(string key, string value) { changes[key] = value; return this; }
             public ISharedPreferencesEditor PutBoolean(string key, bool value) { changes[key] = value; return this; }
-            public ISharedPreferencesEditor Remove(string key) { changes[key] = null; return this; }
 
             public bool Commit()
             {
                 lock (owner.values)
                 {
                     foreach (var change in changes)
-                    {
-                        if (change.Value == null)
-                            owner.values.Remove(change.Key);
-                        else
-                            owner.values[change.Key] = change.Value;
-                    }
+                        owner.values[change.Key] = change.Value;
                 }
                 changes.Clear();
                 return true;
             }
-
-            public void Apply() => Commit();
         }
     }
 }
