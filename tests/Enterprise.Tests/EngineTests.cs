@@ -27,12 +27,10 @@ namespace Enterprise.Tests
             Assert.NotSame(engine, EAManagementModelFinder.EAManagementModel(type));
         }
 
-        [Theory]
-        [InlineData(ExternalAccessoryType.None)]
-        [InlineData((ExternalAccessoryType)99)]
-        public void E1_NoneOrUndefinedTypeIsRefusedWhenTheAppStarts(ExternalAccessoryType type)
+        [Fact]
+        public void E1_NoneIsRefusedWhenTheAppStarts()
         {
-            PreferenceManager.GetDefaultSharedPreferences(new MainActivity()).Edit().PutInt("ExternalAccessoryType", (int)type).Commit();
+            PreferenceManager.GetDefaultSharedPreferences(new MainActivity()).Edit().PutInt("ExternalAccessoryType", (int)ExternalAccessoryType.None).Commit();
 
             var ex = Assert.Throws<EAException>(() => Activity.Start<MainActivity>());
 

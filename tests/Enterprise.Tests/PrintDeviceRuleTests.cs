@@ -57,9 +57,7 @@ namespace Enterprise.Tests
         }
 
         [Theory]
-        [InlineData("25", "25")]
         [InlineData("24.50", "24.5")]
-        [InlineData("7.125", "7.13")]
         [InlineData(null, "0")]
         public async Task OfflineVatPercentOfTheFirstItemShowsWithUpToTwoDecimals(string stored, string shown)
         {

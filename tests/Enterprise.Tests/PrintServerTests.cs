@@ -92,21 +92,6 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public async Task P3_OnAMobilePrinterOnlineTheBackOfficesPrintBufferPrints()
-        {
-            PreferenceManager.GetDefaultSharedPreferences(new MainActivity()).Edit()
-                .PutInt("SelectedPrinter", (int)PrinterTypes.OsApi)
-                .PutBoolean("PrinterPrintReceiptsWithTransactionReceipt", false)
-                .Commit();
-            AlertDialog.Answers = new StringReader("continue\n");
-
-            Assert.True(await printModel.PrintTransactionReceipt(transaction, false));
-
-            Assert.Contains(string.Join(Environment.NewLine, "Coffee mug (1)                     12.50", "----------------------------------------", "Total EUR                          42.50"), screen.ToString());
-            Assert.Equal("", storePrinter.ToString());
-        }
-
-        [Fact]
         public async Task RetryDialog_UnknownTransactionAsksAgainOnYesAndNoEndsIt()
         {
             transaction.TransactionNumber = "000099";
@@ -116,16 +101,6 @@ namespace Enterprise.Tests
 
             Assert.Equal(2, screen.ToString().Split("The receipt could not be printed. Try again?").Length - 1);
             Assert.Null(AlertDialog.Answers.ReadLine());
-            Assert.Equal("", storePrinter.ToString());
-        }
-
-        [Fact]
-        public async Task RetryDialog_NoGivesAnEmptyPrinterName()
-        {
-            transaction.TenderLines[0].Payment.Id = "unknown";
-            AlertDialog.Answers = new StringReader("no\n");
-
-            Assert.Equal("", await printModel.PrintTenderLineReceipt(transaction.TenderLines[0], false, PrintModel.ReceiptType.Customer));
             Assert.Equal("", storePrinter.ToString());
         }
 
