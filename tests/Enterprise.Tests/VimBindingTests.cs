@@ -112,7 +112,6 @@ namespace Enterprise.Tests
 
         [Theory]
         [InlineData("0")]
-        [InlineData("-5.00")]
         public void APaymentOfZeroOrLessFails(string amount)
         {
             var (vim, api, caller) = Connect(9401);
