@@ -1,4 +1,4 @@
-[assembly: global::Android.Runtime.ResourceDesignerAttribute("Presentation.Resource", IsApplication = true)]
+[assembly: global::Android.Runtime.ResourceDesignerAttribute("Presentation.Resource")]
 
 namespace Presentation
 {

@@ -11,7 +11,6 @@ namespace MelveDex.Engine.Domain.Services
         public SettingType Type { get; private set; }
         public string Description { get; private set; }
         public object Value { get; private set; }
-        public DataType DataType { get; private set; }
         public bool Hidden { get; private set; }
 
         private readonly Func<object, bool> validator;
@@ -21,7 +20,6 @@ namespace MelveDex.Engine.Domain.Services
             Type = type;
             Description = description;
             Value = defaultValue;
-            DataType = dataType;
             this.validator = validator;
             Hidden = hidden;
         }

@@ -12,6 +12,5 @@ namespace Android.Runtime
         }
 
         public string FullName { get; private set; }
-        public bool IsApplication { get; set; }
     }
 }
