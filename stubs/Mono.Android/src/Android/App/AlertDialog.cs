@@ -55,7 +55,7 @@ namespace Android.App
                     tapped = buttons.FirstOrDefault(x => x.Text.StartsWith(answer, StringComparison.OrdinalIgnoreCase));
             }
             Dismiss();
-            tapped.Handler?.Invoke(this, new DialogClickEventArgs(tapped.Which));
+            tapped.Handler?.Invoke(this, new DialogClickEventArgs());
         }
 
         private class Button

@@ -6,11 +6,6 @@ using Android.Net;
 
 namespace Android.Content
 {
-    public enum FileCreationMode
-    {
-        Private = 0
-    }
-
     public abstract class Context
     {
         public const string ConnectivityService = "connectivity";
@@ -25,7 +20,7 @@ namespace Android.Content
         /// <summary>
         /// One preferences file a name for the whole process, as Android keeps one per app.
         /// </summary>
-        public virtual ISharedPreferences GetSharedPreferences(string name, FileCreationMode mode)
+        public virtual ISharedPreferences GetSharedPreferences(string name)
         {
             lock (preferences)
             {

@@ -1,4 +1,5 @@
-// Stand-in for Android.Content.DialogClickEventArgs: which button of a dialog was tapped.
+// Stand-in for Android.Content.DialogClickEventArgs: a tap on a dialog's button, and the buttons'
+// numbers.
 using System;
 
 namespace Android.Content
@@ -7,12 +8,5 @@ namespace Android.Content
     {
         public const int ButtonPositive = -1;
         public const int ButtonNegative = -2;
-
-        public DialogClickEventArgs(int which)
-        {
-            Which = which;
-        }
-
-        public int Which { get; private set; }
     }
 }

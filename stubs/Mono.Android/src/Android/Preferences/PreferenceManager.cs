@@ -7,7 +7,7 @@ namespace Android.Preferences
     {
         public static ISharedPreferences GetDefaultSharedPreferences(Context context)
         {
-            return context.GetSharedPreferences(context.PackageName + "_preferences", FileCreationMode.Private);
+            return context.GetSharedPreferences(context.PackageName + "_preferences");
         }
     }
 }
