@@ -35,14 +35,14 @@ namespace Com.Ixdara.Vim.Sdk
                 .Where(m => RegisterOf(m) != null).OrderBy(m => m.MetadataToken).Select(m => (RegisterOf(m), m)).ToList();
             if (bound.IsInterface)
             {
-                var face = new JavaClass(name, null, true, interfaces);
+                var face = new JavaClass(name, null, interfaces);
                 foreach (var (register, _) in members.Where(m => m.Register.Signature != null))
                     face.Define(register.Name, register.Signature, null);
                 return face;
             }
             JavaClass super = JavaVm.FindClass(RegisterOf(bound.BaseType)?.Name ?? "java/lang/Object");
             if (super.Name == "java/lang/Enum")
-                return DefineEnum(new JavaClass(name, super, false, interfaces), members);
+                return DefineEnum(new JavaClass(name, super, interfaces), members);
             var value = new ValueClass(name, super, interfaces);
             DefineValue(value, members.Select(m => m.Register).Where(r => r.Signature != null).ToList());
             Type builder = Bound(name + "$Builder");

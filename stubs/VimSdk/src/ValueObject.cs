@@ -11,7 +11,7 @@ namespace Com.Ixdara.Vim.Sdk
 {
     internal sealed class ValueClass : JavaClass
     {
-        public ValueClass(string name, JavaClass super, JavaClass[] interfaces) : base(name, super, false, interfaces)
+        public ValueClass(string name, JavaClass super, JavaClass[] interfaces) : base(name, super, interfaces)
         {
         }
 

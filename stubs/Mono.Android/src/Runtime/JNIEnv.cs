@@ -114,26 +114,16 @@ namespace Android.Runtime
                 return CallObjectMethod(jobject, jmethod, p);
         }
 
-        public static unsafe bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod, JValue* parms)
-        {
-            return (bool)Call(jobject, IntPtr.Zero, jmethod, parms);
-        }
-
         public static unsafe bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms)
         {
             fixed (JValue* p = parms)
-                return CallBooleanMethod(jobject, jmethod, p);
-        }
-
-        public static unsafe int CallIntMethod(IntPtr jobject, IntPtr jmethod, JValue* parms)
-        {
-            return Convert.ToInt32(Call(jobject, IntPtr.Zero, jmethod, parms));
+                return (bool)Call(jobject, IntPtr.Zero, jmethod, p);
         }
 
         public static unsafe int CallIntMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms)
         {
             fixed (JValue* p = parms)
-                return CallIntMethod(jobject, jmethod, p);
+                return Convert.ToInt32(Call(jobject, IntPtr.Zero, jmethod, p));
         }
 
         public static unsafe void CallVoidMethod(IntPtr jobject, IntPtr jmethod, JValue* parms)
@@ -158,37 +148,22 @@ namespace Android.Runtime
                 return CallNonvirtualObjectMethod(jobject, jclass, jmethod, p);
         }
 
-        public static unsafe bool CallNonvirtualBooleanMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms)
-        {
-            return (bool)Call(jobject, jclass, jmethod, parms);
-        }
-
         public static unsafe bool CallNonvirtualBooleanMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms)
         {
             fixed (JValue* p = parms)
-                return CallNonvirtualBooleanMethod(jobject, jclass, jmethod, p);
-        }
-
-        public static unsafe int CallNonvirtualIntMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms)
-        {
-            return Convert.ToInt32(Call(jobject, jclass, jmethod, parms));
+                return (bool)Call(jobject, jclass, jmethod, p);
         }
 
         public static unsafe int CallNonvirtualIntMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms)
         {
             fixed (JValue* p = parms)
-                return CallNonvirtualIntMethod(jobject, jclass, jmethod, p);
-        }
-
-        public static unsafe void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms)
-        {
-            Call(jobject, jclass, jmethod, parms);
+                return Convert.ToInt32(Call(jobject, jclass, jmethod, p));
         }
 
         public static unsafe void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms)
         {
             fixed (JValue* p = parms)
-                CallNonvirtualVoidMethod(jobject, jclass, jmethod, p);
+                Call(jobject, jclass, jmethod, p);
         }
 
         public static unsafe IntPtr CallStaticObjectMethod(IntPtr jclass, IntPtr jmethod, JValue* parms)
@@ -202,15 +177,10 @@ namespace Android.Runtime
                 return CallStaticObjectMethod(jclass, jmethod, p);
         }
 
-        public static unsafe long CallStaticLongMethod(IntPtr jclass, IntPtr jmethod, JValue* parms)
-        {
-            return Convert.ToInt64(CallStatic(jmethod, parms));
-        }
-
         public static unsafe long CallStaticLongMethod(IntPtr jclass, IntPtr jmethod, params JValue[] parms)
         {
             fixed (JValue* p = parms)
-                return CallStaticLongMethod(jclass, jmethod, p);
+                return Convert.ToInt64(CallStatic(jmethod, p));
         }
 
         public static unsafe IntPtr StartCreateInstance(IntPtr jclass, IntPtr constructorId, JValue* constructorParameters)

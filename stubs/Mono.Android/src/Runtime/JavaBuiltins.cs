@@ -11,38 +11,27 @@ namespace Android.Runtime
     {
         public static void Define(Dictionary<string, JavaClass> classes)
         {
-            var obj = new JavaClass("java/lang/Object", null, false);
+            var obj = new JavaClass("java/lang/Object", null);
             obj.Define("toString", "()Ljava/lang/String;", (self, a) => Convert.ToString(self, CultureInfo.InvariantCulture));
-            obj.Define("equals", "(Ljava/lang/Object;)Z", (self, a) => Equals(self, a[0]));
-            obj.Define("hashCode", "()I", (self, a) => self.GetHashCode());
-            var list = new JavaClass("java/util/List", null, true);
-            var number = new JavaClass("java/lang/Number", obj, false);
-            var throwable = new JavaClass("java/lang/Throwable", obj, false);
+            var list = new JavaClass("java/util/List", null);
+            var number = new JavaClass("java/lang/Number", obj);
+            var throwable = new JavaClass("java/lang/Throwable", obj);
             foreach (var c in new[]
             {
                 obj, list, number, throwable,
-                new JavaClass("java/lang/Class", obj, false),
-                new JavaClass("java/lang/String", obj, false),
-                new JavaClass("java/lang/Enum", obj, false),
-                new JavaClass("java/lang/Exception", throwable, false),
-                new JavaClass("java/lang/Integer", number, false),
-                new JavaClass("java/math/BigDecimal", number, false),
-                new JavaClass("java/util/Date", obj, false),
-                new JavaClass("java/util/ArrayList", obj, false, list),
-                new JavaClass("[Ljava/lang/Object;", obj, false),
+                new JavaClass("java/lang/Class", obj),
+                new JavaClass("java/lang/String", obj),
+                new JavaClass("java/lang/Enum", obj),
+                new JavaClass("java/lang/Exception", throwable),
+                new JavaClass("java/lang/Integer", number),
+                new JavaClass("java/math/BigDecimal", number),
+                new JavaClass("java/util/Date", obj),
+                new JavaClass("java/util/ArrayList", obj, list),
+                new JavaClass("[Ljava/lang/Object;", obj),
             })
                 classes[c.Name] = c;
             classes["java/math/BigDecimal"].Define("<init>", "(Ljava/lang/String;)V",
                 (self, a) => decimal.Parse((string)a[0], NumberStyles.Number, CultureInfo.InvariantCulture), true);
-            classes["java/util/Date"].Define("toString", "()Ljava/lang/String;", (self, a) => ((DateTime)self).ToString("u", CultureInfo.InvariantCulture));
-            list.Define("size", "()I", (self, a) => ((List<object>)self).Count);
-            list.Define("get", "(I)Ljava/lang/Object;", (self, a) => ((List<object>)self)[(int)a[0]]);
-            list.Define("add", "(Ljava/lang/Object;)Z", (self, a) =>
-            {
-                ((List<object>)self).Add(a[0]);
-                return true;
-            });
-            classes["java/util/ArrayList"].Define("<init>", "()V", (self, a) => new List<object>(), true);
             throwable.Define("getMessage", "()Ljava/lang/String;", (self, a) => ((System.Exception)self).Message);
         }
     }

@@ -32,17 +32,15 @@ namespace Android.Runtime
         readonly Dictionary<string, (JavaMethod Body, bool IsStatic)> methods = new Dictionary<string, (JavaMethod, bool)>(StringComparer.Ordinal);
         readonly Dictionary<string, Func<object>> staticFields = new Dictionary<string, Func<object>>(StringComparer.Ordinal);
 
-        public JavaClass(string name, JavaClass super, bool isInterface, params JavaClass[] interfaces)
+        public JavaClass(string name, JavaClass super, params JavaClass[] interfaces)
         {
             Name = name;
             Super = super;
-            IsInterface = isInterface;
             Interfaces = interfaces ?? new JavaClass[0];
         }
 
         public string Name { get; }
         public JavaClass Super { get; }
-        public bool IsInterface { get; }
         public IReadOnlyList<JavaClass> Interfaces { get; }
 
         /// <summary>

@@ -290,7 +290,7 @@ namespace Android.Runtime
             JavaClass[] interfaces = type.GetInterfaces()
                 .Select(i => i.GetCustomAttribute<RegisterAttribute>(false)?.Name).Where(n => n != null)
                 .Select(FindClass).ToArray();
-            var c = new JavaClass(name, super, type.IsInterface, interfaces);
+            var c = new JavaClass(name, super, interfaces);
             foreach (MemberInfo m in type.GetMembers(AnyInstance | AnyStatic | BindingFlags.DeclaredOnly))
             {
                 var register = m.GetCustomAttribute<RegisterAttribute>(false);
@@ -322,7 +322,7 @@ namespace Android.Runtime
                     return known;
                 var super = FindClass(NearestRegistered(type) ?? "java/lang/Object");
                 Type[] bound = type.GetInterfaces().Where(i => i.GetCustomAttribute<RegisterAttribute>(false) != null).ToArray();
-                var c = new JavaClass(type.FullName.Replace('.', '/'), super, false,
+                var c = new JavaClass(type.FullName.Replace('.', '/'), super,
                     bound.Select(i => FindClass(i.GetCustomAttribute<RegisterAttribute>(false).Name)).ToArray());
                 foreach (Type i in bound)
                 {
@@ -360,7 +360,6 @@ namespace Android.Runtime
             MethodInfo getter = handlerType.GetMethod(parts[0], AnyStatic, null, Type.EmptyTypes, null)
                 ?? throw new Java.Lang.Throwable("java.lang.UnsatisfiedLinkError: " + register.Connector);
             var handler = (Delegate)getter.Invoke(null, null);
-            List<string> types = JniSignature.Parameters(register.Signature);
             var locals = new List<IntPtr>();
             var native = new object[args.Length + 2];
             native[0] = IntPtr.Zero;
@@ -368,9 +367,8 @@ namespace Android.Runtime
             locals.Add((IntPtr)native[1]);
             for (int k = 0; k < args.Length; k++)
             {
-                native[k + 2] = JniSignature.ToNative(types[k], args[k]);
-                if (native[k + 2] is IntPtr h)
-                    locals.Add(h);
+                native[k + 2] = NewRef(args[k]);
+                locals.Add((IntPtr)native[k + 2]);
             }
             try
             {

@@ -38,22 +38,7 @@ namespace Android.Runtime
             {
                 case 'Z': return value.z;
                 case 'I': return value.i;
-                case 'J': return value.j;
                 default: return JavaVm.Deref(value.l);
-            }
-        }
-
-        /// <summary>
-        /// A Java-side value as a native method receives it: a new local handle for an object.
-        /// </summary>
-        internal static object ToNative(string type, object value)
-        {
-            switch (type[0])
-            {
-                case 'Z': return Convert.ToBoolean(value);
-                case 'I': return Convert.ToInt32(value);
-                case 'J': return Convert.ToInt64(value);
-                default: return JavaVm.NewRef(value);
             }
         }
 

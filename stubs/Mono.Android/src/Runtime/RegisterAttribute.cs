@@ -41,14 +41,13 @@ namespace Android.Runtime
     }
 
     /// <summary>
-    /// One JNI argument: a boolean, an int, a long or an object handle, in one 8-byte slot.
+    /// One JNI argument: a boolean, an int or an object handle, in one 8-byte slot.
     /// </summary>
     [StructLayout(LayoutKind.Explicit)]
     public struct JValue
     {
         [FieldOffset(0)] internal bool z;
         [FieldOffset(0)] internal int i;
-        [FieldOffset(0)] internal long j;
         [FieldOffset(0)] internal IntPtr l;
 
         public JValue(bool value) : this()
