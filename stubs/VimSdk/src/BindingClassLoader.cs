@@ -74,15 +74,12 @@ namespace Com.Ixdara.Vim.Sdk
         {
             string type = "L" + c.Name + ";";
             EnumConstant[] constants = members.Where(m => m.Register.Signature == null && m.Member is PropertyInfo)
-                .Select((m, k) => new EnumConstant(c, m.Register.Name, k)).ToArray();
+                .Select(m => new EnumConstant(c, m.Register.Name)).ToArray();
             foreach (EnumConstant constant in constants)
                 c.DefineStaticField(constant.Name, type, () => constant);
             c.Define("values", "()[" + type, (self, a) => constants.Cast<object>().ToArray(), true);
             c.Define("valueOf", "(Ljava/lang/String;)" + type, (self, a) => constants.FirstOrDefault(k => k.Name == (string)a[0])
                 ?? throw new Java.Lang.Throwable("java.lang.IllegalArgumentException: No enum constant " + c + "." + a[0]), true);
-            c.Define("name", "()Ljava/lang/String;", (self, a) => ((EnumConstant)self).Name);
-            c.Define("toString", "()Ljava/lang/String;", (self, a) => ((EnumConstant)self).Name);
-            c.Define("ordinal", "()I", (self, a) => ((EnumConstant)self).Ordinal);
             return c;
         }
 

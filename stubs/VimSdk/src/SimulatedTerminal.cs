@@ -70,7 +70,6 @@ namespace Com.Ixdara.Vim.Sdk
             int number = nextNumber++;
             var sale = new Sale
             {
-                Number = number,
                 Amount = amount,
                 Currency = currency,
                 Brand = Brand,
@@ -98,7 +97,6 @@ namespace Com.Ixdara.Vim.Sdk
 
         internal sealed class Sale
         {
-            public int Number;
             public decimal Amount;
             public string Currency;
             internal string Brand;

@@ -138,16 +138,14 @@ namespace Com.Ixdara.Vim.Sdk
 
     internal sealed class EnumConstant : IJavaInstance
     {
-        public EnumConstant(JavaClass javaClass, string name, int ordinal)
+        public EnumConstant(JavaClass javaClass, string name)
         {
             JavaClass = javaClass;
             Name = name;
-            Ordinal = ordinal;
         }
 
         public JavaClass JavaClass { get; }
         public string Name { get; }
-        public int Ordinal { get; }
 
         public override string ToString()
         {
