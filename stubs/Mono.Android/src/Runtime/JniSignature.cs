@@ -1,6 +1,5 @@
 // Stand-in only: reads JNI signatures ("(ILjava/lang/String;)Z") to move values between JValue
 // slots, handles and Java-side values.
-using System;
 using System.Collections.Generic;
 
 namespace Android.Runtime

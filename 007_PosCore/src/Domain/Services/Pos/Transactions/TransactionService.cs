@@ -5,15 +5,12 @@ using LSRetail.Omni.Domain.DataModel.Pos.Transactions;
 namespace LSRetail.Omni.Domain.Services.Pos.Transactions
 {
     /// <summary>
-    /// The transactions of the POS: kept on the device, printed through the back office.
+    /// The transactions of the POS, printed through the back office.
     /// </summary>
     public class TransactionService
     {
-        private readonly ITransactionRepository repository;
-
         public TransactionService(ITransactionRepository repository)
         {
-            this.repository = repository;
         }
 
         public Task<string> PrintTenderReceiptAsync(IRemoteTransactionRepository remoteRepository, PaymentLine paymentLine, bool printAsCopy, bool customer, bool merchant)
