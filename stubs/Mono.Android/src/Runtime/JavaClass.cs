@@ -58,9 +58,9 @@ namespace Android.Runtime
         }
 
         /// <summary>
-        /// A method this class declares itself; a class built on the fly overrides this.
+        /// A method this class declares itself.
         /// </summary>
-        protected virtual bool TryGetDeclared(string name, string signature, out JavaMethod body, out bool isStatic)
+        bool TryGetDeclared(string name, string signature, out JavaMethod body, out bool isStatic)
         {
             bool found = methods.TryGetValue(name + signature, out var m);
             body = m.Body;
@@ -68,7 +68,7 @@ namespace Android.Runtime
             return found;
         }
 
-        protected virtual bool TryGetStaticField(string name, string signature, out Func<object> value)
+        bool TryGetStaticField(string name, string signature, out Func<object> value)
         {
             return staticFields.TryGetValue(name + ":" + signature, out value);
         }
