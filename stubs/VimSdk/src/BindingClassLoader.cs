@@ -35,14 +35,14 @@ namespace Com.Ixdara.Vim.Sdk
                 .Where(m => RegisterOf(m) != null).OrderBy(m => m.MetadataToken).Select(m => (RegisterOf(m), m)).ToList();
             if (bound.IsInterface)
             {
-                var face = new JavaClass(name, null, true, interfaces);
+                var face = new JavaClass(name, null, interfaces);
                 foreach (var (register, _) in members.Where(m => m.Register.Signature != null))
                     face.Define(register.Name, register.Signature, null);
                 return face;
             }
             JavaClass super = JavaVm.FindClass(RegisterOf(bound.BaseType)?.Name ?? "java/lang/Object");
             if (super.Name == "java/lang/Enum")
-                return DefineEnum(new JavaClass(name, super, false, interfaces), members);
+                return DefineEnum(new JavaClass(name, super, interfaces), members);
             var value = new ValueClass(name, super, interfaces);
             DefineValue(value, members.Select(m => m.Register).Where(r => r.Signature != null).ToList());
             Type builder = Bound(name + "$Builder");
@@ -74,15 +74,12 @@ namespace Com.Ixdara.Vim.Sdk
         {
             string type = "L" + c.Name + ";";
             EnumConstant[] constants = members.Where(m => m.Register.Signature == null && m.Member is PropertyInfo)
-                .Select((m, k) => new EnumConstant(c, m.Register.Name, k)).ToArray();
+                .Select(m => new EnumConstant(c, m.Register.Name)).ToArray();
             foreach (EnumConstant constant in constants)
                 c.DefineStaticField(constant.Name, type, () => constant);
             c.Define("values", "()[" + type, (self, a) => constants.Cast<object>().ToArray(), true);
             c.Define("valueOf", "(Ljava/lang/String;)" + type, (self, a) => constants.FirstOrDefault(k => k.Name == (string)a[0])
                 ?? throw new Java.Lang.Throwable("java.lang.IllegalArgumentException: No enum constant " + c + "." + a[0]), true);
-            c.Define("name", "()Ljava/lang/String;", (self, a) => ((EnumConstant)self).Name);
-            c.Define("toString", "()Ljava/lang/String;", (self, a) => ((EnumConstant)self).Name);
-            c.Define("ordinal", "()I", (self, a) => ((EnumConstant)self).Ordinal);
             return c;
         }
 

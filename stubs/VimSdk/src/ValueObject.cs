@@ -11,7 +11,7 @@ namespace Com.Ixdara.Vim.Sdk
 {
     internal sealed class ValueClass : JavaClass
     {
-        public ValueClass(string name, JavaClass super, JavaClass[] interfaces) : base(name, super, false, interfaces)
+        public ValueClass(string name, JavaClass super, JavaClass[] interfaces) : base(name, super, interfaces)
         {
         }
 
@@ -138,16 +138,14 @@ namespace Com.Ixdara.Vim.Sdk
 
     internal sealed class EnumConstant : IJavaInstance
     {
-        public EnumConstant(JavaClass javaClass, string name, int ordinal)
+        public EnumConstant(JavaClass javaClass, string name)
         {
             JavaClass = javaClass;
             Name = name;
-            Ordinal = ordinal;
         }
 
         public JavaClass JavaClass { get; }
         public string Name { get; }
-        public int Ordinal { get; }
 
         public override string ToString()
         {

@@ -32,17 +32,15 @@ namespace Android.Runtime
         readonly Dictionary<string, (JavaMethod Body, bool IsStatic)> methods = new Dictionary<string, (JavaMethod, bool)>(StringComparer.Ordinal);
         readonly Dictionary<string, Func<object>> staticFields = new Dictionary<string, Func<object>>(StringComparer.Ordinal);
 
-        public JavaClass(string name, JavaClass super, bool isInterface, params JavaClass[] interfaces)
+        public JavaClass(string name, JavaClass super, params JavaClass[] interfaces)
         {
             Name = name;
             Super = super;
-            IsInterface = isInterface;
             Interfaces = interfaces ?? new JavaClass[0];
         }
 
         public string Name { get; }
         public JavaClass Super { get; }
-        public bool IsInterface { get; }
         public IReadOnlyList<JavaClass> Interfaces { get; }
 
         /// <summary>
@@ -60,9 +58,9 @@ namespace Android.Runtime
         }
 
         /// <summary>
-        /// A method this class declares itself; a class built on the fly overrides this.
+        /// A method this class declares itself.
         /// </summary>
-        protected virtual bool TryGetDeclared(string name, string signature, out JavaMethod body, out bool isStatic)
+        bool TryGetDeclared(string name, string signature, out JavaMethod body, out bool isStatic)
         {
             bool found = methods.TryGetValue(name + signature, out var m);
             body = m.Body;
@@ -70,7 +68,7 @@ namespace Android.Runtime
             return found;
         }
 
-        protected virtual bool TryGetStaticField(string name, string signature, out Func<object> value)
+        bool TryGetStaticField(string name, string signature, out Func<object> value)
         {
             return staticFields.TryGetValue(name + ":" + signature, out value);
         }

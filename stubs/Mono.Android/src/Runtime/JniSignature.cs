@@ -1,6 +1,5 @@
 // Stand-in only: reads JNI signatures ("(ILjava/lang/String;)Z") to move values between JValue
 // slots, handles and Java-side values.
-using System;
 using System.Collections.Generic;
 
 namespace Android.Runtime
@@ -38,22 +37,7 @@ namespace Android.Runtime
             {
                 case 'Z': return value.z;
                 case 'I': return value.i;
-                case 'J': return value.j;
                 default: return JavaVm.Deref(value.l);
-            }
-        }
-
-        /// <summary>
-        /// A Java-side value as a native method receives it: a new local handle for an object.
-        /// </summary>
-        internal static object ToNative(string type, object value)
-        {
-            switch (type[0])
-            {
-                case 'Z': return Convert.ToBoolean(value);
-                case 'I': return Convert.ToInt32(value);
-                case 'J': return Convert.ToInt64(value);
-                default: return JavaVm.NewRef(value);
             }
         }
 
