@@ -23,7 +23,7 @@ using Presentation.Utils;
 
 namespace Pos
 {
-    public static partial class Program
+    public static class Program
     {
         // Preferences the settings screen stores as an enum's number; the command line may name the member.
         static readonly Dictionary<string, Type> enumPreferences = new Dictionary<string, Type>

@@ -41,9 +41,6 @@ namespace LSRetail.Omni.Infrastructure.Data.Omniservice.Pos.Transactions
         private static async Task<JToken> Post(string call, object request)
         {
             var url = PreferenceManager.GetDefaultSharedPreferences(Application.Context).GetString("OmniServiceUrl", string.Empty);
-            if (string.IsNullOrEmpty(url))
-                throw new InvalidOperationException("The back office address (preference OmniServiceUrl) is not set");
-
             var content = new StringContent(JsonConvert.SerializeObject(request), Encoding.UTF8, "application/json");
             using (var response = await client.PostAsync(url.TrimEnd('/') + "/" + call, content))
             {
