@@ -200,7 +200,7 @@ namespace Android.Runtime
         /// </summary>
         public static unsafe IntPtr StartCreateInstance(Type type, string jniCtorSignature, JValue* constructorParameters)
         {
-            IntPtr jclass = FindClass(BoundName(type));
+            IntPtr jclass = FindClass(JavaVm.NearestRegistered(type));
             return StartCreateInstance(jclass, GetMethodID(jclass, "<init>", jniCtorSignature), constructorParameters);
         }
 
@@ -224,17 +224,6 @@ namespace Android.Runtime
 
         public static void FinishCreateInstance(IntPtr instance, string jniCtorSignature, params JValue[] constructorParameters)
         {
-        }
-
-        static string BoundName(Type type)
-        {
-            for (Type t = type; t != null; t = t.BaseType)
-            {
-                var register = (RegisterAttribute)Attribute.GetCustomAttribute(t, typeof(RegisterAttribute), false);
-                if (register != null)
-                    return register.Name;
-            }
-            return "java/lang/Object";
         }
 
         public static string GetString(IntPtr value, JniHandleOwnership transfer)

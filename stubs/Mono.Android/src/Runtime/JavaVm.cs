@@ -286,7 +286,7 @@ namespace Android.Runtime
         /// </summary>
         static JavaClass ReflectedClass(Type type, string name)
         {
-            JavaClass super = type.IsInterface ? null : FindClass(NearestRegistered(type.BaseType) ?? "java/lang/Object");
+            JavaClass super = type.IsInterface ? null : FindClass(NearestRegistered(type.BaseType));
             JavaClass[] interfaces = type.GetInterfaces()
                 .Select(i => i.GetCustomAttribute<RegisterAttribute>(false)?.Name).Where(n => n != null)
                 .Select(FindClass).ToArray();
@@ -320,7 +320,7 @@ namespace Android.Runtime
             {
                 if (peerClasses.TryGetValue(type, out JavaClass known))
                     return known;
-                var super = FindClass(NearestRegistered(type) ?? "java/lang/Object");
+                var super = FindClass(NearestRegistered(type));
                 Type[] bound = type.GetInterfaces().Where(i => i.GetCustomAttribute<RegisterAttribute>(false) != null).ToArray();
                 var c = new JavaClass(type.FullName.Replace('.', '/'), super,
                     bound.Select(i => FindClass(i.GetCustomAttribute<RegisterAttribute>(false).Name)).ToArray());
@@ -338,7 +338,11 @@ namespace Android.Runtime
             }
         }
 
-        static string NearestRegistered(Type type)
+        /// <summary>
+        /// The Java name of the type or of its nearest registered base class; java/lang/Object when
+        /// none is registered.
+        /// </summary>
+        internal static string NearestRegistered(Type type)
         {
             for (Type t = type; t != null; t = t.BaseType)
             {
@@ -346,7 +350,7 @@ namespace Android.Runtime
                 if (register != null)
                     return register.Name;
             }
-            return null;
+            return "java/lang/Object";
         }
 
         /// <summary>
