@@ -187,15 +187,7 @@ namespace Android.Runtime
                 return existing;
             }
             Type concrete = BoundType(ClassOf(target), type);
-            try
-            {
-                return (IJavaObject)Activator.CreateInstance(concrete, AnyInstance, null, new object[] { handle, transfer }, null);
-            }
-            catch (TargetInvocationException e)
-            {
-                ExceptionDispatchInfo.Throw(e.InnerException);
-                throw;
-            }
+            return (IJavaObject)Reflect(() => Activator.CreateInstance(concrete, AnyInstance, null, new object[] { handle, transfer }, null));
         }
 
         /// <summary>
