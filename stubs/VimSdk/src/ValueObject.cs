@@ -16,7 +16,8 @@ namespace Com.Ixdara.Vim.Sdk
         }
 
         /// <summary>
-        /// Each property a getter reads, with the getter's JNI return type.
+        /// Each property a getter reads, with the getter's JNI return type, and each one only the
+        /// builder sets (e.g. ContentText's formattedTexts), with the setter's parameter type.
         /// </summary>
         public Dictionary<string, string> Keys { get; } = new Dictionary<string, string>(StringComparer.Ordinal);
         public Dictionary<string, Func<ValueObject, object>> Derived { get; } = new Dictionary<string, Func<ValueObject, object>>(StringComparer.Ordinal);
