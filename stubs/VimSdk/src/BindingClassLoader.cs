@@ -63,10 +63,7 @@ namespace Com.Ixdara.Vim.Sdk
 
         static Type Bound(string name)
         {
-            IEnumerable<Type> types = AppDomain.CurrentDomain.GetAssemblies()
-                .Where(a => !a.IsDynamic && a != typeof(BindingClassLoader).Assembly && a.GetReferencedAssemblies().Any(r => r.Name == "Mono.Android"))
-                .SelectMany(a => a.GetTypes())
-                .Where(t => RegisterOf(t)?.Name == name);
+            IEnumerable<Type> types = JavaVm.RegisteredTypes(name).Where(t => t.Assembly != typeof(BindingClassLoader).Assembly);
             return types.OrderBy(t => t.IsInterface ? 0 : 1).FirstOrDefault(t => t.IsInterface || !t.GetInterfaces().Any(i => RegisterOf(i)?.Name == name));
         }
 

@@ -24,7 +24,7 @@ namespace Android.Runtime
         static readonly Dictionary<string, JavaClass> classes = new Dictionary<string, JavaClass>(StringComparer.Ordinal);
         static readonly Dictionary<Type, JavaClass> peerClasses = new Dictionary<Type, JavaClass>();
         static readonly Dictionary<string, Type> libraryTypes = new Dictionary<string, Type>(StringComparer.Ordinal);
-        static readonly Dictionary<string, List<Type>> boundTypes = new Dictionary<string, List<Type>>(StringComparer.Ordinal);
+        static readonly Dictionary<string, List<Type>> registeredTypes = new Dictionary<string, List<Type>>(StringComparer.Ordinal);
         static readonly List<JavaClassLoader> loaders = new List<JavaClassLoader>();
         static readonly HashSet<Assembly> scanned = new HashSet<Assembly>();
         static long lastHandle;
@@ -209,6 +209,19 @@ namespace Android.Runtime
             return value is IJavaObject peer ? Deref(peer.Handle) : value;
         }
 
+        /// <summary>
+        /// The types registered under that Java name in this runtime and the loaded assemblies
+        /// that use it.
+        /// </summary>
+        public static IReadOnlyList<Type> RegisteredTypes(string name)
+        {
+            lock (gate)
+            {
+                Scan();
+                return registeredTypes.TryGetValue(name, out List<Type> types) ? types.ToArray() : Type.EmptyTypes;
+            }
+        }
+
         static Type BoundType(JavaClass c, Type type)
         {
             lock (gate)
@@ -216,7 +229,7 @@ namespace Android.Runtime
                 Scan();
                 for (JavaClass k = c; k != null; k = k.Super)
                 {
-                    if (boundTypes.TryGetValue(k.Name, out List<Type> candidates))
+                    if (registeredTypes.TryGetValue(k.Name, out List<Type> candidates))
                     {
                         Type match = candidates.FirstOrDefault(t => type.IsAssignableFrom(t) && !t.IsAbstract && !t.IsInterface);
                         if (match != null)
@@ -251,10 +264,10 @@ namespace Android.Runtime
                 foreach (Type t in a.GetTypes())
                 {
                     var register = t.GetCustomAttribute<RegisterAttribute>(false);
-                    if (register == null || !register.DoNotGenerateAcw)
+                    if (register == null)
                         continue;
-                    if (!boundTypes.TryGetValue(register.Name, out List<Type> list))
-                        boundTypes[register.Name] = list = new List<Type>();
+                    if (!registeredTypes.TryGetValue(register.Name, out List<Type> list))
+                        registeredTypes[register.Name] = list = new List<Type>();
                     list.Add(t);
                 }
             }
