@@ -24,7 +24,7 @@ namespace Android.Runtime
         static readonly Dictionary<string, JavaClass> classes = new Dictionary<string, JavaClass>(StringComparer.Ordinal);
         static readonly Dictionary<Type, JavaClass> peerClasses = new Dictionary<Type, JavaClass>();
         static readonly Dictionary<string, Type> libraryTypes = new Dictionary<string, Type>(StringComparer.Ordinal);
-        static readonly Dictionary<string, List<Type>> boundTypes = new Dictionary<string, List<Type>>(StringComparer.Ordinal);
+        static readonly Dictionary<string, List<Type>> registeredTypes = new Dictionary<string, List<Type>>(StringComparer.Ordinal);
         static readonly List<JavaClassLoader> loaders = new List<JavaClassLoader>();
         static readonly HashSet<Assembly> scanned = new HashSet<Assembly>();
         static long lastHandle;
@@ -187,15 +187,7 @@ namespace Android.Runtime
                 return existing;
             }
             Type concrete = BoundType(ClassOf(target), type);
-            try
-            {
-                return (IJavaObject)Activator.CreateInstance(concrete, AnyInstance, null, new object[] { handle, transfer }, null);
-            }
-            catch (TargetInvocationException e)
-            {
-                ExceptionDispatchInfo.Throw(e.InnerException);
-                throw;
-            }
+            return (IJavaObject)Reflect(() => Activator.CreateInstance(concrete, AnyInstance, null, new object[] { handle, transfer }, null));
         }
 
         /// <summary>
@@ -217,6 +209,19 @@ namespace Android.Runtime
             return value is IJavaObject peer ? Deref(peer.Handle) : value;
         }
 
+        /// <summary>
+        /// The types registered under that Java name in this runtime and the loaded assemblies
+        /// that use it.
+        /// </summary>
+        public static IReadOnlyList<Type> RegisteredTypes(string name)
+        {
+            lock (gate)
+            {
+                Scan();
+                return registeredTypes.TryGetValue(name, out List<Type> types) ? types.ToArray() : Type.EmptyTypes;
+            }
+        }
+
         static Type BoundType(JavaClass c, Type type)
         {
             lock (gate)
@@ -224,7 +229,7 @@ namespace Android.Runtime
                 Scan();
                 for (JavaClass k = c; k != null; k = k.Super)
                 {
-                    if (boundTypes.TryGetValue(k.Name, out List<Type> candidates))
+                    if (registeredTypes.TryGetValue(k.Name, out List<Type> candidates))
                     {
                         Type match = candidates.FirstOrDefault(t => type.IsAssignableFrom(t) && !t.IsAbstract && !t.IsInterface);
                         if (match != null)
@@ -259,10 +264,10 @@ namespace Android.Runtime
                 foreach (Type t in a.GetTypes())
                 {
                     var register = t.GetCustomAttribute<RegisterAttribute>(false);
-                    if (register == null || !register.DoNotGenerateAcw)
+                    if (register == null)
                         continue;
-                    if (!boundTypes.TryGetValue(register.Name, out List<Type> list))
-                        boundTypes[register.Name] = list = new List<Type>();
+                    if (!registeredTypes.TryGetValue(register.Name, out List<Type> list))
+                        registeredTypes[register.Name] = list = new List<Type>();
                     list.Add(t);
                 }
             }
@@ -286,7 +291,7 @@ namespace Android.Runtime
         /// </summary>
         static JavaClass ReflectedClass(Type type, string name)
         {
-            JavaClass super = type.IsInterface ? null : FindClass(NearestRegistered(type.BaseType) ?? "java/lang/Object");
+            JavaClass super = type.IsInterface ? null : FindClass(NearestRegistered(type.BaseType));
             JavaClass[] interfaces = type.GetInterfaces()
                 .Select(i => i.GetCustomAttribute<RegisterAttribute>(false)?.Name).Where(n => n != null)
                 .Select(FindClass).ToArray();
@@ -320,7 +325,7 @@ namespace Android.Runtime
             {
                 if (peerClasses.TryGetValue(type, out JavaClass known))
                     return known;
-                var super = FindClass(NearestRegistered(type) ?? "java/lang/Object");
+                var super = FindClass(NearestRegistered(type));
                 Type[] bound = type.GetInterfaces().Where(i => i.GetCustomAttribute<RegisterAttribute>(false) != null).ToArray();
                 var c = new JavaClass(type.FullName.Replace('.', '/'), super,
                     bound.Select(i => FindClass(i.GetCustomAttribute<RegisterAttribute>(false).Name)).ToArray());
@@ -338,7 +343,11 @@ namespace Android.Runtime
             }
         }
 
-        static string NearestRegistered(Type type)
+        /// <summary>
+        /// The Java name of the type or of its nearest registered base class; java/lang/Object when
+        /// none is registered.
+        /// </summary>
+        internal static string NearestRegistered(Type type)
         {
             for (Type t = type; t != null; t = t.BaseType)
             {
@@ -346,7 +355,7 @@ namespace Android.Runtime
                 if (register != null)
                     return register.Name;
             }
-            return null;
+            return "java/lang/Object";
         }
 
         /// <summary>
