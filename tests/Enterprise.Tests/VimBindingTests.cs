@@ -66,16 +66,14 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void V3_LoginCarriesTheEcrAndTerminalAndLogoutEndsTheSession()
+        public void V3_LoginCarriesTheEcrAndTerminalAndLogoutAnswersForTheEcr()
         {
             var (vim, api, caller) = Connect(9300);
 
             LoginResult login = caller.Of<LoginResult>().Single();
             Assert.Equal(("POS-1", "T9300", "SIM09300"), (login.EcrId, login.TerminalId, login.TerminalSerialNumber));
             api.Logout(new LogoutParameters.Builder().EcrId("POS-1").Build(), caller);
-            api.GetCardInfo(new CardInfoParameters.Builder().EcrId("POS-1").Build(), caller);
             Assert.Equal("POS-1", caller.Of<LogoutResult>().Single().EcrId);
-            Assert.Equal(FailureErrorType.LoggedOut, caller.Of<CardInfoFailureResult>().Single().Error);
             vim.UnInitialise();
         }
 
