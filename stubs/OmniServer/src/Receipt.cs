@@ -1,3 +1,5 @@
+// Part of the back office's replacement: the receipt it lays out for a posted transaction, which it
+// prints on the store printer and gives the POS as its print buffer.
 using System.Collections.Generic;
 using System.Linq;
 using LSRetail.Omni.Domain.DataModel.Base.Retail;
