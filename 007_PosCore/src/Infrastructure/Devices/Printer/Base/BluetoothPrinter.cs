@@ -4,19 +4,20 @@ using System.Text;
 using System.Threading.Tasks;
 using Android.Bluetooth;
 using Java.Util;
+using LSRetail.Omni.Domain.DataModel.Base.Printer;
 
 namespace Infrastructure.Devices.Printer.Base
 {
     /// <summary>
-    /// A receipt printer reached over a Bluetooth serial (RFCOMM) connection; each driver writes its
-    /// own commands through it.
+    /// A receipt printer reached over a Bluetooth serial (RFCOMM) connection, with the ESC/POS
+    /// commands both drivers take; each driver writes its own commands for the rest through it.
     /// </summary>
     public abstract class BluetoothPrinter : PrinterBase
     {
         private static readonly UUID SerialPortService = UUID.FromString("00001101-0000-1000-8000-00805F9B34FB");
 
         /// <summary>
-        /// Receipt text in Windows-1252, the code page the drivers select when they connect.
+        /// Receipt text in Windows-1252, the code page selected when the printer is connected.
         /// </summary>
         private static readonly Encoding TextEncoding;
 
@@ -32,11 +33,6 @@ namespace Infrastructure.Devices.Printer.Base
         {
             get { return PrinterConnectionTypes.Bluetooth; }
         }
-
-        /// <summary>
-        /// The commands sent once a connection is made, to start from the printer's defaults.
-        /// </summary>
-        protected abstract byte[] InitializeCommand { get; }
 
         public override Task<bool> IsConnected()
         {
@@ -55,7 +51,8 @@ namespace Infrastructure.Devices.Printer.Base
                 var device = BluetoothAdapter.DefaultAdapter.GetRemoteDevice(connectionString);
                 socket = device.CreateRfcommSocketToServiceRecord(SerialPortService);
                 await socket.ConnectAsync();
-                return await Write(InitializeCommand);
+                // ESC @ resets the printer to its defaults, ESC t 16 selects code page Windows-1252.
+                return await Write(Bytes(0x1B, 0x40, 0x1B, 0x74, 16));
             }
             catch (Exception)
             {
@@ -126,6 +123,24 @@ namespace Infrastructure.Devices.Printer.Base
                 Bytes(0x1D, 0x38, 0x4C, length, length >> 8, length >> 16, length >> 24),
                 Bytes(48, 67, 48, 32 + keyCode / 95 % 95, 32 + keyCode % 95, 1, width, width >> 8, height, height >> 8, 49),
                 raster);
+        }
+
+        public override Task<bool> Print(string text)
+        {
+            return Write(Text(text), Bytes(0x0A));
+        }
+
+        /// <summary>
+        /// GS H (position of the readable text), GS h (height in dots), GS w (module width), then
+        /// GS k: Code 128 in code set B, or EAN-13.
+        /// </summary>
+        public override Task<bool> PrintBarCode(string data, BarcodeSystem barcodeSystem, int width, int height, int characterPosition)
+        {
+            var code = barcodeSystem == BarcodeSystem.Ean13 ? Text(data) : Text("{B" + data);
+            return Write(
+                Bytes(0x1D, 0x48, characterPosition, 0x1D, 0x68, height, 0x1D, 0x77, width),
+                Bytes(0x1D, 0x6B, barcodeSystem == BarcodeSystem.Ean13 ? 67 : 73, code.Length),
+                code);
         }
 
         protected static byte[] Text(string text)

@@ -14,14 +14,6 @@ namespace Infrastructure.Devices.Printer.Bixolon
         private const int FeedLines = 3;
 
         /// <summary>
-        /// ESC @ (reset), ESC t 16 (code page Windows-1252).
-        /// </summary>
-        protected override byte[] InitializeCommand
-        {
-            get { return Bytes(0x1B, 0x40, 0x1B, 0x74, 16); }
-        }
-
-        /// <summary>
         /// ESC E n (emphasized on or off), GS ! n (character size: Medium doubles the height, Large
         /// the height and width), the text, LF.
         /// </summary>
@@ -29,11 +21,6 @@ namespace Infrastructure.Devices.Printer.Bixolon
         {
             int size = fontSize == FontSize.Large ? 0x11 : fontSize == FontSize.Medium ? 0x01 : 0x00;
             return Write(Bytes(0x1B, 0x45, fontType == FontType.Bold ? 1 : 0, 0x1D, 0x21, size), Text(text), Bytes(0x0A));
-        }
-
-        public override Task<bool> Print(string text)
-        {
-            return Write(Text(text), Bytes(0x0A));
         }
 
         /// <summary>
@@ -53,19 +40,6 @@ namespace Infrastructure.Devices.Printer.Bixolon
             var raster = ToRaster(bitmap, width, 128, out int height);
             int rowBytes = (width + 7) / 8;
             return Write(Bytes(0x1D, 0x76, 0x30, 0, rowBytes, rowBytes >> 8, height, height >> 8), raster);
-        }
-
-        /// <summary>
-        /// GS H (position of the readable text), GS h (height in dots), GS w (module width), then
-        /// GS k: Code 128 in code set B, or EAN-13.
-        /// </summary>
-        public override Task<bool> PrintBarCode(string data, BarcodeSystem barcodeSystem, int width, int height, int characterPosition)
-        {
-            var code = barcodeSystem == BarcodeSystem.Ean13 ? Text(data) : Text("{B" + data);
-            return Write(
-                Bytes(0x1D, 0x48, characterPosition, 0x1D, 0x68, height, 0x1D, 0x77, width),
-                Bytes(0x1D, 0x6B, barcodeSystem == BarcodeSystem.Ean13 ? 67 : 73, code.Length),
-                code);
         }
     }
 }

@@ -15,14 +15,6 @@ namespace Infrastructure.Devices.Printer.ZQ110
         private const int FeedDots = 120;
 
         /// <summary>
-        /// ESC @ (reset), ESC t 16 (code page Windows-1252).
-        /// </summary>
-        protected override byte[] InitializeCommand
-        {
-            get { return Bytes(0x1B, 0x40, 0x1B, 0x74, 16); }
-        }
-
-        /// <summary>
         /// ESC ! n (print mode: bit 3 emphasized, bit 4 double height, bit 5 double width; Medium
         /// doubles the height, Large both), the text, LF.
         /// </summary>
@@ -30,11 +22,6 @@ namespace Infrastructure.Devices.Printer.ZQ110
         {
             int mode = (fontType == FontType.Bold ? 0x08 : 0) | (fontSize == FontSize.Large ? 0x30 : fontSize == FontSize.Medium ? 0x10 : 0);
             return Write(Bytes(0x1B, 0x21, mode), Text(text), Bytes(0x0A));
-        }
-
-        public override Task<bool> Print(string text)
-        {
-            return Write(Text(text), Bytes(0x0A));
         }
 
         /// <summary>
@@ -72,19 +59,6 @@ namespace Infrastructure.Devices.Printer.ZQ110
             }
             commands.Add(Bytes(0x1B, 0x32));
             return Write(commands.ToArray());
-        }
-
-        /// <summary>
-        /// GS H (position of the readable text), GS h (height in dots), GS w (module width), then
-        /// GS k: Code 128 in code set B, or EAN-13.
-        /// </summary>
-        public override Task<bool> PrintBarCode(string data, BarcodeSystem barcodeSystem, int width, int height, int characterPosition)
-        {
-            var code = barcodeSystem == BarcodeSystem.Ean13 ? Text(data) : Text("{B" + data);
-            return Write(
-                Bytes(0x1D, 0x48, characterPosition, 0x1D, 0x68, height, 0x1D, 0x77, width),
-                Bytes(0x1D, 0x6B, barcodeSystem == BarcodeSystem.Ean13 ? 67 : 73, code.Length),
-                code);
         }
     }
 }
