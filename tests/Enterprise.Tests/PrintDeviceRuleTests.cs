@@ -16,7 +16,7 @@ using Xunit;
 
 namespace Enterprise.Tests
 {
-    public class PrintDeviceRuleTests : PrintDeviceTestBase
+    public class PrintDeviceRuleTests : PrintTestBase
     {
         /// <summary>
         /// Prints the offline receipt from the template through the OsApi dialog and gives the text shown.

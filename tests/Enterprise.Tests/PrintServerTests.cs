@@ -1,17 +1,8 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.Threading.Tasks;
 using Android.App;
-using Android.Net;
-using Android.Preferences;
 using Infrastructure.Devices.Printer.Base;
-using LSRetail.Omni.Domain.DataModel.Pos.Transactions;
-using MelveDex.Engine.Factory;
-using OmniServer;
-using Presentation;
 using Presentation.Models;
 using Xunit;
 
@@ -21,42 +12,14 @@ namespace Enterprise.Tests
     /// Printing through the back office (stubs/OmniServer on a free loopback port) from the
     /// PrintModel that MainActivity makes, with the example's transaction.
     /// </summary>
-    public class PrintServerTests : IDisposable
+    public class PrintServerTests : PrintTestBase
     {
-        private readonly StringWriter storePrinter = new StringWriter();
-        private readonly StringWriter screen = new StringWriter();
-        private readonly TextWriter console = Console.Out;
-        private readonly BackOffice backOffice;
-        private readonly RetailTransaction transaction;
         private readonly PrintModel printModel;
 
         public PrintServerTests()
         {
-            var json = File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "transaction.json"));
-            transaction = BackOffice.ReadTransaction(json);
-            backOffice = new BackOffice(new List<RetailTransaction> { BackOffice.ReadTransaction(json) }, new StorePrinter("Store printer", storePrinter));
-            var port = new TcpListener(IPAddress.Loopback, 0);
-            port.Start();
-            var free = ((IPEndPoint)port.LocalEndpoint).Port;
-            port.Stop();
-            backOffice.Start(free);
-
-            PreferenceManager.GetDefaultSharedPreferences(new MainActivity()).Edit()
-                .PutInt("ExternalAccessoryType", (int)ExternalAccessoryType.Mock)
-                .PutInt("SelectedPrinter", (int)PrinterTypes.Server)
-                .PutBoolean("PrinterPrintReceiptsWithTransactionReceipt", true)
-                .PutString("OmniServiceUrl", backOffice.Url)
-                .Commit();
-            ConnectivityManager.NetworkAvailable = true;
-            printModel = Activity.Start<MainActivity>().PrintModel;
-            Console.SetOut(screen);
-        }
-
-        public void Dispose()
-        {
-            Console.SetOut(console);
-            AlertDialog.Answers = null;
-            backOffice.Stop();
+            StartBackOffice();
+            printModel = Start(PrinterTypes.Server, paymentCopies: true);
         }
 
         [Fact]
