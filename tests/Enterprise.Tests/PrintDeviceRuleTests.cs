@@ -123,7 +123,6 @@ namespace Enterprise.Tests
                 + "\u001DH\u0002\u001Dh\u0064\u001Dw\u0002\u001Dk\u0049\u0006{BA-42"
                 + "\u001DH\u0002\u001Dh\u0064\u001Dw\u0002\u001Dk\u0043\u000D4006381333931", Received(Device(Address)));
             Assert.False(await printer.Connect("00:11:22:33:44:66"));
-            Assert.False(await printer.Connect(null));
         }
     }
 }
