@@ -47,15 +47,16 @@ namespace Presentation.Models
         }
 
 
-        private void InitPrinter()
+        private void InitPrinter(PrinterTypes? selected = null)
         {
             // The printer instance is shared through AppData and created only once. ClearPrinter
             // must null it before a changed selection takes effect.
             if (AppData.Printer == null)
             {
-                // The "SelectedPrinter" preference picks the driver. A type with no case here,
-                // including OsApi and the default value, leaves AppData.Printer null.
-                var type = (PrinterTypes)PreferenceUtils.GetInt(Context, "SelectedPrinter");
+                // The given type, else the "SelectedPrinter" preference, picks the driver. A type
+                // with no case here, including OsApi and the default value, leaves AppData.Printer
+                // null.
+                var type = selected ?? (PrinterTypes)PreferenceUtils.GetInt(Context, "SelectedPrinter");
                 switch (type)
                 {
                     case PrinterTypes.Bixolon:
@@ -107,7 +108,8 @@ namespace Presentation.Models
         {
             // Builds a printer only to read its connection type, then disconnects and drops it.
             // The shared printer is therefore gone after this call, even if it existed before.
-            InitPrinter();
+            ClearPrinter();
+            InitPrinter(type);
             if (AppData.Printer == null)
                 return default(PrinterConnectionTypes);
 
@@ -318,7 +320,10 @@ namespace Presentation.Models
                     // instead of from the server's print buffer.
                     if (printOffline || AppData.NetworkManagerGetCurrent(Context).IsConnected == false)
                     {
-                        await PrintOfflineReceipt(transaction);
+                        if (!await PrintOfflineReceipt(transaction))
+                        {
+                            throw new Exception();
+                        }
                     }
                     else
                     {
@@ -801,10 +806,8 @@ namespace Presentation.Models
                 }
 
                 // Each collected string is trimmed at its end and printed small. The result of the
-                // print is not checked, so this method returns true even when printing fails.
-                await Print(receiptLines);
-
-                return true;
+                // print is returned, so a failed print gives false.
+                return await Print(receiptLines);
             }
             catch (Exception ex)
             {
