@@ -114,12 +114,28 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public async Task Offline_WithNoDeviceAtTheAddressTheRetryDialogComes()
+        {
+            Replicate(25.5m);
+            File.Delete(Device(Address));
+            var printModel = Start(PrinterTypes.Bixolon);
+            AlertDialog.Answers = new StringReader("no\n");
+
+            Assert.False(await printModel.PrintOfflineReceipt(transaction));
+            Assert.True(await printModel.PrintTransactionReceipt(transaction, true));
+
+            Assert.Contains("The receipt could not be printed. Try again?", screen.ToString());
+            Assert.Null(AlertDialog.Answers.ReadLine());
+        }
+
+        [Fact]
         public void PrinterConnectionType_BluetoothForBixolonTheDefaultForPed()
         {
             Assert.Equal(PrinterConnectionTypes.Bluetooth, Start(PrinterTypes.Bixolon).PrinterConnectionType(PrinterTypes.Bixolon));
             Assert.Null(AppData.Printer);
             Assert.Equal(PrinterConnectionTypes.None, Start(PrinterTypes.Ped).PrinterConnectionType(PrinterTypes.Ped));
             Assert.Equal(PrinterConnectionTypes.None, Start(PrinterTypes.Server).PrinterConnectionType(PrinterTypes.Server));
+            Assert.Equal(PrinterConnectionTypes.Bluetooth, Start(PrinterTypes.Server).PrinterConnectionType(PrinterTypes.ZQ110));
         }
 
         [Fact]
