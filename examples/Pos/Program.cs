@@ -39,7 +39,7 @@ namespace Pos
             { "tender", args => PrintTender(args) },
             { "tenders", args => Console.WriteLine("Printer: " + activity.PrintModel.PrintTenderLineReceipts(transaction.TenderLines, Array.IndexOf(args, "copy") > 1, ReceiptType(args[1])).Result) },
             { "receipt", args => activity.PrintModel.PrintTransactionReceipt(transaction, args[1] == "offline").Wait() },
-            { "offline", args => activity.PrintModel.PrintOfflineReceipt(transaction).Wait() },
+            { "offline", args => Console.WriteLine("Printed: " + activity.PrintModel.PrintOfflineReceipt(transaction).Result) },
             { "report", args => activity.PrintModel.PrintXZReport(new List<string>(File.ReadAllLines(args[1]))).Wait() },
             { "connection", args => Console.WriteLine(activity.PrintModel.PrinterConnectionType((PrinterTypes)PreferenceUtils.GetInt(activity, "SelectedPrinter"))) },
             { "clear", args => activity.PrintModel.ClearPrinter() },
