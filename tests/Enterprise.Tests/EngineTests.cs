@@ -19,7 +19,7 @@ namespace Enterprise.Tests
         [InlineData(ExternalAccessoryType.Valitor_iSMP, typeof(MelveDex.Engine.Plugin.Valitor.iSMP.EAManagement))]
         [InlineData(ExternalAccessoryType.AltaPay, typeof(MelveDex.Engine.Plugin.AltaPay.Droid.EAManagement))]
         [InlineData(ExternalAccessoryType.Verifone_Nordic, typeof(MelveDex.Engine.Plugin.Verifone.Nordic.EAManagement))]
-        public void E1_EachTypeGetsANewEngineOfItsClass(ExternalAccessoryType type, Type engineClass)
+        public void EachTypeGetsANewEngineOfItsClass(ExternalAccessoryType type, Type engineClass)
         {
             var engine = EAManagementModelFinder.EAManagementModel(type);
 
@@ -28,7 +28,7 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void E1_NoneIsRefusedWhenTheAppStarts()
+        public void NoneIsRefusedWhenTheAppStarts()
         {
             PreferenceManager.GetDefaultSharedPreferences(new MainActivity()).Edit().PutInt("ExternalAccessoryType", (int)ExternalAccessoryType.None).Commit();
 
@@ -39,7 +39,7 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void E2_PayExSettingsAreRegisteredAndValidated()
+        public void PayExSettingsAreRegisteredAndValidated()
         {
             PreferenceManager.GetDefaultSharedPreferences(new MainActivity()).Edit().PutInt("ExternalAccessoryType", (int)ExternalAccessoryType.PayEx_iSMP).Commit();
             Activity.Start<MainActivity>();

@@ -23,7 +23,7 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public async Task P1_TenderReceiptCopyPrintsOnTheStorePrinterWhichIsNamed()
+        public async Task TenderReceiptCopyPrintsOnTheStorePrinterWhichIsNamed()
         {
             var printer = await printModel.PrintTenderLineReceipt(transaction.TenderLines[1], true, PrintModel.ReceiptType.Merchant);
 
@@ -32,7 +32,7 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public async Task P2_TenderReceiptsPrintEveryLinesCopy()
+        public async Task TenderReceiptsPrintEveryLinesCopy()
         {
             var printer = await printModel.PrintTenderLineReceipts(transaction.TenderLines, false, PrintModel.ReceiptType.Customer);
 
@@ -42,7 +42,7 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public async Task P3_TransactionReceiptPrintsOnTheStorePrinterWithThePaymentCopies()
+        public async Task TransactionReceiptPrintsOnTheStorePrinterWithThePaymentCopies()
         {
             Assert.True(await printModel.PrintTransactionReceipt(transaction, false));
 

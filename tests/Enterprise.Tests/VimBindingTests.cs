@@ -17,13 +17,13 @@ using Xunit;
 namespace Enterprise.Tests
 {
     /// <summary>
-    /// The terminal SDK binding (V1–V11) through its own classes on the runtime and SDK stand-ins;
+    /// The terminal SDK binding through its own classes on the runtime and SDK stand-ins;
     /// the test implements the listeners as a caller does.
     /// </summary>
     public class VimBindingTests
     {
         [Fact]
-        public void V1_ConfigBuiltThroughItsBuilderReadsBackAndCreatesAVim()
+        public void ConfigBuiltThroughItsBuilderReadsBackAndCreatesAVim()
         {
             VimConfig config = Config(CurrencyType.Sek, 9100);
 
@@ -35,7 +35,7 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void V2_TheAcceptedTerminalIsReadyAndRemovedListenersGetNothingMore()
+        public void TheAcceptedTerminalIsReadyAndRemovedListenersGetNothingMore()
         {
             var caller = new Caller();
             IVim vim = VimFactory.CreateVim(Config(CurrencyType.Eur, 9200));
@@ -53,7 +53,7 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void V2_ARejectedTerminalGivesAVimError()
+        public void ARejectedTerminalGivesAVimError()
         {
             var caller = new Caller { Accept = false };
             IVim vim = VimFactory.CreateVim(Config(CurrencyType.Eur, 9201));
@@ -66,7 +66,7 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void V3_LoginCarriesTheEcrAndTerminalAndLogoutAnswersForTheEcr()
+        public void LoginCarriesTheEcrAndTerminalAndLogoutAnswersForTheEcr()
         {
             var (vim, api, caller) = Connect(9300);
 
@@ -89,7 +89,7 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void V4_APaymentAsksDisplaysPrintsAndCarriesAmountCodeIdsCardAndReceipts()
+        public void APaymentAsksDisplaysPrintsAndCarriesAmountCodeIdsCardAndReceipts()
         {
             var (vim, api, caller) = Connect(9400);
 
@@ -123,7 +123,7 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void V5_TransactionStatusGivesTheLastTransaction()
+        public void TransactionStatusGivesTheLastTransaction()
         {
             var (vim, api, caller) = Connect(9500);
             Pay(api, caller, "20.00");
@@ -137,7 +137,7 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void V6_CardInfoGivesThePresentedCard()
+        public void CardInfoGivesThePresentedCard()
         {
             var (vim, api, caller) = Connect(9600);
             SimulatedTerminal.CardNumber = "5413330089600010";
@@ -156,7 +156,7 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void V7_ReconciliationTotalsThePaymentsSinceTheLastOne()
+        public void ReconciliationTotalsThePaymentsSinceTheLastOne()
         {
             var (vim, api, caller) = Connect(9700);
             Pay(api, caller, "10.00");
@@ -174,7 +174,7 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void V8_ResetContextAnswersForTheTerminal()
+        public void ResetContextAnswersForTheTerminal()
         {
             var (vim, api, caller) = Connect(9800);
 
@@ -185,7 +185,7 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void V9_AnXReportPrintsTheCurrentTotals()
+        public void AnXReportPrintsTheCurrentTotals()
         {
             var (vim, api, caller) = Connect(9900);
             Pay(api, caller, "7.25");
@@ -200,7 +200,7 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void V10_ABarcodeInputAndTheEventsTheVimApiListenerReceives()
+        public void ABarcodeInputAndTheEventsTheVimApiListenerReceives()
         {
             var (vim, api, caller) = Connect(10000);
 
@@ -218,7 +218,7 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void V11_AbortEndsTheRunningPaymentWithItsFailure()
+        public void AbortEndsTheRunningPaymentWithItsFailure()
         {
             var (vim, api, caller) = Connect(11000);
             caller.AnswerInput = false;
