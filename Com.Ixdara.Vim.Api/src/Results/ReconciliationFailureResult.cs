@@ -207,7 +207,7 @@ namespace Com.Ixdara.Vim.Api.Results
                     id_additionalReason_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "additionalReason", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/ReconciliationFailureResult$Builder;");
                 // The Java string is a local reference made only for this call. It has to be freed
                 // whatever happens, because local references are limited per native frame.
-                IntPtr intPtr = JNIEnv.NewString (p0);
+                IntPtr native_p0 = JNIEnv.NewString (p0);
                 try
                 {
                     Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult.Builder result;
@@ -216,9 +216,9 @@ namespace Com.Ixdara.Vim.Api.Results
                     // virtual call there could dispatch back into the subclass override and
                     // recurse without end.
                     if (GetType() == ThresholdType)
-                        result = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult.Builder> (JNIEnv.CallObjectMethod (Handle, id_additionalReason_Ljava_lang_String_, new JValue (intPtr)), JniHandleOwnership.TransferLocalRef);
+                        result = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult.Builder> (JNIEnv.CallObjectMethod (Handle, id_additionalReason_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
                     else
-                        result = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "additionalReason", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/ReconciliationFailureResult$Builder;"), new JValue (intPtr)), JniHandleOwnership.TransferLocalRef);
+                        result = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "additionalReason", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/ReconciliationFailureResult$Builder;"), new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
                     return result;
                 }
                 finally
@@ -226,7 +226,7 @@ namespace Com.Ixdara.Vim.Api.Results
                     // This runs even if the Java call throws, so the temporary string reference
                     // never leaks. The returned builder was already wrapped with TransferLocalRef,
                     // so it is not touched here.
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
             }
 
@@ -249,19 +249,19 @@ namespace Com.Ixdara.Vim.Api.Results
             {
                 if (id_ecrId_Ljava_lang_String_ == IntPtr.Zero)
                     id_ecrId_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/ReconciliationFailureResult$Builder;");
-                IntPtr intPtr = JNIEnv.NewString (p0);
+                IntPtr native_p0 = JNIEnv.NewString (p0);
                 try
                 {
                     Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult.Builder result;
                     if (GetType() == ThresholdType)
-                        result = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult.Builder> (JNIEnv.CallObjectMethod (Handle, id_ecrId_Ljava_lang_String_, new JValue (intPtr)), JniHandleOwnership.TransferLocalRef);
+                        result = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult.Builder> (JNIEnv.CallObjectMethod (Handle, id_ecrId_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
                     else
-                        result = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/ReconciliationFailureResult$Builder;"), new JValue (intPtr)), JniHandleOwnership.TransferLocalRef);
+                        result = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ecrId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/ReconciliationFailureResult$Builder;"), new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
                     return result;
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
             }
 
@@ -295,19 +295,19 @@ namespace Com.Ixdara.Vim.Api.Results
             {
                 if (id_serviceId_Ljava_lang_String_ == IntPtr.Zero)
                     id_serviceId_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "serviceId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/ReconciliationFailureResult$Builder;");
-                IntPtr intPtr = JNIEnv.NewString (p0);
+                IntPtr native_p0 = JNIEnv.NewString (p0);
                 try
                 {
                     Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult.Builder result;
                     if (GetType() == ThresholdType)
-                        result = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult.Builder> (JNIEnv.CallObjectMethod (Handle, id_serviceId_Ljava_lang_String_, new JValue (intPtr)), JniHandleOwnership.TransferLocalRef);
+                        result = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult.Builder> (JNIEnv.CallObjectMethod (Handle, id_serviceId_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
                     else
-                        result = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "serviceId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/ReconciliationFailureResult$Builder;"), new JValue (intPtr)), JniHandleOwnership.TransferLocalRef);
+                        result = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "serviceId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/ReconciliationFailureResult$Builder;"), new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
                     return result;
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
             }
 
@@ -316,19 +316,19 @@ namespace Com.Ixdara.Vim.Api.Results
             {
                 if (id_terminalId_Ljava_lang_String_ == IntPtr.Zero)
                     id_terminalId_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "terminalId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/ReconciliationFailureResult$Builder;");
-                IntPtr intPtr = JNIEnv.NewString (p0);
+                IntPtr native_p0 = JNIEnv.NewString (p0);
                 try
                 {
                     Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult.Builder result;
                     if (GetType() == ThresholdType)
-                        result = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult.Builder> (JNIEnv.CallObjectMethod (Handle, id_terminalId_Ljava_lang_String_, new JValue (intPtr)), JniHandleOwnership.TransferLocalRef);
+                        result = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult.Builder> (JNIEnv.CallObjectMethod (Handle, id_terminalId_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
                     else
-                        result = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "terminalId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/ReconciliationFailureResult$Builder;"), new JValue (intPtr)), JniHandleOwnership.TransferLocalRef);
+                        result = global::Java.Lang.Object.GetObject<Com.Ixdara.Vim.Api.Results.ReconciliationFailureResult.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "terminalId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/results/ReconciliationFailureResult$Builder;"), new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
                     return result;
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
             }
 
