@@ -46,8 +46,6 @@ namespace Com.Ixdara.Vim.Api.Events
         public virtual global::System.String TerminalId {
             [Register ("getTerminalId", "()Ljava/lang/String;", "GetGetTerminalIdHandler")]
             get {
-                const string __id = "getTerminalId.()Ljava/lang/String;";
-
                 // The method ID is looked up once and then cached in a static field; a zero value
                 // means it has not yet been resolved.
                 if (id_getTerminalId == IntPtr.Zero)
@@ -100,8 +98,6 @@ namespace Com.Ixdara.Vim.Api.Events
         public virtual global::Com.Ixdara.Vim.Api.Terminal_information.TerminalInformation TerminalInformation {
             [Register ("getTerminalInformation", "()Lcom/ixdara/vim/api/terminal_information/TerminalInformation;", "GetGetTerminalInformationHandler")]
             get {
-                const string __id = "getTerminalInformation.()Lcom/ixdara/vim/api/terminal_information/TerminalInformation;";
-
                 if (id_getTerminalInformation == IntPtr.Zero)
                     id_getTerminalInformation = JNIEnv.GetMethodID (class_ref, "getTerminalInformation", "()Lcom/ixdara/vim/api/terminal_information/TerminalInformation;");
 
@@ -136,8 +132,6 @@ namespace Com.Ixdara.Vim.Api.Events
         public virtual global::Java.Util.Date Timestamp {
             [Register ("getTimestamp", "()Ljava/util/Date;", "GetGetTimestampHandler")]
             get {
-                const string __id = "getTimestamp.()Ljava/util/Date;";
-
                 if (id_getTimestamp == IntPtr.Zero)
                     id_getTimestamp = JNIEnv.GetMethodID (class_ref, "getTimestamp", "()Ljava/util/Date;");
 
@@ -170,8 +164,6 @@ namespace Com.Ixdara.Vim.Api.Events
         public virtual global::Com.Ixdara.Vim.Api.Events.ConnectionChangedEventType Type {
             [Register ("getType", "()Lcom/ixdara/vim/api/events/ConnectionChangedEventType;", "GetGetTypeHandler")]
             get {
-                const string __id = "getType.()Lcom/ixdara/vim/api/events/ConnectionChangedEventType;";
-
                 if (id_getType == IntPtr.Zero)
                     id_getType = JNIEnv.GetMethodID (class_ref, "getType", "()Lcom/ixdara/vim/api/events/ConnectionChangedEventType;");
 
@@ -273,8 +265,6 @@ namespace Com.Ixdara.Vim.Api.Events
             [Register ("build", "()Lcom/ixdara/vim/api/events/ConnectionChangedEvent;", "")]
             public global::Com.Ixdara.Vim.Api.Events.ConnectionChangedEvent Build ()
             {
-                const string __id = "build.()Lcom/ixdara/vim/api/events/ConnectionChangedEvent;";
-
                 if (id_build == IntPtr.Zero)
                     id_build = JNIEnv.GetMethodID (class_ref, "build", "()Lcom/ixdara/vim/api/events/ConnectionChangedEvent;");
 
@@ -290,8 +280,6 @@ namespace Com.Ixdara.Vim.Api.Events
             [Register ("terminalId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/events/ConnectionChangedEvent$Builder;", "")]
             public unsafe global::Com.Ixdara.Vim.Api.Events.ConnectionChangedEvent.Builder TerminalId (string p0)
             {
-                const string __id = "terminalId.(Ljava/lang/String;)Lcom/ixdara/vim/api/events/ConnectionChangedEvent$Builder;";
-
                 if (id_terminalId_Ljava_lang_String_ == IntPtr.Zero)
                     id_terminalId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "terminalId", "(Ljava/lang/String;)Lcom/ixdara/vim/api/events/ConnectionChangedEvent$Builder;");
                 // The string is copied into a new Java local reference, and a null p0 becomes a
@@ -320,8 +308,6 @@ namespace Com.Ixdara.Vim.Api.Events
             [Register ("terminalInformation", "(Lcom/ixdara/vim/api/terminal_information/TerminalInformation;)Lcom/ixdara/vim/api/events/ConnectionChangedEvent$Builder;", "")]
             public unsafe global::Com.Ixdara.Vim.Api.Events.ConnectionChangedEvent.Builder TerminalInformation (global::Com.Ixdara.Vim.Api.Terminal_information.TerminalInformation p0)
             {
-                const string __id = "terminalInformation.(Lcom/ixdara/vim/api/terminal_information/TerminalInformation;)Lcom/ixdara/vim/api/events/ConnectionChangedEvent$Builder;";
-
                 if (id_terminalInformation_Lcom_ixdara_vim_api_terminal_information_TerminalInformation_ == IntPtr.Zero)
                     id_terminalInformation_Lcom_ixdara_vim_api_terminal_information_TerminalInformation_ = JNIEnv.GetMethodID (class_ref, "terminalInformation", "(Lcom/ixdara/vim/api/terminal_information/TerminalInformation;)Lcom/ixdara/vim/api/events/ConnectionChangedEvent$Builder;");
                 JValue* __args = stackalloc JValue [1];
@@ -339,8 +325,6 @@ namespace Com.Ixdara.Vim.Api.Events
             [Register ("timestamp", "(Ljava/util/Date;)Lcom/ixdara/vim/api/events/ConnectionChangedEvent$Builder;", "")]
             public unsafe global::Com.Ixdara.Vim.Api.Events.ConnectionChangedEvent.Builder Timestamp (global::Java.Util.Date p0)
             {
-                const string __id = "timestamp.(Ljava/util/Date;)Lcom/ixdara/vim/api/events/ConnectionChangedEvent$Builder;";
-
                 if (id_timestamp_Ljava_util_Date_ == IntPtr.Zero)
                     id_timestamp_Ljava_util_Date_ = JNIEnv.GetMethodID (class_ref, "timestamp", "(Ljava/util/Date;)Lcom/ixdara/vim/api/events/ConnectionChangedEvent$Builder;");
                 JValue* __args = stackalloc JValue [1];
@@ -358,8 +342,6 @@ namespace Com.Ixdara.Vim.Api.Events
             [Register ("type", "(Lcom/ixdara/vim/api/events/ConnectionChangedEventType;)Lcom/ixdara/vim/api/events/ConnectionChangedEvent$Builder;", "")]
             public unsafe global::Com.Ixdara.Vim.Api.Events.ConnectionChangedEvent.Builder Type (global::Com.Ixdara.Vim.Api.Events.ConnectionChangedEventType p0)
             {
-                const string __id = "type.(Lcom/ixdara/vim/api/events/ConnectionChangedEventType;)Lcom/ixdara/vim/api/events/ConnectionChangedEvent$Builder;";
-
                 if (id_type_Lcom_ixdara_vim_api_events_ConnectionChangedEventType_ == IntPtr.Zero)
                     id_type_Lcom_ixdara_vim_api_events_ConnectionChangedEventType_ = JNIEnv.GetMethodID (class_ref, "type", "(Lcom/ixdara/vim/api/events/ConnectionChangedEventType;)Lcom/ixdara/vim/api/events/ConnectionChangedEvent$Builder;");
                 JValue* __args = stackalloc JValue [1];

@@ -68,8 +68,6 @@ namespace Com.Ixdara.Vim.Api.Events
         [Register ("valueOf", "(Ljava/lang/String;)Lcom/ixdara/vim/api/events/ConnectionChangedEventType;", "")]
         public static unsafe global::Com.Ixdara.Vim.Api.Events.ConnectionChangedEventType ValueOf (string p0)
         {
-            const string __id = "valueOf.(Ljava/lang/String;)Lcom/ixdara/vim/api/events/ConnectionChangedEventType;";
-
             if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
                 id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/ixdara/vim/api/events/ConnectionChangedEventType;");
             // The name is turned into a temporary Java string and freed in the finally block, even
@@ -93,8 +91,6 @@ namespace Com.Ixdara.Vim.Api.Events
         [Register ("values", "()[Lcom/ixdara/vim/api/events/ConnectionChangedEventType;", "")]
         public static global::Com.Ixdara.Vim.Api.Events.ConnectionChangedEventType[] Values ()
         {
-            const string __id = "values.()[Lcom/ixdara/vim/api/events/ConnectionChangedEventType;";
-
             if (id_values == IntPtr.Zero)
                 id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lcom/ixdara/vim/api/events/ConnectionChangedEventType;");
             // Converts the Java array into a new managed array of wrappers, in the Java

@@ -94,8 +94,7 @@ namespace Com.Ixdara.Vim.Api.Common.Transaction_totals
                 {
                     // This ID is looked up on every call and not cached. It only applies to the
                     // subclass path, where ThresholdClass is the bound Java class.
-                    IntPtr methodId = JNIEnv.GetMethodID(ThresholdClass, "getTransactionAmount", signature);
-                    result = JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, methodId);
+                    result = JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getTransactionAmount", signature));
                 }
                 // The JNI call returns a new local reference, and ownership passes to the wrapper
                 // so that reference is freed exactly once. A null result yields null.
@@ -128,8 +127,7 @@ namespace Com.Ixdara.Vim.Api.Common.Transaction_totals
                 if (GetType() == ThresholdType)
                     return JNIEnv.CallIntMethod(Handle, id_getTransactionCount);
 
-                IntPtr methodId = JNIEnv.GetMethodID(ThresholdClass, "getTransactionCount", signature);
-                return JNIEnv.CallNonvirtualIntMethod(Handle, ThresholdClass, methodId);
+                return JNIEnv.CallNonvirtualIntMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getTransactionCount", signature));
             }
         }
 
@@ -164,8 +162,7 @@ namespace Com.Ixdara.Vim.Api.Common.Transaction_totals
                 }
                 else
                 {
-                    IntPtr methodId = JNIEnv.GetMethodID(ThresholdClass, "getTransactionTotalType", signature);
-                    result = JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, methodId);
+                    result = JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getTransactionTotalType", signature));
                 }
                 return GetObject<TransactionTotalType>(result, JniHandleOwnership.TransferLocalRef);
             }
@@ -252,8 +249,7 @@ namespace Com.Ixdara.Vim.Api.Common.Transaction_totals
 
                 // Each call asks the Java builder for a PaymentTotal built from the values set so
                 // far.
-                IntPtr result = JNIEnv.CallObjectMethod(Handle, id_build);
-                return GetObject<PaymentTotal>(result, JniHandleOwnership.TransferLocalRef);
+                return GetObject<PaymentTotal>(JNIEnv.CallObjectMethod(Handle, id_build), JniHandleOwnership.TransferLocalRef);
             }
 
             [Register("transactionAmount", "(Ljava/math/BigDecimal;)Lcom/ixdara/vim/api/common/transaction_totals/PaymentTotal$Builder;", "")]
@@ -265,10 +261,9 @@ namespace Com.Ixdara.Vim.Api.Common.Transaction_totals
                 // A null amount is passed to Java as a null reference. Whether Java accepts it is
                 // decided by the Java builder.
                 var args = new JValue[] { new JValue((IJavaObject)p0) };
-                IntPtr result = JNIEnv.CallObjectMethod(Handle, id_transactionAmount, args);
                 // The Java setter returns a builder, normally the same Java object, so calls can
                 // be chained. The wrapper returned is looked up from that reference.
-                return GetObject<PaymentTotal.Builder>(result, JniHandleOwnership.TransferLocalRef);
+                return GetObject<PaymentTotal.Builder>(JNIEnv.CallObjectMethod(Handle, id_transactionAmount, args), JniHandleOwnership.TransferLocalRef);
             }
 
             [Register("transactionCount", "(I)Lcom/ixdara/vim/api/common/transaction_totals/PaymentTotal$Builder;", "")]
@@ -278,8 +273,7 @@ namespace Com.Ixdara.Vim.Api.Common.Transaction_totals
                     id_transactionCount = JNIEnv.GetMethodID(class_ref, "transactionCount", "(I" + BuilderReturn);
 
                 var args = new JValue[] { new JValue(p0) };
-                IntPtr result = JNIEnv.CallObjectMethod(Handle, id_transactionCount, args);
-                return GetObject<PaymentTotal.Builder>(result, JniHandleOwnership.TransferLocalRef);
+                return GetObject<PaymentTotal.Builder>(JNIEnv.CallObjectMethod(Handle, id_transactionCount, args), JniHandleOwnership.TransferLocalRef);
             }
 
             [Register("transactionTotalType", "(Lcom/ixdara/vim/api/common/transaction_totals/TransactionTotalType;)Lcom/ixdara/vim/api/common/transaction_totals/PaymentTotal$Builder;", "")]
@@ -289,8 +283,7 @@ namespace Com.Ixdara.Vim.Api.Common.Transaction_totals
                     id_transactionTotalType = JNIEnv.GetMethodID(class_ref, "transactionTotalType", "(Lcom/ixdara/vim/api/common/transaction_totals/TransactionTotalType;" + BuilderReturn);
 
                 var args = new JValue[] { new JValue((IJavaObject)p0) };
-                IntPtr result = JNIEnv.CallObjectMethod(Handle, id_transactionTotalType, args);
-                return GetObject<PaymentTotal.Builder>(result, JniHandleOwnership.TransferLocalRef);
+                return GetObject<PaymentTotal.Builder>(JNIEnv.CallObjectMethod(Handle, id_transactionTotalType, args), JniHandleOwnership.TransferLocalRef);
             }
         }
     }

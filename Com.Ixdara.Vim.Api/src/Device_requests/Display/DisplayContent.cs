@@ -56,7 +56,7 @@ namespace Com.Ixdara.Vim.Api.Device_requests.Display {
 		/// </summary>
 		static IntPtr n_GetFormat (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Ixdara.Vim.Api.Device_requests.Display.DisplayContent __this = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Device_requests.Display.DisplayContent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)! as global::Com.Ixdara.Vim.Api.Device_requests.Display.DisplayContent;
+			global::Com.Ixdara.Vim.Api.Device_requests.Display.DisplayContent __this = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Device_requests.Display.DisplayContent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.Format);
 		}
 		#pragma warning restore 0169
@@ -104,7 +104,7 @@ namespace Com.Ixdara.Vim.Api.Device_requests.Display {
 		/// </summary>
 		static IntPtr n_GetPredefined (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Ixdara.Vim.Api.Device_requests.Display.DisplayContent __this = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Device_requests.Display.DisplayContent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)! as global::Com.Ixdara.Vim.Api.Device_requests.Display.DisplayContent;
+			global::Com.Ixdara.Vim.Api.Device_requests.Display.DisplayContent __this = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Device_requests.Display.DisplayContent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.Predefined);
 		}
 		#pragma warning restore 0169
@@ -148,7 +148,7 @@ namespace Com.Ixdara.Vim.Api.Device_requests.Display {
 		/// </summary>
 		static IntPtr n_GetSignature (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Ixdara.Vim.Api.Device_requests.Display.DisplayContent __this = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Device_requests.Display.DisplayContent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)! as global::Com.Ixdara.Vim.Api.Device_requests.Display.DisplayContent;
+			global::Com.Ixdara.Vim.Api.Device_requests.Display.DisplayContent __this = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Device_requests.Display.DisplayContent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.Signature);
 		}
 		#pragma warning restore 0169
@@ -192,7 +192,7 @@ namespace Com.Ixdara.Vim.Api.Device_requests.Display {
 		/// </summary>
 		static IntPtr n_GetText (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Ixdara.Vim.Api.Device_requests.Display.DisplayContent __this = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Device_requests.Display.DisplayContent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)! as global::Com.Ixdara.Vim.Api.Device_requests.Display.DisplayContent;
+			global::Com.Ixdara.Vim.Api.Device_requests.Display.DisplayContent __this = global::Java.Lang.Object.GetObject<global::Com.Ixdara.Vim.Api.Device_requests.Display.DisplayContent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.Text);
 		}
 		#pragma warning restore 0169
