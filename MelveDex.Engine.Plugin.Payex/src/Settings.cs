@@ -19,7 +19,7 @@ namespace MelveDex.Engine.Plugin.Payex {
         /// </summary>
         static bool ValidateUserFieldOnReceipt(object value)
         {
-            var receiptValue = value.ToString();
+            value.ToString();
             return true;
         }
 

@@ -290,8 +290,7 @@ namespace Presentation.Models
                                 // entry 1. Every Normal tender line must hold at least two
                                 // entries, otherwise the indexer throws and the retry dialog
                                 // appears.
-                                var res = await Print(tenderLine.Payment.ReceiptInfo[0].Value);
-                                if (!res)
+                                if (!await Print(tenderLine.Payment.ReceiptInfo[0].Value))
                                 {
                                     throw new Exception();
                                 }
@@ -306,8 +305,7 @@ namespace Presentation.Models
                             if (tenderLine.Payment.TenderType.Function ==
                                 TenderTypeFunction.Normal)
                             {
-                                var res = await Print(tenderLine.Payment.ReceiptInfo[1].Value);
-                                if (!res)
+                                if (!await Print(tenderLine.Payment.ReceiptInfo[1].Value))
                                 {
                                     throw new Exception();
                                 }
