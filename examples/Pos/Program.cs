@@ -141,8 +141,7 @@ namespace Pos
         static void PrintTender(string[] args)
         {
             var line = args.Length > 2 && int.TryParse(args[2], out var number) ? number : 1;
-            var printerName = activity.PrintModel.PrintTenderLineReceipt(transaction.TenderLines[line - 1], Array.IndexOf(args, "copy") > 1, ReceiptType(args[1])).Result;
-            Console.WriteLine("Printer: " + printerName);
+            Console.WriteLine("Printer: " + activity.PrintModel.PrintTenderLineReceipt(transaction.TenderLines[line - 1], Array.IndexOf(args, "copy") > 1, ReceiptType(args[1])).Result);
         }
 
         /// <summary>

@@ -25,18 +25,18 @@ namespace Enterprise.Tests
         [Fact]
         public async Task TenderReceiptCopyPrintsOnTheStorePrinterWhichIsNamed()
         {
-            var printer = await printModel.PrintTenderLineReceipt(transaction.TenderLines[1], true, PrintModel.ReceiptType.Merchant);
+            var printerName = await printModel.PrintTenderLineReceipt(transaction.TenderLines[1], true, PrintModel.ReceiptType.Merchant);
 
-            Assert.Equal("Store printer", printer);
+            Assert.Equal("Store printer", printerName);
             Assert.Equal(Job("*** COPY ***", "MERCHANT COPY", "MASTERCARD ************5100", "PURCHASE        EUR 12.50", "AUTH CODE 770913", "APPROVED - PIN VERIFIED"), storePrinter.ToString());
         }
 
         [Fact]
         public async Task TenderReceiptsPrintEveryLinesCopy()
         {
-            var printer = await printModel.PrintTenderLineReceipts(transaction.TenderLines, false, PrintModel.ReceiptType.Customer);
+            var printerName = await printModel.PrintTenderLineReceipts(transaction.TenderLines, false, PrintModel.ReceiptType.Customer);
 
-            Assert.Equal("Store printer", printer);
+            Assert.Equal("Store printer", printerName);
             Assert.Equal(Job("CARDHOLDER COPY", "VISA ************4242", "PURCHASE        EUR 30.00", "AUTH CODE 318204", "APPROVED")
                 + Job("CARDHOLDER COPY", "MASTERCARD ************5100", "PURCHASE        EUR 12.50", "AUTH CODE 770913", "APPROVED"), storePrinter.ToString());
         }

@@ -81,10 +81,10 @@ namespace Enterprise.Tests
         protected void StartBackOffice()
         {
             backOffice = new BackOffice(new List<RetailTransaction> { ExampleTransaction() }, new StorePrinter("Store printer", storePrinter));
-            var port = new TcpListener(IPAddress.Loopback, 0);
-            port.Start();
-            var free = ((IPEndPoint)port.LocalEndpoint).Port;
-            port.Stop();
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var free = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
             backOffice.Start(free);
             PreferenceManager.GetDefaultSharedPreferences(new MainActivity()).Edit().PutString("OmniServiceUrl", backOffice.Url).Commit();
         }
