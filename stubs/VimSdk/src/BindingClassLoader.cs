@@ -35,10 +35,10 @@ namespace Com.Ixdara.Vim.Sdk
                 .Where(m => RegisterOf(m) != null).OrderBy(m => m.MetadataToken).Select(m => (RegisterOf(m), m)).ToList();
             if (bound.IsInterface)
             {
-                var face = new JavaClass(name, null, interfaces);
+                var interfaceClass = new JavaClass(name, null, interfaces);
                 foreach (var (register, _) in members.Where(m => m.Register.Signature != null))
-                    face.Define(register.Name, register.Signature, null);
-                return face;
+                    interfaceClass.Define(register.Name, register.Signature, null);
+                return interfaceClass;
             }
             JavaClass super = JavaVm.FindClass(RegisterOf(bound.BaseType)?.Name ?? "java/lang/Object");
             if (super.Name == "java/lang/Enum")

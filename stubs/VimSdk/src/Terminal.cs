@@ -69,8 +69,8 @@ namespace Com.Ixdara.Vim.Sdk
     internal sealed class VimApi : IVimApi
     {
         const string TransactionFailure = "results/TransactionFailureResult";
-        const string PrintRequest = "(Lcom/ixdara/vim/api/device_requests/print/PrintRequestData;Lcom/ixdara/vim/api/device_requests/print/PrintReceiver;)V";
-        const string InputRequest = "(Lcom/ixdara/vim/api/device_requests/input/InputRequestData;Lcom/ixdara/vim/api/device_requests/input/InputReceiver;)V";
+        const string OnPrintRequestSignature = "(Lcom/ixdara/vim/api/device_requests/print/PrintRequestData;Lcom/ixdara/vim/api/device_requests/print/PrintReceiver;)V";
+        const string OnInputRequestSignature = "(Lcom/ixdara/vim/api/device_requests/input/InputRequestData;Lcom/ixdara/vim/api/device_requests/input/InputReceiver;)V";
         static readonly CultureInfo Invariant = CultureInfo.InvariantCulture;
 
         readonly Terminal terminal;
@@ -148,7 +148,7 @@ namespace Com.Ixdara.Vim.Sdk
             }
             string money = currency + " " + amount.Value.ToString(Invariant);
             Display(r, "Present card", money);
-            Await(r, receiver => JavaVm.Call(listener, "onInputRequest", InputRequest, Input(r, "Confirmation", "Confirm payment of " + money), receiver), answer =>
+            Await(r, receiver => JavaVm.Call(listener, "onInputRequest", OnInputRequestSignature, Input(r, "Confirmation", "Confirm payment of " + money), receiver), answer =>
             {
                 if (!(answer is EnumConstant confirm && confirm.Name == "Yes"))
                 {
@@ -159,7 +159,7 @@ namespace Com.Ixdara.Vim.Sdk
                 Display(r, "Approved", money);
                 List<string> lines = ReceiptLines(sale, type);
                 var receipts = new List<object> { Receipt("CashierReceipt", lines, "MERCHANT COPY"), Receipt("CustomerReceipt", lines, "CUSTOMER COPY") };
-                Await(r, receiver => JavaVm.Call(listener, "onPrintRequest", PrintRequest, Print("CashierReceipt", lines.Append("MERCHANT COPY")), receiver), printed =>
+                Await(r, receiver => JavaVm.Call(listener, "onPrintRequest", OnPrintRequestSignature, Print("CashierReceipt", lines.Append("MERCHANT COPY")), receiver), printed =>
                     Finish(r, "onSuccess", Result("results/TransactionResult", r.Values.Concat(new (string, object)[]
                     {
                         ("authorizedAmount", amount.Value), ("approvalCode", sale.ApprovalCode), ("online", true),
@@ -243,7 +243,7 @@ namespace Com.Ixdara.Vim.Sdk
                     Fail(r, "NotAllowed", (service?.Name ?? "No service") + " is not available on this terminal");
                     return;
             }
-            Await(r, receiver => JavaVm.Call(listener, "onPrintRequest", PrintRequest, Print("CashierReceipt", text), receiver), printed =>
+            Await(r, receiver => JavaVm.Call(listener, "onPrintRequest", OnPrintRequestSignature, Print("CashierReceipt", text), receiver), printed =>
             {
                 if (service.Name == "PrintZReport")
                     device.CloseBatch();
